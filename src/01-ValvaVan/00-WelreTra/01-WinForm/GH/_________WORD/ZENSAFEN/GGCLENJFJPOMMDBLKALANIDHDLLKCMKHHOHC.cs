@@ -1,0 +1,209 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Drawing;
+using System.Threading;
+using System.Web;
+using System.Windows.Forms;
+using System.Management;
+using System.Security.Cryptography;
+using Microsoft.Win32;
+
+using Color  = System.Drawing.Color;
+
+
+namespace ZENSAFEN
+{
+	public partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC : System.Windows.Forms.Form
+	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		void ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(int rowIndex, int columnIndex, string value)
+		{
+			try{
+				cbx(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO, IIKOCGNGLFPPCOMJMMMFGCMMPCNJHMOEOEBF, 
+				    new object[] { rowIndex, columnIndex, value });
+			}catch{}
+			
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		void JNIEEJJGIDFMCPKILGOCPPDMEOBNHOEAIGMG(object sender, DoWorkEventArgs e)
+		{
+			bool firstRow = true;
+			
+			if(DLAOHDMJMMPBAJEFPOMLDIDLDAGILCIJBDFJ <= 1)
+			{
+				while(!BMGNKHHKMNFFFBPCIKBFCCGBKEIHFKKNNKJI)
+				{
+					bxz(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO, DOBACHHFNPILLCIPMELMKFKKKOKGAIIIDMMA);
+					if(LKHKJHKPGPJOOPDLAKEFDOHNNNEBIBAPBNBF < 0){break;}
+					
+					if(LAFLHDKLIMOGPHLHMKFMMODGOMBGGKFKENNK > 0 && !firstRow)
+					{
+						ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(LKHKJHKPGPJOOPDLAKEFDOHNNNEBIBAPBNBF, 12,
+						    HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(76314)
+						    + LAFLHDKLIMOGPHLHMKFMMODGOMBGGKFKENNK.ToString()
+						    + HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(31838));
+						Thread.Sleep(LAFLHDKLIMOGPHLHMKFMMODGOMBGGKFKENNK);
+					}
+					firstRow = false;
+					
+					JFGGMLMFLAIKAPLBPFEOLLKGFFCPHGJPLGJK(LKHKJHKPGPJOOPDLAKEFDOHNNNEBIBAPBNBF, AAPNBKKCBJKPIPGLMHCPIPBMKLOMFGJBDNEK);
+				}
+				
+				bte(PNPILGMMCNAEBNFEIHAGIFIFHGLEIIFPBGJP);
+				return;
+			}
+			
+			PNHAJKDACICAFFGBJJPACJMDFJCFAGDHLJAO workers = new PNHAJKDACICAFFGBJJPACJMDFJCFAGDHLJAO();
+			ThreadStart threadStart = null;
+			
+			while(!BMGNKHHKMNFFFBPCIKBFCCGBKEIHFKKNNKJI)
+			{
+				cdm();
+				cfe(2);
+				
+				if(bqv(workers.FMPFFDFNJPMHBKOKFCGBIAJFGLHBDJHJNEFO) >= DLAOHDMJMMPBAJEFPOMLDIDLDAGILCIJBDFJ)
+				{
+					buc(workers);
+					cfd(100);
+					continue;
+				}
+				
+				bxz(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO, DOBACHHFNPILLCIPMELMKFKKKOKGAIIIDMMA);
+				
+				if(LKHKJHKPGPJOOPDLAKEFDOHNNNEBIBAPBNBF < 0)
+				{
+					if(!MPIHKLNNIFJOBEGHJPAIENFEJDGEIBIOBJAF){break;}
+					
+					LKHKJHKPGPJOOPDLAKEFDOHNNNEBIBAPBNBF = -1;
+					AAPNBKKCBJKPIPGLMHCPIPBMKLOMFGJBDNEK = "";
+					cfd(1000);
+					continue;
+				}
+				
+				if(threadStart == null)
+				{
+					threadStart = new ThreadStart(ONFONJGJMBLOIEOOFKPLGDLLNIENGHDFMGLA);
+				}
+				
+				Thread thread = new Thread(threadStart);
+				thread.Name = LKHKJHKPGPJOOPDLAKEFDOHNNNEBIBAPBNBF.ToString();
+				cbd(thread, true);
+				byc(workers, thread);
+				bqk(thread);
+				
+				while(thread.ThreadState == System.Threading.ThreadState.Running)
+				{
+					ccw();
+				}
+			}
+			
+			while(workers.FMPFFDFNJPMHBKOKFCGBIAJFGLHBDJHJNEFO.Count > 0)
+			{
+				buc(workers);
+				Thread.Sleep(10);
+			}
+			
+			bud(workers);
+			bte(PNPILGMMCNAEBNFEIHAGIFIFHGLEIIFPBGJP);
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		void NOHDEBGEHNEEDDIHLKJICKBPNFLGKBONDLNC(object sender, EventArgs e)
+		{
+			if(bqg(AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO)) <= 0)
+			{
+				MessageBox.Show(("查询已停止！"),("提示"),MessageBoxButtons.OK,MessageBoxIcon.Hand);
+				return;
+			}
+			
+			if(bsf(KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ))
+			{
+				bxc(NCKGMJHMLLOIJDACEBAIDJPIIHEDHLNCJAIA, ("批量查询"));
+				cay(NCKGMJHMLLOIJDACEBAIDJPIIHEDHLNCJAIA, false);
+				HBFGJMPBBAAHAEKAEBGNLPNAEAEBMKALNAAI = true;
+				bte(KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ);
+				return;
+			}
+			
+			OEEHGKJJMFPBFLDPDGGEBCOLNFLCFKLFHIAO();
+			HBFGJMPBBAAHAEKAEBGNLPNAEAEBMKALNAAI = false;
+			btl(KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ);
+			cav(EEADCOOCLEPFKBLFHCJMFACMKLFDPNNEHLMK, false);
+			bxc(NCKGMJHMLLOIJDACEBAIDJPIIHEDHLNCJAIA, ("终止查询"));
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		void MJJLPGKJCIGFFIDNDJFALJBGEBDBACCDFPNG(object sender, EventArgs e)
+		{
+			if(bqg(AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO)) <= 0)
+			{
+				MessageBox.Show(("查询已停止！"),("提示"),MessageBoxButtons.OK,MessageBoxIcon.Hand);
+				return;
+			}
+			
+			if(bsf(PNPILGMMCNAEBNFEIHAGIFIFHGLEIIFPBGJP))
+			{
+				EJFLMDBLOIKCBPGBECIBFPIJIICAIIKINAFA.Text = ("批量查询");
+				EJFLMDBLOIKCBPGBECIBFPIJIICAIIKINAFA.Enabled = false;
+				BMGNKHHKMNFFFBPCIKBFCCGBKEIHFKKNNKJI = true;
+				bte(PNPILGMMCNAEBNFEIHAGIFIFHGLEIIFPBGJP);
+				return;
+			}
+			
+			OEEHGKJJMFPBFLDPDGGEBCOLNFLCFKLFHIAO();
+			BMGNKHHKMNFFFBPCIKBFCCGBKEIHFKKNNKJI = false;
+			PNPILGMMCNAEBNFEIHAGIFIFHGLEIIFPBGJP.RunWorkerAsync();
+			cav(MDNDGEEOPHJILLBIIOAOGOJEDDHOJCGGDBPN, false);
+			cav(LAIDEDMHGEHCPODGFIIKAGNPOMNJOBCKAMIB, false);
+			bxc(EJFLMDBLOIKCBPGBECIBFPIJIICAIIKINAFA, ("停止查询"));
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		void BKGACPADCPIOCFPMECENPLGLFEGHGHKIPPIE(object sender, RunWorkerCompletedEventArgs e)
+		{
+			bxc(NCKGMJHMLLOIJDACEBAIDJPIIHEDHLNCJAIA, ("批量查询"));
+			cay(NCKGMJHMLLOIJDACEBAIDJPIIHEDHLNCJAIA, true);
+			MHGADGJGMGKJPKHJAEAPENKONIGGKJDIHDHF();
+			cav(EEADCOOCLEPFKBLFHCJMFACMKLFDPNNEHLMK, true);
+			BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ(("批量查询完成！"));
+			HPMOKHJBFHDMFLIGHDBBCGCMCOAGPBFDIKNP(("批量查询完成！"),("提示信息"));
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		void BBABKAMENJOJCBMEABMFKDEOPKDLMMLFPHLD(object sender, RunWorkerCompletedEventArgs e)
+		{
+			bxc(EJFLMDBLOIKCBPGBECIBFPIJIICAIIKINAFA, ("查询完成"));
+			cay(EJFLMDBLOIKCBPGBECIBFPIJIICAIIKINAFA, true);
+			MHGADGJGMGKJPKHJAEAPENKONIGGKJDIHDHF();
+			cav(MDNDGEEOPHJILLBIIOAOGOJEDDHOJCGGDBPN, true);
+			cav(LAIDEDMHGEHCPODGFIIKAGNPOMNJOBCKAMIB, true);
+			BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ(("批量查询完成！"));
+			HPMOKHJBFHDMFLIGHDBBCGCMCOAGPBFDIKNP(("批量查询完成！"),("提示信息"));
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void MOKOFINCBILIEGDBNJBHPFDJCHPHCIFILPMM(object sender, EventArgs e)
+		{
+			LJPGICJHHCIMEMDCIBDKMMFMMEIFDGACNIPM(KKEKFAMDEFMPKPPOFEFEDGFAENNCHEJDLHFD.JJDDLONEENMLALPNKIKOKPOPICKJIIKFKDOP);
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		void BOADMHHLLMJHMMLMPHBEMCOHEHKJMPMLFJKP(object sender, EventArgs e)
+		{
+			LNHGLFAINFCGHEEBDMAGFGDHIKHHDBKOKHPE form = new LNHGLFAINFCGHEEBDMAGFGDHIKHHDBKOKHPE();
+			bss(form);
+			bqp(form);
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void AGMCEDDLIHCIHLLPCFDJBELCPAJHDACAHIBO(object sender, EventArgs e)
+		{
+			btb(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(77620)
+			    + KKEKFAMDEFMPKPPOFEFEDGFAENNCHEJDLHFD.HEEBAICIEJFLOFJNABEDODLMCNEKJDOLGNLL
+			    + HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(77696));
+		}
+	}
+}

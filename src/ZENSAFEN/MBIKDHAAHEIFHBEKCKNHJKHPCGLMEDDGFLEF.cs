@@ -1,0 +1,13 @@
+using System;
+namespace ZENSAFEN
+{
+    partial class MBIKDHAAHEIFHBEKCKNHJKHPCGLMEDDGFLEF
+    {
+        public struct ServerItem
+        {
+            public string Name;
+
+            public int Index;
+        }
+    }
+}

@@ -1,0 +1,158 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace ZENSAFEN
+{
+    public partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC : System.Windows.Forms.Form
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string LoadProgressRecords()
+        {
+            this.DGJIMJMJODKOINLHKBEBNNAOCOGKFHCLBOFJ.Clear();
+            try
+            {
+                System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(69554) + this.HHLJOPJNHIMIANKJCAKFJNNONHJCGMDCDCIF,
+                    EAGEGNPENDJJJMMFAOLPEHNIBCHGGJMPCNEG);
+                System.Data.DataSet dataSet = new System.Data.DataSet();
+                adapter.Fill(dataSet, HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(69664));
+                System.Data.DataTable table = dataSet.Tables[HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(69664)];
+                int rowIndex = 0;
+                while (rowIndex < table.Rows.Count)
+                {
+                    object[] values = table.Rows[rowIndex].ItemArray;
+                    DBPHDBCCDOBEJCJPOHFNAKFLNIJGBAOBPKEK record = new DBPHDBCCDOBEJCJPOHFNAKFLNIJGBAOBPKEK();
+                    record.NFLCELBLIFCAEFCMKLMFELGEACOGBMBPIPNJ = values[0].ToString();
+                    record.GAGMEMDCLBHOOPPOKGAGGPOIDFCGEFLBOOON = values[1].ToString();
+                    record.PGJEEAICPHCIGGDDDJFOFFELLGCENDHHDLLF = values[2].ToString();
+                    record.LDGHGLODIGOEHDDHFLGGMJIDONJBJGGBDEEI = values[3].ToString();
+                    record.DFEEFCFANALDELEIBGGEIBOMEEHIFNGAGFGG = values[5].ToString();
+                    record.IHBIMDDBCKEPALDAGJPFLLICHDBHCPCODFEM = values[6].ToString();
+                    record.DNEGEEPKFBJOEBHJNIGJEJLLBJJBOIBHCPJG = values[7].ToString();
+                    record.BCIHIKIDBJHKKFHAKGCOEJFCMLFAJEOHACEE = values[8].ToString();
+                    record.EEJCGGAOIAEIDPJMBPIGKONFHPJHPPEMMEBC = brf(values[9].ToString());
+                    record.EMFGMCLMJLCOAPJOMMHHENHGGHDIPIAJNDDB = brf(values[10].ToString());
+                    record.FELPPHIGFMLLAPPAGABDKBFLELEILPIMAFHA = values[11].ToString();
+                    record.MNJOCEEMHMGIKGFEKDNKPPIMLMNPMNDJOCIK = values[12].ToString();
+                    if (bwy(bqj(record.MNJOCEEMHMGIKGFEKDNKPPIMLMNPMNDJOCIK), ""))
+                    {
+                        record.BDMMHEHEIFCCBINNBJABEHPPPAGGJBPNAKIB = values[4].ToString();
+                    }
+                    record.BAFAFIOLLFJJMHGICKOAOFCKEFHOCEIGBOAJ = brf(values[14].ToString());
+                    if (this.LPHKPOEOOOJHJLDMLIBKMPDAOJJILCJPHBJA)
+                    {
+                        record.PGJEEAICPHCIGGDDDJFOFFELLGCENDHHDLLF = record.PGJEEAICPHCIGGDDDJFOFFELLGCENDHHDLLF.Replace(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(24458),
+                            HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(24494));
+                        record.FELPPHIGFMLLAPPAGABDKBFLELEILPIMAFHA = record.FELPPHIGFMLLAPPAGABDKBFLELEILPIMAFHA.Replace(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(24458),
+                            HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(24494));
+                        record.MNJOCEEMHMGIKGFEKDNKPPIMLMNPMNDJOCIK = record.MNJOCEEMHMGIKGFEKDNKPPIMLMNPMNDJOCIK.Replace(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(24458),
+                            HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(24494));
+                    }
+                    if (this.BBJOBAOFGAICALKEHBPMAEAOIFCAODMAIOLB)
+                    {
+                        record.KBFHEMPKNJABPJEOGCMKKJPKLJGDCAKOEDAE();
+                    }
+                    this.DGJIMJMJODKOINLHKBEBNNAOCOGKFHCLBOFJ.Add(record);
+                    cbx(this.CEBGKCKLGNOBMGLBDLIPACKNDHJKNOPBCFGH,
+                    this.CALCDHKACPNBLCBIFCLIPLCDJBKJCOADAMLD, new object[] {
+                AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(69686),
+                ((rowIndex + 1) * 100 / table.Rows.Count).ToString(), HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(13252)),
+                false,
+                1});
+                    rowIndex += 1;
+                }
+                adapter.Dispose();
+                dataSet.Dispose();
+                BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ((string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(69704),
+                    this.DGJIMJMJODKOINLHKBEBNNAOCOGKFHCLBOFJ.Count.ToString(), HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(13338)));
+                this.KPKDGACBOFJFACMJDLGBJBPMKMIJOHOIHICJ = this.DGJIMJMJODKOINLHKBEBNNAOCOGKFHCLBOFJ.Count;
+            }
+            catch (System.Exception ex)
+            {
+                return HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(69742) + ex.Message;
+            }
+            if (this.DGJIMJMJODKOINLHKBEBNNAOCOGKFHCLBOFJ.Count <= 0)
+            {
+                return HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(69770);
+            }
+            return "";
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void LoadExportMenuItems()
+        {
+            switch (this.HHLJOPJNHIMIANKJCAKFJNNONHJCGMDCDCIF)
+            {
+                case 2:
+                    this.CGJMGFPKNPBEGCGALOBJOCJNIMKKHGMLECBJ.Text = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(69910);
+                    break;
+                case 1:
+                    this.CGJMGFPKNPBEGCGALOBJOCJNIMKKHGMLECBJ.Text = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(69884);
+                    break;
+                case 0:
+                    this.CGJMGFPKNPBEGCGALOBJOCJNIMKKHGMLECBJ.Text = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(69860);
+                    break;
+            }
+            this.CGJMGFPKNPBEGCGALOBJOCJNIMKKHGMLECBJ.DropDownItems.Clear();
+            System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(69938) + this.HHLJOPJNHIMIANKJCAKFJNNONHJCGMDCDCIF,
+                EAGEGNPENDJJJMMFAOLPEHNIBCHGGJMPCNEG);
+            System.Data.DataSet dataSet = new System.Data.DataSet();
+            adapter.Fill(dataSet, HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(69664));
+            System.Data.DataTable table = dataSet.Tables[HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(69664)];
+            int rowIndex = 0;
+            while (rowIndex < table.Rows.Count)
+            {
+                System.Windows.Forms.ToolStripMenuItem menuItem = new System.Windows.Forms.ToolStripMenuItem();
+                object[] values = table.Rows[rowIndex].ItemArray;
+                bxo(menuItem, values[0].ToString());
+                menuItem.Click += new System.EventHandler(this.DHOFFABEJCPNCMIOGAJNNHDKAIBFGPFJDHKE);
+                menuItem.Text = values[1].ToString();
+                if (bwy(values[2].ToString(), HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(130)))
+                {
+                    cau(menuItem, true);
+                    menuItem.ForeColor = ccu();
+                }
+                else
+                {
+                    cau(menuItem, false);
+                    menuItem.ForeColor = ccv();
+                }
+                this.CGJMGFPKNPBEGCGALOBJOCJNIMKKHGMLECBJ.DropDownItems.Add(menuItem);
+                System.Windows.Forms.Application.DoEvents();
+                rowIndex += 1;
+            }
+            adapter.Dispose();
+            dataSet.Dispose();
+            if (table.Rows.Count != 0)
+            {
+                BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(70130));
+                return;
+            }
+            System.Windows.Forms.ToolStripMenuItem emptyItem = new System.Windows.Forms.ToolStripMenuItem();
+            emptyItem.Text = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(70066);
+            cav(emptyItem, false);
+            this.CGJMGFPKNPBEGCGALOBJOCJNIMKKHGMLECBJ.DropDownItems.Add(emptyItem);
+            BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(70092));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void FillOptionComboBox()
+        {
+            if (!(JDLIMOIBFMHHLNONKMPLGAPPNIMAFKLODJBL))
+            {
+                try
+                {
+                    this.NLNEBBDGLALNADFOGMGCDLDDEGIMHLKFPNOB.Items.Clear();
+                    int f = 0;
+                    while (f < FMKNAKOPBDKMMMGDNILLADLJOMJJBCIALNCL.IMBIEBJHDOFDPNIAMFPLBPNKEBEPNJEMPGJK.Length)
+                    {
+                        this.NLNEBBDGLALNADFOGMGCDLDDEGIMHLKFPNOB.Items.Add(FMKNAKOPBDKMMMGDNILLADLJOMJJBCIALNCL.IMBIEBJHDOFDPNIAMFPLBPNKEBEPNJEMPGJK[f].ToString());
+                        f += 1;
+                    }
+                    this.NLNEBBDGLALNADFOGMGCDLDDEGIMHLKFPNOB.SelectedIndex = FMKNAKOPBDKMMMGDNILLADLJOMJJBCIALNCL.ELFNNHKHMLCAJOPHOMBLEMEKFCMCBKLOCLEJ;
+                }
+                catch { }
+            }
+        }
+    }
+}
