@@ -2,9 +2,9 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace SHDocVw
+namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING
 {
-    internal sealed partial class DWebBrowserEvents2_EventProvider : DWebBrowserEvents2_Event, IDisposable
+    internal sealed partial class EDDOEFONLOODLHDJGPOOFEFEJFEEANELCONF : DWebBrowserEvents2_Event, IDisposable
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void add_ThirdPartyUrlBlocked(DWebBrowserEvents2_ThirdPartyUrlBlockedEventHandler handler)

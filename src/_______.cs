@@ -7,9 +7,9 @@ using System.Runtime.InteropServices;
 using System.Net;
 using System.Security.Cryptography;
 using System.Drawing.Imaging;
-namespace Excel
+namespace AOBLGEADMPMDPICJCBDBFFOECGFKNMCGCNOC
 {
-    internal sealed partial class ApplicationEventsProvider : ApplicationEvents, IDisposable
+    internal sealed partial class HGDKGGACDHNDFGACEAKNKMOKBIPHPNCKPPIJ : ApplicationEvents, IDisposable
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void add_WorkbookAfterXmlImport(WorkbookAfterXmlImportEventHandler a)

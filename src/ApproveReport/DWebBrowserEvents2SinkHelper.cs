@@ -4,7 +4,7 @@ namespace ApproveReport.Interop
 {
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed class DWebBrowserEvents2SinkHelper : DWebBrowserEvents2
+    public sealed partial class DWebBrowserEvents2SinkHelper : DWebBrowserEvents2
     {
         public DWebBrowserEvents2_NewWindow3EventHandler NewWindow3Handler;
         public DWebBrowserEvents2_SetPhishingFilterStatusEventHandler SetPhishingFilterStatusHandler;

@@ -9,6 +9,7 @@ namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING {
 	internal sealed partial class EDDOEFONLOODLHDJGPOOFEFEJFEEANELCONF: CEMCJEAJBJEBMANHLHMMFKBMKMCJFDODIJJA, IDisposable {
 		
 #region WindowSetTop 
+#if DUPLICATE_REMOVER // the WindowSetTop event in _________.cs holds this accessor
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void remove_WindowSetTop(EGGJJGJOHIBJIFHCHLKGGKFHEMLGHHPLFKOF handler) {
 			lock(this){
@@ -31,6 +32,7 @@ namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING {
 				}
 			}
 		}
+#endif
 #endregion //WindowSetTop 
 		
 #region WindowSetWidth 

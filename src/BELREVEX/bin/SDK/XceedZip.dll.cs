@@ -5,7 +5,7 @@ using System.Security;
 namespace BELREVEX
 {
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed class ConnectionEvents_SinkHelper : ConnectionEvents
+    public sealed partial class ConnectionEvents_SinkHelper : ConnectionEvents
     {
         public ConnectionEvents_InfoMessageEventHandler m_InfoMessageDelegate;
         public ConnectionEvents_BeginTransCompleteEventHandler m_BeginTransCompleteDelegate;

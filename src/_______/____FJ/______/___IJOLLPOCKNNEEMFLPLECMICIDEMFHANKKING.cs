@@ -9,6 +9,7 @@ namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING
 
     internal sealed partial class EDDOEFONLOODLHDJGPOOFEFEJFEEANELCONF : CEMCJEAJBJEBMANHLHMMFKBMKMCJFDODIJJA, IDisposable
     {
+#if DUPLICATE_REMOVER // the PrintTemplateTeardown event in ActiveXCtrl/EDDOEFON....cs holds this accessor
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void remove_PrintTemplateTeardown(LBMOJDEHKMEEOAEBBFFMELHDJHOLGDALFGHM handler)
         {
@@ -43,6 +44,7 @@ namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING
                 ExitLock(this);
             }
         }
+#endif
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void add_UpdatePageStatus(PNAOCHDCBLENDLLIDEHMBCONINGDPMHPMKEL handler)

@@ -1,9 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace HookEventsExample
+namespace AOBLGEADMPMDPICJCBDBFFOECGFKNMCGCNOC
     {
-	internal sealed partial class HookMan : IDisposable
+	internal sealed partial class HGDKGGACDHNDFGACEAKNKMOKBIPHPNCKPPIJ : IDisposable
 	{
 		public void remove_WindowResize(NOTIFYHOST a)
 		{

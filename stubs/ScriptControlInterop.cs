@@ -1,0 +1,24 @@
+// MSScriptControl interop declarations, renamed by the original build's obfuscator: the event delegates of the
+// script control's event provider and sink helper.
+
+namespace FPFBIELCKIHFFPHEEIGHEAPDOKFCOPMNDFDH
+{
+    // ScriptControlEvents
+    public delegate void OBHDFLOPGMKMCHGPLEPIHADPMIHMKMJGBGOB();
+    public delegate void CPOGOJLKMHOAOCMNDELLOONEKKNODABFECEA();
+}
+
+namespace FPFBIELCKIHFFPHEEIGHEAPDOKFCOPMNDFDH
+{
+    public interface OPBKODMJPHMPEAPAIGDOCNEPHJOLFPMCCOBM { }   // DScriptControlSource_Event
+    public interface PKGDEJKLJBDGOIKMONOLOGCOFNFMFNCACEGF { }   // DScriptControlSource (sink)
+}
+
+namespace ScriptControlInterop
+{
+    // Types that the declarations in P8.cs name.
+    public interface EGEIDFIDBNEPPICGHBGFMBFBMANKLFFABPHB { }   // Procedures
+    public interface KPDPIPKNNANIBJFKNDGGLIONOKLBIOIECOKO { }   // IScriptError
+    public interface IEHPJNMODEHINLGPAFLMFLODJIFCLDHFCCED { }   // Error
+    public interface JGENPBKELNCHGPKGACKNGHNJGKFACHEKGBDH { }   // Module
+}
