@@ -1,15 +1,12 @@
-// MSScriptControl interop declarations, renamed by the original build's obfuscator: the event delegates of the
-// script control's event provider and sink helper.
+// MSScriptControl interop declarations, renamed by the original build's obfuscator: the event interfaces and
+// delegates (Error, Timeout) of the script control's event provider and sink helper, and the types that the
+// script control declarations in P8.cs name. The script control itself is the query engine's (run by Jint).
 
 namespace FPFBIELCKIHFFPHEEIGHEAPDOKFCOPMNDFDH
 {
     // ScriptControlEvents
     public delegate void OBHDFLOPGMKMCHGPLEPIHADPMIHMKMJGBGOB();
     public delegate void CPOGOJLKMHOAOCMNDELLOONEKKNODABFECEA();
-}
-
-namespace FPFBIELCKIHFFPHEEIGHEAPDOKFCOPMNDFDH
-{
     public interface OPBKODMJPHMPEAPAIGDOCNEPHJOLFPMCCOBM { }   // DScriptControlSource_Event
     public interface PKGDEJKLJBDGOIKMONOLOGCOFNFMFNCACEGF { }   // DScriptControlSource (sink)
 }

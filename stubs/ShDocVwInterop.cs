@@ -1,5 +1,7 @@
 // Internet Explorer (SHDocVw) interop declarations, renamed by the original build's obfuscator: the browser event
-// delegates that the event provider and sink helpers name, the aliases that join renamed and readable names.
+// delegates that the event provider and sink helpers name, the aliases that join renamed and readable names, and
+// the browser interface (IWebBrowser2) whose Silent flag the program's browser control sets. Mono's WebBrowser has
+// no ActiveX browser and never calls AttachInterfaces, so nothing implements that interface here.
 global using DWebBrowserEvents2_BeforeNavigate2EventHandler = global::IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING.GPJIOBEHAABABPMLIAAPANKHDMMHLOKJDFCK;
 global using DWebBrowserEvents2_ClientToHostWindowEventHandler = global::IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING.GHMDICJFOABIBIOMALAGFHKLEJNBFHODAEAA;
 global using DWebBrowserEvents2_CommandStateChangeEventHandler = global::IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING.ENFLDMLFPJNLAKAFNOIKKNPHEEMNHCNIFINP;
@@ -111,6 +113,12 @@ namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING
 
 namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING
 {
+    // IWebBrowser2: only the member the program sets.
+    public interface JPABAALFBCEFGKELENPGGKCMEIKHOFMIKJOP
+    {
+        bool Silent { get; set; }
+    }
+
     public interface CEMCJEAJBJEBMANHLHMMFKBMKMCJFDODIJJA { }   // DWebBrowserEvents2_Event
     public interface DWebBrowserEvents2 { }                     // DWebBrowserEvents2 (sink)
     public interface ONIEKILFFBPPDFOAFPLHJEADOEGNMACHKJKB { }   // DWebBrowserEvents (sink)
