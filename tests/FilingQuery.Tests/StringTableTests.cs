@@ -32,6 +32,24 @@ namespace FilingQuery.Tests
             Assert.Empty(missing.Distinct());
         }
 
+        // The offsets are positions in the original blob (4-byte length, then UTF-16 text): a text can't be longer
+        // than the room up to the next offset.
+        [Fact]
+        public void EachTextFitsBeforeTheNextOffset()
+        {
+            string path = Path.Combine(Repo.Root, "data", MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.FileName);
+            List<KeyValuePair<int, string>> texts = MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.Load(path).OrderBy(t => t.Key).ToList();
+            List<string> tooLong = new List<string>();
+            for (int i = 0; i + 1 < texts.Count; i++)
+            {
+                if (texts[i].Value.Length > (texts[i + 1].Key - texts[i].Key - 4) / 2)
+                {
+                    tooLong.Add(texts[i].Key + ": " + texts[i].Value);
+                }
+            }
+            Assert.Empty(tooLong);
+        }
+
         [Fact]
         public void AnOffsetMissingFromTheFileIsAnErrorThatNamesIt()
         {
