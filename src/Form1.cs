@@ -9,6 +9,7 @@ using System.Text;
 using System.Windows.Forms;
 using 备案批量查询.Properties;
 using Utilities;
+using MainForm = ZENSAFEN.GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC;
 
 namespace 备案批量查询
 {

@@ -6,7 +6,7 @@ using System.Management;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 
-namespace FilingQuery
+namespace 备案批量查询
 {
     public partial class QueryForm : System.Windows.Forms.Form
     {
