@@ -14,6 +14,11 @@ namespace ZENSAFEN
         /// </summary>
         private System.ComponentModel.IContainer components;
 
+        public DKDLPEMFOLBOAFAEOEFOAMDJAEGNHLPJIDJE()
+        {
+            InitializeComponent();
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FormLoad(object sender, System.EventArgs e)
         {

@@ -26,6 +26,11 @@ namespace ZENSAFEN
         public BackgroundWorker PCONBPJEJFDMMDDFDLEMMIOGBLMBFAMPGJCA;
         private CheckBox skipExistingCheckBox;
 
+        public BJJCMMDDMMLFGIEGNBKCHGEEDELKDBCBJCPO()
+        {
+            InitializeComponent();
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void StartButton_Click(object a, EventArgs b)
         {
