@@ -47,3 +47,14 @@ CREATE TABLE shotlog (
     时间 TEXT NOT NULL,
     域名 TEXT NOT NULL
 );
+
+-- Servers the network check found reachable (at most three), used when the query site can't be reached directly.
+CREATE TABLE 服务器 (
+    地址 TEXT NOT NULL
+);
+
+-- The network check's finding: 直连 = 1 when the query site answers directly.
+CREATE TABLE 设置 (
+    直连 INTEGER NOT NULL DEFAULT 1
+);
+INSERT INTO 设置 (直连) VALUES (1);
