@@ -7,6 +7,7 @@ using Xunit;
 using BackupForm = ZENSAFEN.DKDLPEMFOLBOAFAEOEFOAMDJAEGNHLPJIDJE;
 using ImportForm = ZENSAFEN.BJJCMMDDMMLFGIEGNBKCHGEEDELKDBCBJCPO;
 using MainForm = ZENSAFEN.GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC;
+using RecordListForm = 备案批量查询.RecordListForm;
 
 namespace FilingQuery.Tests
 {
@@ -122,6 +123,26 @@ namespace FilingQuery.Tests
                 Assert.Equal(S(13618), AnswerMessageBoxes(() => Member(form, "buttonRestore_Click", null, EventArgs.Empty)));
             }
             Assert.Equal(1, Count(0));
+        }
+    
+        [Fact]
+        public void RecordListShowsTheListsRecordsAndStoresTheirTicks()
+        {
+            Execute("INSERT INTO 备案记录(网站名称,启用,类别) VALUES('甲',1,0)");
+            Execute("INSERT INTO 备案记录(网站名称,启用,类别) VALUES('乙',0,0)");
+            Execute("INSERT INTO 备案记录(网站名称,启用,类别) VALUES('丙',1,1)");
+            using (RecordListForm form = new RecordListForm())
+            {
+                ComboBox lists = (ComboBox)Member(form, "comboBoxCategory");
+                lists.SelectedIndex = 0;
+                ListView records = (ListView)Member(form, "listViewRecords");
+                Assert.Equal(2, records.Items.Count);
+                Assert.Equal("甲", records.Items[0].SubItems[1].Text);
+                Assert.True(records.Items[0].Checked);
+                Assert.False(records.Items[1].Checked);
+                records.Items[0].Checked = false;
+            }
+            Assert.Equal(0L, Execute("SELECT 启用 FROM 备案记录 WHERE 网站名称='甲'"));
         }
     }
 }
