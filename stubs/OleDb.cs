@@ -15,16 +15,11 @@ namespace System.Data.OleDb
 
         public OleDbConnection(string connectionString)
         {
-            ConnectionString = connectionString;
             DataSource = ReadDataSource(connectionString);
         }
 
-        public string ConnectionString { get; private set; }
-
         // the database file
         public string DataSource { get; private set; }
-
-        public ConnectionState State => Inner == null ? ConnectionState.Closed : Inner.State;
 
         public void Open()
         {
@@ -81,7 +76,7 @@ namespace System.Data.OleDb
 
         public string CommandText { get; set; }
 
-        public OleDbConnection Connection { get; set; }
+        public OleDbConnection Connection { get; private set; }
 
         public OleDbParameterCollection Parameters { get; private set; }
 
