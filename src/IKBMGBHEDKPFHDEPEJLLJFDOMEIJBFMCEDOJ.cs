@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
+using ZENSAFEN;
 
 namespace IcpBatchQuery
 {
@@ -229,6 +230,7 @@ namespace IcpBatchQuery
         }
       }
       info.Address = FMKNAKOPBDKMMMGDNILLADLJOMJJBCIALNCL.OHJNJMPDEINJMFBBLILNDDPILJBHGFJCIGAJ(info.Host);
+      OutsideSites.Redirect(ref info.Address, ref info.Port);
       return info;
     }
 
@@ -304,7 +306,7 @@ namespace IcpBatchQuery
         error = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(10636);
         return false;
       }
-      string directory = path.Remove(path.LastIndexOf('\\'));
+      string directory = path.Remove(path.LastIndexOfAny(new char[] { '\\', '/' }));
       if (!Directory.Exists(directory))
       {
         Directory.CreateDirectory(directory);
@@ -609,7 +611,7 @@ namespace IcpBatchQuery
         error = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(10636);
         return false;
       }
-      string directory = path.Remove(path.LastIndexOf('\\'));
+      string directory = path.Remove(path.LastIndexOfAny(new char[] { '\\', '/' }));
       if (!Directory.Exists(directory))
       {
         Directory.CreateDirectory(directory);

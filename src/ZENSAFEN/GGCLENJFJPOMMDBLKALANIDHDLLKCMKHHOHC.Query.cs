@@ -1,0 +1,20 @@
+namespace ZENSAFEN
+{
+    // Main-form members that the query engine and the web clients read.
+    public partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC
+    {
+        // time-out of the web clients in milliseconds (0: none)
+        public int GBFHALCPCICNKKAKBNNEAOFGENCGHHLODAOB;
+
+        // downloads go over the raw socket (true) or through WebClient (false)
+        public bool JDLIMOIBFMHHLNONKMPLGAPPNIMAFKLODJBL;
+
+        // the query log: the last lines the query engine reported
+        public string LogText = "";
+
+        public void BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ(string text)
+        {
+            LogText += text + "\r\n";
+        }
+    }
+}

@@ -1,0 +1,318 @@
+// Stand-in for the outside sites the program talks to: the filing query site (start page, query, check, detail,
+// region and category lists, submit), the third-party lookup pages and whois on TCP 43, all on one local port.
+// It keeps a small data set of filings and regions of its own and computes each answer from that data and the
+// request, in the page shapes that the program's regexes (data/strings.txt) read. HTTP requests come either
+// straight (raw-socket client: origin-form target plus Host header) or through it as a proxy (WebClient:
+// absolute target); a connection whose first line is not an HTTP request line is a whois query.
+// Start: new StandInSites().Start(port), then OutsideSites.Use("127.0.0.1:" + port) in the program.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Web;
+
+public class StandInSites
+{
+    public class Filing
+    {
+        public string Id, Domain, Licence, Company, UnitType, SiteName, Date, Category, Province, City, District;
+    }
+
+    public readonly List<Filing> Filings = new List<Filing>
+    {
+        new Filing { Id = "f1", Domain = "example.com", Licence = "京ICP备10000001号-1", Company = "北京示例科技有限公司", UnitType = "企业", SiteName = "示例网", Date = "2019-05-20", Category = "1", Province = "11", City = "1101", District = "110105" },
+        new Filing { Id = "f2", Domain = "sample.cn", Licence = "粤B2-20000002-3", Company = "深圳样本网络有限公司", UnitType = "企业", SiteName = "样本在线", Date = "2021-11-02", Category = "2", Province = "44", City = "4403", District = "440305" },
+        new Filing { Id = "f3", Domain = "zhangsan.net", Licence = "沪ICP备20000003号", Company = "张三", UnitType = "个人", SiteName = "张三的博客", Date = "2022-03-15", Category = "1", Province = "31", City = "3101", District = "310104" },
+    };
+
+    // code, name, parent code ("-1" for the top level)
+    public static readonly string[][] Regions =
+    {
+        new[] { "11", "北京市", "-1" }, new[] { "31", "上海市", "-1" }, new[] { "44", "广东省", "-1" },
+        new[] { "1101", "北京市辖区", "11" }, new[] { "3101", "上海市辖区", "31" }, new[] { "4401", "广州市", "44" }, new[] { "4403", "深圳市", "44" },
+        new[] { "110105", "朝阳区", "1101" }, new[] { "310104", "徐汇区", "3101" }, new[] { "440305", "南山区", "4403" }, new[] { "440106", "天河区", "4401" },
+    };
+
+    public static readonly string[][] Categories =
+    {
+        new[] { "1", "综合门户", "-1" }, new[] { "2", "电子商务", "-1" },
+        new[] { "101", "新闻资讯", "1" }, new[] { "102", "博客论坛", "1" }, new[] { "201", "网上商城", "2" },
+    };
+
+    public static readonly string[] UnitTypes = { "企业", "个人", "政府机关", "事业单位" };
+
+    private readonly HashSet<string> sessions = new HashSet<string>();
+    private TcpListener listener;
+    private int submitted;
+
+    public int Port { get; private set; }
+
+    public void Start(int port)
+    {
+        listener = new TcpListener(IPAddress.Loopback, port);
+        listener.Start();
+        Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        Thread thread = new Thread(Accept) { IsBackground = true };
+        thread.Start();
+    }
+
+    public void Stop()
+    {
+        listener.Stop();
+    }
+
+    private void Accept()
+    {
+        while (true)
+        {
+            TcpClient client;
+            try
+            {
+                client = listener.AcceptTcpClient();
+            }
+            catch (Exception)
+            {
+                return;
+            }
+            ThreadPool.QueueUserWorkItem(_ => Serve(client));
+        }
+    }
+
+    private void Serve(TcpClient client)
+    {
+        using (client)
+        {
+            try
+            {
+                NetworkStream stream = client.GetStream();
+                string first = ReadLine(stream);
+                byte[] answer = Regex.IsMatch(first, @"^[A-Z]+ \S+ HTTP/1\.[01]$") ? Http(first, stream) : Encoding.UTF8.GetBytes(Whois(first.Trim()));
+                stream.Write(answer, 0, answer.Length);
+            }
+            catch (IOException)
+            {
+            }
+        }
+    }
+
+    private static string ReadLine(Stream stream)
+    {
+        List<byte> bytes = new List<byte>();
+        int b;
+        while ((b = stream.ReadByte()) >= 0 && b != '\n')
+        {
+            bytes.Add((byte)b);
+        }
+        return Encoding.ASCII.GetString(bytes.ToArray()).TrimEnd('\r');
+    }
+
+    private byte[] Http(string requestLine, Stream stream)
+    {
+        Dictionary<string, string> headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        for (string line = ReadLine(stream); line != ""; line = ReadLine(stream))
+        {
+            int colon = line.IndexOf(':');
+            headers[line.Substring(0, colon).Trim()] = line.Substring(colon + 1).Trim();
+        }
+        string body = "";
+        string length;
+        if (headers.TryGetValue("Content-Length", out length) && int.Parse(length) > 0)
+        {
+            byte[] data = new byte[int.Parse(length)];
+            int read = 0;
+            while (read < data.Length)
+            {
+                read += stream.Read(data, read, data.Length - read);
+            }
+            body = Encoding.ASCII.GetString(data);
+        }
+        string target = requestLine.Split(' ')[1];
+        Uri uri = target.StartsWith("http://") ? new Uri(target) : new Uri("http://" + headers["Host"] + target);
+        string cookie;
+        headers.TryGetValue("Cookie", out cookie);
+        Request request = new Request { Host = uri.Host, Path = uri.AbsolutePath, Query = Form(uri.Query.TrimStart('?')), Form = Form(body), Cookie = cookie ?? "" };
+        string setCookie = null;
+        string page = Answer(request, ref setCookie);
+        byte[] content = Encoding.UTF8.GetBytes(page);
+        string head = "HTTP/1.0 " + (page == null ? "404 Not Found" : "200 OK") + "\r\nContent-Type: text/html; charset=utf-8\r\n"
+            + (setCookie != null ? "Set-Cookie: " + setCookie + "; path=/\r\n" : "")
+            + "Content-Length: " + content.Length + "\r\nConnection: close\r\n\r\n";
+        return Encoding.ASCII.GetBytes(head).Concat(content).ToArray();
+    }
+
+    private class Request
+    {
+        public string Host, Path, Cookie;
+        public Dictionary<string, string> Query, Form;
+
+        public string Field(string name)
+        {
+            string value;
+            return Form.TryGetValue(name, out value) || Query.TryGetValue(name, out value) ? value : "";
+        }
+    }
+
+    private static Dictionary<string, string> Form(string text)
+    {
+        Dictionary<string, string> fields = new Dictionary<string, string>();
+        foreach (string pair in text.Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
+        {
+            int equals = pair.IndexOf('=');
+            string name = equals < 0 ? pair : pair.Substring(0, equals);
+            fields[HttpUtility.UrlDecode(name, Encoding.UTF8)] = equals < 0 ? "" : HttpUtility.UrlDecode(pair.Substring(equals + 1), Encoding.UTF8);
+        }
+        return fields;
+    }
+
+    private static bool Any(string code)
+    {
+        return code == "" || code == "-1" || code == "0";
+    }
+
+    private string Answer(Request request, ref string setCookie)
+    {
+        switch (request.Host)
+        {
+            case "beian.gov.cn":
+                return QuerySite(request, ref setCookie);
+            default:
+                return Lookup(request);
+        }
+    }
+
+    // The filing query site.
+    private string QuerySite(Request request, ref string setCookie)
+    {
+        if (request.Path == "/")
+        {
+            string session = "s" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            lock (sessions)
+            {
+                sessions.Add(session);
+            }
+            setCookie = "JSESSIONID=" + session;
+            return "<html><body><form><select name=\"type\">" + string.Concat(UnitTypes.Select((t, i) => "<option value=\"" + (i + 1) + "\">" + t + "</option>"))
+                + "</select></form></body></html>";
+        }
+        Match cookie = Regex.Match(request.Cookie, "JSESSIONID=(\\w+)");
+        bool known;
+        lock (sessions)
+        {
+            known = cookie.Success && sessions.Contains(cookie.Groups[1].Value);
+        }
+        if (!known)
+        {
+            return "<h4>会话已过期，请重新打开首页</h4>";
+        }
+        if (request.Path.StartsWith("/d/"))
+        {
+            Filing filing = Filings.FirstOrDefault(f => f.Id == request.Path.Substring(3));
+            return filing == null ? "<h4>记录不存在</h4>"
+                : "<h3>" + filing.SiteName + "</h3><pre>" + filing.Licence + " " + filing.Company + " " + filing.UnitType + " " + filing.Domain + " " + filing.Date + "</pre>";
+        }
+        switch (request.Path)
+        {
+            case "/query":
+                return Query(request);
+            case "/check":
+                return Check(request);
+            case "/submit":
+                return Submit(request);
+            case "/region":
+                return Items(Regions, request.Field("parent"));
+            case "/category":
+                if (request.Field("parent") == "")
+                {
+                    return "<form><select>" + string.Concat(Categories.Where(c => c[2] == "-1").Select((c, i) => "<option value=\"" + c[0] + "\"" + (i == 0 ? " selected" : "") + ">" + c[1] + "</option>")) + "</select></form>";
+                }
+                return Items(Categories, request.Field("parent"));
+        }
+        return null;
+    }
+
+    private static string Items(string[][] table, string parent)
+    {
+        return "<ul>" + string.Concat(table.Where(r => r[2] == parent).Select(r => "<li id=\"" + r[0] + "\">" + r[1] + "</li>")) + "</ul>";
+    }
+
+    private IEnumerable<Filing> Find(string keyword, string licence)
+    {
+        return Filings.Where(f => string.Equals(f.Domain, keyword, StringComparison.OrdinalIgnoreCase) || f.Company == keyword
+            || (licence != "" && (f.Licence == licence || f.Licence.StartsWith(licence + "-"))));
+    }
+
+    private string Query(Request request)
+    {
+        List<Filing> found = Find(request.Field("keyword"), request.Field("siteLicense")).Where(f =>
+            (request.Field("unitName") == "" || f.Company == request.Field("unitName"))
+            && (request.Field("siteName") == "" || f.SiteName.Contains(request.Field("siteName")))
+            && (Any(request.Field("category")) || f.Category == request.Field("category"))
+            && (Any(request.Field("province")) || f.Province == request.Field("province"))
+            && (Any(request.Field("city")) || f.City == request.Field("city"))
+            && (Any(request.Field("district")) || f.District == request.Field("district"))).ToList();
+        if (found.Count == 0)
+        {
+            return "<h4>没有符合条件的记录</h4>";
+        }
+        return "<p>共" + found.Count + "条</p>" + string.Concat(found.Select(f => "<div class=r>" + f.Licence + "|" + f.Company + "|" + f.UnitType + "|" + f.SiteName + "|" + f.Domain + "|" + f.Date + "</div><a href=\"/d/" + f.Id + "\">详情</a>"));
+    }
+
+    private static string Escape(string text)
+    {
+        return string.Concat(text.Select(c => c < 128 ? c.ToString() : "\\u" + ((int)c).ToString("x4")));
+    }
+
+    private string Check(Request request)
+    {
+        if (!Regex.IsMatch(request.Field("t"), "^\\d+$"))
+        {
+            return "<pre>参数错误</pre><i>错误</i>";
+        }
+        Filing filing = Find(request.Field("keyword"), request.Field("keyword")).FirstOrDefault();
+        if (filing == null)
+        {
+            return "<pre>" + Escape(request.Field("keyword") + " 未查询到备案信息") + "</pre>\r\n<i>未备案</i>";
+        }
+        return "<pre>" + Escape(filing.Domain + " 已备案，备案号<b>" + filing.Licence + "</b>，主办单位<b>" + filing.Company + "</b>") + "</pre>\r\n<i>已备案</i>";
+    }
+
+    private string Submit(Request request)
+    {
+        string[] required = { "domain", "siteName", "unitName", "unitType", "certNo" };
+        string missing = required.FirstOrDefault(name => request.Field(name) == "");
+        if (missing != null || !Regex.IsMatch(request.Field("t"), "^\\d+$"))
+        {
+            return "<p class=s>提交失败：缺少" + (missing ?? "t") + "</p>";
+        }
+        if (Filings.Any(f => string.Equals(f.Domain, request.Field("domain"), StringComparison.OrdinalIgnoreCase)))
+        {
+            return "<p class=s>提交失败：该域名已备案</p>";
+        }
+        int number = Interlocked.Increment(ref submitted);
+        string date = DateTime.Now.ToString("yyyy-MM-dd");
+        return "<p class=s>提交成功</p><u id=a>SL" + DateTime.Now.ToString("yyyyMMdd") + number.ToString("0000") + "</u><u id=b>待审核</u><u id=c>" + date + "</u>";
+    }
+
+    // Third-party lookup sites.
+    private string Lookup(Request request)
+    {
+        return null;
+    }
+
+    // Whois: the registry answers with a referral to the registrar's server, which answers with the record.
+    private string Whois(string domain)
+    {
+        Filing filing = Filings.FirstOrDefault(f => string.Equals(f.Domain, domain, StringComparison.OrdinalIgnoreCase));
+        if (filing == null)
+        {
+            return "No match for \"" + domain.ToUpper() + "\".\r\n";
+        }
+        return "Domain Name: " + filing.Domain.ToUpper() + "\r\nRegistrar Whois Server: whois.registrar.test\r\nRegistrant Organization: " + filing.Company
+            + "\r\nCreation Date: " + filing.Date + "\r\n";
+    }
+}

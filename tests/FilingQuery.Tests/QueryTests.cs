@@ -1,0 +1,137 @@
+using System.Collections;
+using ZENSAFEN;
+using Xunit;
+using Q = ZENSAFEN.MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI;
+
+namespace FilingQuery.Tests
+{
+    // The stand-in for the outside sites, started once; the program's outside hosts point at it.
+    public class StandInFixture
+    {
+        public readonly StandInSites Sites = new StandInSites();
+
+        public StandInFixture()
+        {
+            Sites.Start(0);
+            OutsideSites.Use("127.0.0.1:" + Sites.Port);
+            if (GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG == null)
+            {
+                new GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC();
+            }
+            GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG.GBFHALCPCICNKKAKBNNEAOFGENCGHHLODAOB = 5000;
+        }
+    }
+
+    [CollectionDefinition("sites")]
+    public class SitesCollection : ICollectionFixture<StandInFixture>
+    {
+    }
+
+    [Collection("sites")]
+    public class QueryTests
+    {
+        public QueryTests(StandInFixture fixture)
+        {
+            Q.FCACAEDHABIDHAONFNGCGADPCNBKHOMBMPNB();
+            Q.GNEHANIDCFLJNMGAOLGGLDBJKFCCHENHMEFC = false;
+        }
+
+        [Fact]
+        public void QueryByDomainFindsTheFilingAndByLicenceNumberItsSite()
+        {
+            string result;
+            Q.HFBEDIBKDDEAPHJCAFFBAGGLHMGMFNICLMGB("EXAMPLE.com", out result);
+            Assert.Equal("京ICP备10000001号-1|北京示例科技有限公司|企业|示例网|example.com|2019-05-20", result);
+            Assert.StartsWith("粤B2-20000002-3|", Q.EFCKCPBFBMJKHKDFAFLCFIHLAGPAGDJPLFHH("粤B2-20000002", "", "icp"));
+        }
+
+        [Fact]
+        public void QueryByCompanyAndTheDetailPage()
+        {
+            string result;
+            Q.CGHLMLLMLODLGLJFFFAEDOEDONKFKMHNCIJC("张三", out result);
+            Assert.Equal("沪ICP备20000003号|张三|个人|张三的博客|zhangsan.net|2022-03-15", result);
+            Q.GNEHANIDCFLJNMGAOLGGLDBJKFCCHENHMEFC = true;
+            Q.CGHLMLLMLODLGLJFFFAEDOEDONKFKMHNCIJC("张三", out result);
+            Assert.Equal("沪ICP备20000003号 张三 个人 zhangsan.net 2022-03-15", result);
+        }
+
+        [Fact]
+        public void QueryFiltersByTheSavedRegionCodes()
+        {
+            Q.BEKLJCMHDGCNMEFMKKOPOGHOMKPJCKKIEGAM = "44";
+            try
+            {
+                Assert.Equal("没有符合条件的记录", Q.EFCKCPBFBMJKHKDFAFLCFIHLAGPAGDJPLFHH("example.com", "", "icp"));
+            }
+            finally
+            {
+                Q.BEKLJCMHDGCNMEFMKKOPOGHOMKPJCKKIEGAM = "0";
+            }
+        }
+
+        [Fact]
+        public void QueryRefusesBadInputAndAMissingSession()
+        {
+            Assert.Equal("查询内容为空", Q.EFCKCPBFBMJKHKDFAFLCFIHLAGPAGDJPLFHH("", "", "icp"));
+            Assert.Equal("查询方式[whois]不支持", Q.EFCKCPBFBMJKHKDFAFLCFIHLAGPAGDJPLFHH("example.com", "", "whois"));
+            Assert.Equal("关键字含有非法字符", Q.EFCKCPBFBMJKHKDFAFLCFIHLAGPAGDJPLFHH("a&b.com", "", "icp"));
+            Q.ELPGJDPPABMGOKLEHGNCGCFKNEHMBENLDOMI = "";
+            Assert.Equal("未获取会话", Q.EFCKCPBFBMJKHKDFAFLCFIHLAGPAGDJPLFHH("example.com", "", "icp"));
+            Q.ELPGJDPPABMGOKLEHGNCGCFKNEHMBENLDOMI = "JSESSIONID=stale";
+            Assert.Equal("会话已过期，请重新打开首页", Q.EFCKCPBFBMJKHKDFAFLCFIHLAGPAGDJPLFHH("example.com", "", "icp"));
+        }
+
+        [Fact]
+        public void CheckTellsFiledFromUnknownDomains()
+        {
+            string message;
+            Assert.True(Q.IIFEBAFAMAHNDIEGDHACEDBMIKFMMDPKLAMB("sample.cn", out message));
+            Assert.Equal("sample.cn 已备案，备案号粤B2-20000002-3，主办单位深圳样本网络有限公司", message);
+            Assert.False(Q.DAGEFOLEIAHOIBPFKLAFJKCBNLDBKJCJGADB("unknown.org", out message));
+            Assert.Equal("unknown.org 未查询到备案信息", message);
+        }
+
+        [Fact]
+        public void SubmitARecordAndRefuseAFiledDomain()
+        {
+            Q.BHMMNPDKJPLHDNIINPGJMJJOKFMHJKCCLEEL record = new Q.BHMMNPDKJPLHDNIINPGJMJJOKFMHJKCCLEEL
+            {
+                AIIPMJBDFAKDIPGPECMALPEAKIAHBOFONEDF = "new-site.cn", OALLOMMDCAIMFIHGPLPELAPOODBGENEDJJGA = "新站",
+                IEFCDDCLIGLEGPMIAKBJDKJAFFBJFFMLNOFL = "http://new-site.cn", NNOOMJFICMNLLDAIFEECHOFEEMJMODFCHODC = "新站公司",
+                DMBGMNLFHLOFIAIOABBENGFAKCLAFDKDHGKL = "企业", LKOJHEKOAJIDIANAJLJGEPJBICAFLENHHHEM = "91110000MA0000000X",
+            };
+            Q.MPNBKOMMKDGMNJOGKIALEDIMLGPHOFNAOBKF result;
+            Assert.Equal("提交成功", Q.HNAGOHFMPOKDIEAMMMDNDLNEOPBLDKPPKCJM(record, out result));
+            Assert.Matches("^SL\\d{12}$", result.JPCPBBGBLDKFDOJBGFKJIIJFOADFMEFPPJMN);
+            Assert.Equal("待审核", result.DKMIHAHPDBBKJIJKMNNNNDBNBAFHMFHBHAHA);
+            record.AIIPMJBDFAKDIPGPECMALPEAKIAHBOFONEDF = "example.com";
+            Assert.Equal("提交失败：该域名已备案", Q.HNAGOHFMPOKDIEAMMMDNDLNEOPBLDKPPKCJM(record, out result));
+        }
+
+        [Fact]
+        public void RegionListsFollowTheChosenParent()
+        {
+            ArrayList names, codes;
+            Q.JFIFMJLBLPHHHHLJBDFLHPPMJPLBHCDKPDEG(out names, out codes);
+            Assert.Equal(new object[] { "请选择", "北京市", "上海市", "广东省" }, names.ToArray());
+            Assert.Equal(new object[] { "-1", "11", "31", "44" }, codes.ToArray());
+            Q.HEDEIECJDGCGHFKJIJJNAOAJIDDIFPFNLOKO("44", out names, out codes);
+            Assert.Equal(new object[] { "请选择城市", "广州市", "深圳市" }, names.ToArray());
+            Q.OGOHMEEFLEKHCOIHLJCBOHKPMCJDPOKFJKAG("4403", out names, out codes);
+            Assert.Equal(new object[] { "-1", "440305" }, codes.ToArray());
+        }
+
+        [Fact]
+        public void TypeAndCategoryLists()
+        {
+            ArrayList names, codes;
+            Q.HHCFPDNHCPHCCLFCLFMJNEBOHFICOFGIHJDF(out names, out codes);
+            Assert.Equal(new object[] { "企业", "个人", "政府机关", "事业单位" }, names.ToArray());
+            Q.HEDFAEHEFCPEEFKNKFBCJPAHAPANGFGGAKDI(out names, out codes);
+            Assert.Equal(new object[] { "综合门户", "电子商务" }, names.ToArray());
+            Q.EHDCFLHJMAHFFPJKJDIPODEEGLGLGNMOPLII("1", out names, out codes);
+            Assert.Equal(new object[] { "全部子类", "新闻资讯", "博客论坛" }, names.ToArray());
+        }
+    }
+}
