@@ -3,7 +3,6 @@ using System.Net;
 using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Microsoft.Vbe.Interop;
 using SELVITIX;
 
 namespace ZENSAFEN

@@ -138,8 +138,9 @@ public class StandInSites
         Request request = new Request { Host = uri.Host, Path = uri.AbsolutePath, Query = Form(uri.Query.TrimStart('?')), Form = Form(body), Cookie = cookie ?? "" };
         string setCookie = null;
         string page = Answer(request, ref setCookie);
-        byte[] content = Encoding.UTF8.GetBytes(page);
-        string head = "HTTP/1.0 " + (page == null ? "404 Not Found" : "200 OK") + "\r\nContent-Type: text/html; charset=utf-8\r\n"
+        Encoding encoding = request.Host == "icp.cha.cn" ? Encoding.GetEncoding("gb2312") : Encoding.UTF8;
+        byte[] content = encoding.GetBytes(page ?? "");
+        string head = "HTTP/1.0 " + (page == null ? "404 Not Found" : "200 OK") + "\r\nContent-Type: text/html; charset=" + encoding.WebName + "\r\n"
             + (setCookie != null ? "Set-Cookie: " + setCookie + "; path=/\r\n" : "")
             + "Content-Length: " + content.Length + "\r\nConnection: close\r\n\r\n";
         return Encoding.ASCII.GetBytes(head).Concat(content).ToArray();
@@ -298,10 +299,42 @@ public class StandInSites
         return "<p class=s>提交成功</p><u id=a>SL" + DateTime.Now.ToString("yyyyMMdd") + number.ToString("0000") + "</u><u id=b>待审核</u><u id=c>" + date + "</u>";
     }
 
-    // Third-party lookup sites.
+    private Filing FilingOf(string domain)
+    {
+        return Filings.FirstOrDefault(f => string.Equals(f.Domain, domain.StartsWith("www.") ? domain.Substring(4) : domain, StringComparison.OrdinalIgnoreCase));
+    }
+
+    // Third-party lookup sites: filing status, domains by keyword, IP location; and the filed sites' own home pages.
     private string Lookup(Request request)
     {
-        return null;
+        Filing filing;
+        switch (request.Host + request.Path)
+        {
+            case "icp.cha.cn/status":
+                filing = FilingOf(request.Field("domain"));
+                return "<html><body><p>查询结果：<b>" + (filing != null ? "已备案</b> " + filing.Licence : "未备案</b>") + "</p></body></html>";
+            case "icp.cha.cn/search":
+                return string.Concat(Filings.Where(f => f.Company.Contains(request.Field("q")) || f.Domain.Contains(request.Field("q"))).Select(f => "<a class=\"d\">" + f.Domain + "</a>"));
+            case "icp.cha.cn/ip":
+                filing = FilingOf(request.Field("q"));
+                return "<p>位置：<b>" + (filing != null ? Regions.First(r => r[0] == filing.Province)[1] : "未知") + "</b></p>";
+        }
+        if (request.Host == "icp.cha.cn" && request.Path.StartsWith("/s/"))
+        {
+            return Lookup(new Request { Host = request.Host, Path = "/status", Query = Form("domain=" + request.Path.Substring(3)), Form = request.Form });
+        }
+        if (request.Host == "www.cha.cn" && request.Path.StartsWith("/s/"))
+        {
+            string keyword = HttpUtility.UrlDecode(request.Path.Substring(3));
+            return "<table>" + string.Concat(Filings.Where(f => f.Company.Contains(keyword) || f.SiteName.Contains(keyword)).Select(f => "<tr><td class=dm>" + f.Domain + "</td></tr>")) + "</table>";
+        }
+        filing = FilingOf(request.Host);
+        if (filing == null)
+        {
+            return null;
+        }
+        return "<html><head>" + (filing.UnitType == "个人" ? "" : "<title>" + filing.SiteName + "</title>") + "</head><body><h1>" + filing.SiteName + "</h1>&nbsp;欢迎<br>"
+            + "<a href=\"http://www." + filing.Domain + "/\">首页</a><br><a href=\"http://" + filing.Domain + "/about\">关于</a><br><p>" + filing.Licence + "</p></body></html>";
     }
 
     // Whois: the registry answers with a referral to the registrar's server, which answers with the record.

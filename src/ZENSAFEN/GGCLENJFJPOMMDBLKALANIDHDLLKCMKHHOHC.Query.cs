@@ -9,6 +9,9 @@ namespace ZENSAFEN
         // downloads go over the raw socket (true) or through WebClient (false)
         public bool JDLIMOIBFMHHLNONKMPLGAPPNIMAFKLODJBL;
 
+        // how LNAJ….ExtractDomains fetches a site's page: 0 WebPageFetcher, 1 the raw-socket client
+        public int KBDHNJPBGMEBCCHEHLKGMNNBPKIHFNPKMGKA;
+
         // the query log: the last lines the query engine reported
         public string LogText = "";
 

@@ -19,3 +19,72 @@ namespace ZENSAFEN
         public static ArrayList NMNCEBNJJBFPBAGJMCLBMOAJNGMLJNPBOOEI(string input, string pattern) => GetMatches(input, pattern);
     }
 }
+
+namespace ZENSAFEN
+{
+    internal class PKDIBKNAAFGICEJPBDOOCNPOHJIPIIPLKEEK : HttpAccess.WebPageFetcher
+    {
+        public string GLLMGCPPNFNADKOCMAFKLFLNOACNFONIGEHF { get => Referer; set => Referer = value; }
+        public string DFEEFCFANALDELEIBGGEIBOMEEHIFNGAGFGG { get => UserAgent; set => UserAgent = value; }
+        public int EMFGMCLMJLCOAPJOMMHHENHGGHDIPIAJNDDB { get => Timeout; set => Timeout = value; }
+        public bool NMFLFMJJLLJEJNDILCADMPCAFJBEMJCIOIJD => LastRequestFailed;
+        public string CDLLKPLGDCCGFEKLJPGKEGNLJDBPJHAJLGBN(string url, string extra) => GetHtml(url, extra);
+    }
+
+    internal class DCFBMCJMIAJAOCFIAMAEAGJNKDGAKJCCGBDD : TextCleaner
+    {
+        public static string DLNOIOJGLBDEHCLFPIJKNNOECDIJCAFPFEJG(string text) => Clean(text);
+    }
+}
+
+// The holder and runtime entry names that WebPageFetcher reads its texts and runtime through.
+namespace HttpAccess
+{
+    static class ProtectedStrings
+    {
+        public static readonly HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.TableReader Store = StringTable.Default;
+    }
+
+    static class AppRuntime
+    {
+        public static class Loader
+        {
+            public static void Initialize() => ICBLNBBKCCDDGAAMLPKKHLPJLNDLCBKGEEPF.MKKKNHPODOCIOBLNFJAGBACGLDPKFEMKJCHM.COMABFNEOOINFGNLFGOIGBFEGCIABIHAJFOM();
+        }
+    }
+}
+
+// The protection runtime's per-instance hooks of the query classes: nothing is left for them to do.
+namespace ZENSAFEN
+{
+    internal partial class TextCleaner
+    {
+        internal static void AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(object instance)
+        {
+        }
+    }
+
+    internal partial class LNAJHDBAHAPBILKLKNNAEHENGFGBNEPANKGF
+    {
+        internal static void azs(object instance)
+        {
+        }
+
+        // the main form's status column
+        public static string HHDMLIMNFFPOMALEFAMJNALFKCPMAKKIAEMD(string domain) => QueryFilingStatus(domain);
+    }
+
+    partial class CNHJACEADGNMGKNOOOMNLDENLFAJGOKGONIM
+    {
+        internal static void ayz(object instance)
+        {
+        }
+    }
+
+    internal partial class AELIHAHAOJGEJKECAHKHMIOLFPOHAOFOCJIP
+    {
+        internal static void ma(object instance)
+        {
+        }
+    }
+}

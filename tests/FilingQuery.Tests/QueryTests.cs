@@ -133,5 +133,46 @@ namespace FilingQuery.Tests
             Q.EHDCFLHJMAHFFPJKJDIPODEEGLGLGNMOPLII("1", out names, out codes);
             Assert.Equal(new object[] { "全部子类", "新闻资讯", "博客论坛" }, names.ToArray());
         }
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void FilingStatusByEachQueryMode(int mode)
+        {
+            LNAJHDBAHAPBILKLKNNAEHENGFGBNEPANKGF.QueryMode = mode;
+            Assert.Equal("已备案", LNAJHDBAHAPBILKLKNNAEHENGFGBNEPANKGF.QueryFilingStatus("www.sample.cn"));
+            Assert.Equal("未备案", LNAJHDBAHAPBILKLKNNAEHENGFGBNEPANKGF.QueryFilingStatus("unknown.org"));
+        }
+
+        [Fact]
+        public void DomainsOfACompanyFromBothLookupSitesWithoutRepeats()
+        {
+            Assert.Equal(new object[] { "sample.cn" }, ZENSAFEN.FilingQuery.Query("深圳样本").ToArray());
+            Assert.Empty(ZENSAFEN.FilingQuery.Query("无此公司"));
+        }
+
+        [Fact]
+        public void PageTitleOrCleanedTextAndTheSitesDomains()
+        {
+            Assert.Equal("示例网", CNHJACEADGNMGKNOOOMNLDENLFAJGOKGONIM.IJHNMHDFFBGCKJHDEEKEMPCAPOFJHECMCOEC(" example.com\r\n"));
+            Assert.Equal("张三的博客 欢迎首页关于沪ICP备20000003号", CNHJACEADGNMGKNOOOMNLDENLFAJGOKGONIM.IJHNMHDFFBGCKJHDEEKEMPCAPOFJHECMCOEC("http://zhangsan.net"));
+            GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG.KBDHNJPBGMEBCCHEHLKGMNNBPKIHFNPKMGKA = 0;
+            Assert.Equal("[http://www.example.com][http://example.com]", LNAJHDBAHAPBILKLKNNAEHENGFGBNEPANKGF.ExtractDomains("www.example.com"));
+        }
+
+        [Fact]
+        public void IpLocationOfADomain()
+        {
+            Assert.Equal("广东省", AELIHAHAOJGEJKECAHKHMIOLFPOHAOFOCJIP.ANFLGPNFEIBDEKNLKOGKMCMMJFAOAFMEFIOA("sample.cn\r\n"));
+            Assert.Equal("", AELIHAHAOJGEJKECAHKHMIOLFPOHAOFOCJIP.ANFLGPNFEIBDEKNLKOGKMCMMJFAOAFMEFIOA(" "));
+        }
+
+        [Fact]
+        public void WhoisFollowsTheRegistrarReferral()
+        {
+            string record = WhoisLookup.Query("example.com");
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(record, "Registrant Organization: 北京示例科技有限公司").Count);
+            Assert.StartsWith("No match for \"UNKNOWN.ORG\".", WhoisLookup.Query("unknown.org"));
+        }
     }
 }

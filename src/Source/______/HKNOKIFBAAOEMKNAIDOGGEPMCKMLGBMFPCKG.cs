@@ -84,7 +84,9 @@ namespace ZENSAFEN
             string ret = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(27854);
             try
             {
-                Client.Connect(whoisServer, port);
+                string address = whoisServer;
+                OutsideSites.Redirect(ref address, ref port);
+                Client.Connect(address, port);
             }
             catch (SocketException)
             {
