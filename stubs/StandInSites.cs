@@ -319,6 +319,15 @@ public class StandInSites
                 filing = FilingOf(request.Field("q"));
                 return "<p>位置：<b>" + (filing != null ? Regions.First(r => r[0] == filing.Province)[1] : "未知") + "</b></p>";
         }
+        if (request.Host == "vip.cha.cn")
+        {
+            return VendorServer(request);
+        }
+        if (request.Host == "www.cha.cn" && request.Path.StartsWith("/icp/"))
+        {
+            filing = FilingOf(request.Path.Substring(5));
+            return filing == null ? "<p>未找到</p>" : "<p>备案号<span id=\"icp\">" + filing.Licence + "</span> 主办单位<span id=\"unit\">" + filing.Company + "</span></p>";
+        }
         if (request.Host == "icp.cha.cn" && request.Path.StartsWith("/s/"))
         {
             return Lookup(new Request { Host = request.Host, Path = "/status", Query = Form("domain=" + request.Path.Substring(3)), Form = request.Form });
@@ -335,6 +344,43 @@ public class StandInSites
         }
         return "<html><head>" + (filing.UnitType == "个人" ? "" : "<title>" + filing.SiteName + "</title>") + "</head><body><h1>" + filing.SiteName + "</h1>&nbsp;欢迎<br>"
             + "<a href=\"http://www." + filing.Domain + "/\">首页</a><br><a href=\"http://" + filing.Domain + "/about\">关于</a><br><p>" + filing.Licence + "</p></body></html>";
+    }
+
+    // The vendor's server: queries and answers travel DES-encrypted (key and IV: the program's key, string 64288),
+    // answers are flat JSON.
+    private const string VendorKey = "Qy8Kd2Lm";
+
+    private static string Des(string text, bool encrypt)
+    {
+        using (System.Security.Cryptography.DES des = System.Security.Cryptography.DES.Create())
+        {
+            byte[] key = Encoding.UTF8.GetBytes(VendorKey);
+            byte[] data = encrypt ? Encoding.UTF8.GetBytes(text) : Convert.FromBase64String(text);
+            byte[] result = (encrypt ? des.CreateEncryptor(key, key) : des.CreateDecryptor(key, key)).TransformFinalBlock(data, 0, data.Length);
+            return encrypt ? Convert.ToBase64String(result) : Encoding.UTF8.GetString(result);
+        }
+    }
+
+    private string VendorServer(Request request)
+    {
+        if (request.Path != "/api/query.php")
+        {
+            return null;
+        }
+        Dictionary<string, string> query;
+        try
+        {
+            query = Form(Des(request.Field("q").Replace(' ', '+'), false));
+        }
+        catch (FormatException)
+        {
+            return Des("{\"status\":\"0\",\"message\":\"bad query\"}", true);
+        }
+        const int pageSize = 2;
+        List<Filing> found = Filings.Where(f => f.Company.Contains(query["k"]) || f.Domain.Contains(query["k"])).ToList();
+        int page = int.Parse(query["page"]);
+        string data = string.Join(";", found.Skip((page - 1) * pageSize).Take(pageSize).Select(f => f.Domain + "|" + f.Licence));
+        return Des("{\"status\":\"1\",\"message\":\"ok\",\"total\":" + found.Count + ",\"data\":\"" + data + "\"}", true);
     }
 
     // Whois: the registry answers with a referral to the registrar's server, which answers with the record.

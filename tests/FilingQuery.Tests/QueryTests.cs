@@ -174,5 +174,13 @@ namespace FilingQuery.Tests
             Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(record, "Registrant Organization: 北京示例科技有限公司").Count);
             Assert.StartsWith("No match for \"UNKNOWN.ORG\".", WhoisLookup.Query("unknown.org"));
         }
+        [Fact]
+        public void ServerQueryPageTravelsEncryptedAndPages()
+        {
+            IcpBatchQuery.IcpApi.PageResult page = IcpBatchQuery.IcpApi.QueryPage("有限公司", 1, "", "user1");
+            Assert.Equal(new[] { "1", "2", "example.com|京ICP备10000001号-1;sample.cn|粤B2-20000002-3" }, new[] { page.Status, page.Total, page.Data });
+            Assert.Equal("", IcpBatchQuery.IcpApi.QueryPage("有限公司", 2, "", "user1").Data);
+            Assert.Equal("粤B2-20000002-3", IcpBatchQuery.FilingQuery.GetNumber("sample.cn"));
+        }
     }
 }
