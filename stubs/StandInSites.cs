@@ -20,14 +20,14 @@ public class StandInSites
 {
     public class Filing
     {
-        public string Id, Domain, Licence, Company, UnitType, SiteName, Date, Category, Province, City, District;
+        public string Id, Domain, Licence, Company, UnitType, SiteName, Date, Category, Province, City, District, Rank;
     }
 
     public readonly List<Filing> Filings = new List<Filing>
     {
-        new Filing { Id = "f1", Domain = "example.com", Licence = "京ICP备10000001号-1", Company = "北京示例科技有限公司", UnitType = "企业", SiteName = "示例网", Date = "2019-05-20", Category = "1", Province = "11", City = "1101", District = "110105" },
-        new Filing { Id = "f2", Domain = "sample.cn", Licence = "粤B2-20000002-3", Company = "深圳样本网络有限公司", UnitType = "企业", SiteName = "样本在线", Date = "2021-11-02", Category = "2", Province = "44", City = "4403", District = "440305" },
-        new Filing { Id = "f3", Domain = "zhangsan.net", Licence = "沪ICP备20000003号", Company = "张三", UnitType = "个人", SiteName = "张三的博客", Date = "2022-03-15", Category = "1", Province = "31", City = "3101", District = "310104" },
+        new Filing { Id = "f1", Domain = "example.com", Licence = "京ICP备10000001号-1", Company = "北京示例科技有限公司", UnitType = "企业", SiteName = "示例网", Date = "2019-05-20", Category = "1", Province = "11", City = "1101", District = "110105", Rank = "5" },
+        new Filing { Id = "f2", Domain = "sample.cn", Licence = "粤B2-20000002-3", Company = "深圳样本网络有限公司", UnitType = "企业", SiteName = "样本在线", Date = "2021-11-02", Category = "2", Province = "44", City = "4403", District = "440305", Rank = "3" },
+        new Filing { Id = "f3", Domain = "zhangsan.net", Licence = "沪ICP备20000003号", Company = "张三", UnitType = "个人", SiteName = "张三的博客", Date = "2022-03-15", Category = "1", Province = "31", City = "3101", District = "310104", Rank = "1" },
     };
 
     // code, name, parent code ("-1" for the top level)
@@ -315,6 +315,9 @@ public class StandInSites
                 return "<html><body><p>查询结果：<b>" + (filing != null ? "已备案</b> " + filing.Licence : "未备案</b>") + "</p></body></html>";
             case "icp.cha.cn/search":
                 return string.Concat(Filings.Where(f => f.Company.Contains(request.Field("q")) || f.Domain.Contains(request.Field("q"))).Select(f => "<a class=\"d\">" + f.Domain + "</a>"));
+            case "pr.cha.cn/tbr":
+                filing = FilingOf(Regex.Replace(request.Field("q"), "^info:(http://)?", ""));
+                return filing == null ? "" : "Rank_1:1:" + filing.Rank;
             case "icp.cha.cn/ip":
                 filing = FilingOf(request.Field("q"));
                 return "<p>位置：<b>" + (filing != null ? Regions.First(r => r[0] == filing.Province)[1] : "未知") + "</b></p>";

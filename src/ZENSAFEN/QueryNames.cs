@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("FilingQuery.Tests")]
@@ -84,6 +85,26 @@ namespace ZENSAFEN
     internal partial class AELIHAHAOJGEJKECAHKHMIOLFPOHAOFOCJIP
     {
         internal static void ma(object instance)
+        {
+        }
+    }
+}
+
+namespace ZENSAFEN
+{
+    public class EOPDOHONKICLNPIBACNCAGFIMDAMHGEKKJMF : WebHelper
+    {
+        public static Uri DNFNOIJHDALICKCGPICFDKHEJHALKMGPGCID(string address) => ToUri(address);
+        public static string PNILFKFDJLFBEEFHDINKIJFNPJANMIBLACLI(string url) => GetHtml(url);
+    }
+}
+
+namespace ZENSAFEN
+{
+    public partial class CPCPPLBLCMHAEHKOJICBMEANKIGFKBCMLOMJ
+    {
+        // The protection runtime's per-instance hook: nothing is left for it to do.
+        internal static void cia(object instance)
         {
         }
     }

@@ -182,5 +182,11 @@ namespace FilingQuery.Tests
             Assert.Equal("", IcpBatchQuery.IcpApi.QueryPage("有限公司", 2, "", "user1").Data);
             Assert.Equal("粤B2-20000002-3", IcpBatchQuery.FilingQuery.GetNumber("sample.cn"));
         }
+        [Fact]
+        public void PageRankOfASiteAndNoneForAnUnknownOne()
+        {
+            Assert.Equal("3", CPCPPLBLCMHAEHKOJICBMEANKIGFKBCMLOMJ.JENGGDOMIEIFIMKIPNAFFEMPLEHIGBIDLGPN("www.sample.cn"));
+            Assert.Equal("0", CPCPPLBLCMHAEHKOJICBMEANKIGFKBCMLOMJ.JENGGDOMIEIFIMKIPNAFFEMPLEHIGBIDLGPN("unknown.org"));
+        }
     }
 }
