@@ -322,6 +322,10 @@ public class StandInSites
                 filing = FilingOf(request.Field("q"));
                 return "<p>位置：<b>" + (filing != null ? Regions.First(r => r[0] == filing.Province)[1] : "未知") + "</b></p>";
         }
+        if (request.Host == "app.cha.cn" || request.Host == "www.beianbeian.com")
+        {
+            return AppPages(request);
+        }
         if (request.Host == "vip.cha.cn")
         {
             return VendorServer(request);
@@ -347,6 +351,31 @@ public class StandInSites
         }
         return "<html><head>" + (filing.UnitType == "个人" ? "" : "<title>" + filing.SiteName + "</title>") + "</head><body><h1>" + filing.SiteName + "</h1>&nbsp;欢迎<br>"
             + "<a href=\"http://www." + filing.Domain + "/\">首页</a><br><a href=\"http://" + filing.Domain + "/about\">关于</a><br><p>" + filing.Licence + "</p></body></html>";
+    }
+
+    // App and mini-program filing pages: an app is a filed site's name.
+    private string AppPages(Request request)
+    {
+        string name = request.Host == "app.cha.cn" ? request.Field("name") : HttpUtility.UrlDecode(request.Path.Split('/')[2]);
+        Filing filing = Filings.FirstOrDefault(f => f.SiteName == name);
+        switch (request.Path)
+        {
+            case "/app":
+                return filing == null ? "<p class=\"error\">无此应用</p>" : "<div class=\"app\"><h2>" + name + "</h2><span class=\"icp\">" + filing.Licence + "</span></div>";
+            case "/harmony":
+                return filing == null ? "<p class=\"error\">无此应用</p>" : "<div class=\"app\"><p>ICP:" + filing.Licence + "</p></div>";
+            case "/qq":
+                return filing == null ? "<p>无此小程序</p>" : "<amp-img class=\"img-full\" src=\"http://app.cha.cn/img/" + filing.Id + ".png\">";
+        }
+        if (request.Path.StartsWith("/wxapp/"))
+        {
+            return filing == null ? "<p>无此小程序</p>" : "<p>备案号：" + filing.Licence + "</p>";
+        }
+        if (request.Path.EndsWith("/rotateGetCode"))
+        {
+            return "<img src=\"data:image/png;base64," + Convert.ToBase64String(Encoding.UTF8.GetBytes(name)) + "\">";
+        }
+        return null;
     }
 
     // The vendor's server: queries and answers travel DES-encrypted (key and IV: the program's key, string 64288),

@@ -188,5 +188,12 @@ namespace FilingQuery.Tests
             Assert.Equal("3", CPCPPLBLCMHAEHKOJICBMEANKIGFKBCMLOMJ.JENGGDOMIEIFIMKIPNAFFEMPLEHIGBIDLGPN("www.sample.cn"));
             Assert.Equal("0", CPCPPLBLCMHAEHKOJICBMEANKIGFKBCMLOMJ.JENGGDOMIEIFIMKIPNAFFEMPLEHIGBIDLGPN("unknown.org"));
         }
+        [Fact]
+        public void AppAndMiniProgramFilings()
+        {
+            Assert.Equal("应用:京icp备10000001号-1;鸿蒙:京icp备10000001号-1", BeianBatchQuery.AppFilingQuery.QueryAllAppFilings("示例网"));
+            Assert.Equal("非鸿蒙官方应用，无法查询", BeianBatchQuery.AppFilingQuery.QueryHarmonyFiling("无此应用"));
+            Assert.Equal("QQ:http://app.cha.cn/img/f2.png微信:粤B2-20000002-3", BeianBatchQuery.AppFilingQuery.QueryMiniProgramFilings("样本在线"));
+        }
     }
 }
