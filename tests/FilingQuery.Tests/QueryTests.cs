@@ -22,7 +22,7 @@ namespace FilingQuery.Tests
         }
     }
 
-    [CollectionDefinition("sites")]
+    [CollectionDefinition("sites", DisableParallelization = true)]
     public class SitesCollection : ICollectionFixture<StandInFixture>
     {
     }
@@ -194,6 +194,30 @@ namespace FilingQuery.Tests
             Assert.Equal("应用:京icp备10000001号-1;鸿蒙:京icp备10000001号-1", BeianBatchQuery.AppFilingQuery.QueryAllAppFilings("示例网"));
             Assert.Equal("非鸿蒙官方应用，无法查询", BeianBatchQuery.AppFilingQuery.QueryHarmonyFiling("无此应用"));
             Assert.Equal("QQ:http://app.cha.cn/img/f2.png微信:粤B2-20000002-3", BeianBatchQuery.AppFilingQuery.QueryMiniProgramFilings("样本在线"));
+        }
+        [Fact]
+        public void DownloadToAPathWithForwardSlashes()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "fq-" + System.Guid.NewGuid().ToString("N"), "page.html").Replace('\\', '/');
+            string error;
+            Assert.True(new IKBMGBHEDKPFHDEPEJLLJFDOMEIJBFMCEDOJ().DownloadFile("http://www.cha.cn/icp/sample.cn", path, out error));
+            Assert.Contains("粤B2-20000002-3", System.IO.File.ReadAllText(path));
+        }
+
+        [Fact]
+        public void TrialEndsLookupsTenMinutesAfterStart()
+        {
+            System.DateTime start = GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.PGJEAOPIEFNJGFNNIOFJHCHOIKKGPMFJIFCK;
+            GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.PGJEAOPIEFNJGFNNIOFJHCHOIKKGPMFJIFCK = System.DateTime.Now.AddMinutes(-11);
+            try
+            {
+                Assert.Equal("试用已过期", CNHJACEADGNMGKNOOOMNLDENLFAJGOKGONIM.IJHNMHDFFBGCKJHDEEKEMPCAPOFJHECMCOEC("example.com"));
+                Assert.Equal("试用已过期", CPCPPLBLCMHAEHKOJICBMEANKIGFKBCMLOMJ.JENGGDOMIEIFIMKIPNAFFEMPLEHIGBIDLGPN("example.com"));
+            }
+            finally
+            {
+                GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.PGJEAOPIEFNJGFNNIOFJHCHOIKKGPMFJIFCK = start;
+            }
         }
     }
 }
