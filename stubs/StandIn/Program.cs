@@ -1,5 +1,7 @@
-// Runs the stand-in for the outside sites until Enter is pressed; start the program with FILINGQUERY_SITES=127.0.0.1:PORT.
+// Runs the stand-in for the outside sites until Enter is pressed (or, without a console, until the process is ended);
+// start the program with FILINGQUERY_SITES=127.0.0.1:PORT.
 using System;
+using System.Threading;
 
 internal static class Program
 {
@@ -8,7 +10,10 @@ internal static class Program
         StandInSites sites = new StandInSites();
         sites.Start(args.Length > 0 ? int.Parse(args[0]) : 8780);
         Console.WriteLine("Stand-in sites on 127.0.0.1:" + sites.Port + " (FILINGQUERY_SITES=127.0.0.1:" + sites.Port + "); Enter stops.");
-        Console.ReadLine();
+        if (Console.ReadLine() == null)
+        {
+            Thread.Sleep(Timeout.Infinite);
+        }
         sites.Stop();
     }
 }
