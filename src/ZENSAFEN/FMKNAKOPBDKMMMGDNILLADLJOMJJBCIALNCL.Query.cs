@@ -4,7 +4,7 @@ using System.Net.Sockets;
 namespace ZENSAFEN
 {
     // The host-name resolver of the raw-socket client (the query engine's part of FMKNAKOP…).
-    public partial class FMKNAKOPBDKMMMGDNILLADLJOMJJBCIALNCL
+    partial class FMKNAKOPBDKMMMGDNILLADLJOMJJBCIALNCL
     {
         // The host's IPv4 address as text; the stand-in's address when OutsideSites points the outside hosts at one.
         public static string OHJNJMPDEINJMFBBLILNDDPILJBHGFJCIGAJ(string host)

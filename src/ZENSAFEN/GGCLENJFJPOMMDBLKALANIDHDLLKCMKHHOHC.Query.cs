@@ -1,7 +1,7 @@
 namespace ZENSAFEN
 {
     // Main-form members that the query engine and the web clients read.
-    public partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC
+    partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC
     {
         // time-out of the web clients in milliseconds (0: none)
         public int GBFHALCPCICNKKAKBNNEAOFGENCGHHLODAOB;

@@ -19,7 +19,7 @@ namespace ZENSAFEN
     }
 
     // A text from a page or a list, as one trimmed line.
-    internal static partial class EAPFOCCCPCLBKDDONNGGPFHLOONOFFHCLINC
+    partial class EAPFOCCCPCLBKDDONNGGPFHLOONOFFHCLINC
     {
         public static string PLCFAFOEENNEKJGEBMJMGAPICJBCFGHNAPNO(string text)
         {

@@ -37,11 +37,16 @@ namespace FilingQuery.Tests
         }
 
         [Fact]
-        public void QueryByDomainFindsTheFilingAndByLicenceNumberItsSite()
+        public void QueryByDomain()
         {
             string result;
             Q.HFBEDIBKDDEAPHJCAFFBAGGLHMGMFNICLMGB("EXAMPLE.com", out result);
             Assert.Equal("京ICP备10000001号-1|北京示例科技有限公司|企业|示例网|example.com|2019-05-20", result);
+        }
+
+        [Fact]
+        public void QueryByLicenceNumberFindsItsSites()
+        {
             Assert.StartsWith("粤B2-20000002-3|", Q.EFCKCPBFBMJKHKDFAFLCFIHLAGPAGDJPLFHH("粤B2-20000002", "", "icp"));
         }
 
