@@ -3,7 +3,7 @@ using System.Net;
 
 // The one setting that sends the program's outside traffic (the filing query site, the vendor's server, the
 // third-party lookup sites, whois on TCP 43) to a local stand-in instead: the environment variable
-// FILINGQUERY_SITES=127.0.0.1:PORT (or the same text set in Address/Port by a test). Unset, the program talks to
+// FILINGQUERY_SITES=127.0.0.1:PORT, read when the program loads (tests call Use). Unset, the program talks to
 // the hosts named in its string table.
 public static class OutsideSites
 {
@@ -11,7 +11,9 @@ public static class OutsideSites
 
     public static int Port;
 
-    static OutsideSites()
+    // Read when the program's assembly loads, before any client sends a request.
+    [System.Runtime.CompilerServices.ModuleInitializer]
+    internal static void ReadSetting()
     {
         string setting = Environment.GetEnvironmentVariable("FILINGQUERY_SITES");
         if (!string.IsNullOrEmpty(setting))
@@ -37,5 +39,14 @@ public static class OutsideSites
             address = Address;
             port = Port;
         }
+    }
+}
+
+namespace System.Runtime.CompilerServices
+{
+    // The compiler runs a method with this attribute when the assembly loads (net48 lacks the attribute itself).
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute
+    {
     }
 }
