@@ -16,7 +16,8 @@ namespace FilingQuery.Tests
             OutsideSites.Use("127.0.0.1:" + Sites.Port);
             if (GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG == null)
             {
-                new GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC();
+                // the clients read their time-out from the running main form; its window is not needed here
+                GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG = (GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC));
             }
             GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG.GBFHALCPCICNKKAKBNNEAOFGENCGHHLODAOB = 5000;
         }
