@@ -6,9 +6,16 @@ using Q = ZENSAFEN.MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI;
 namespace FilingQuery.Tests
 {
     // The stand-in for the outside sites, started once; the program's outside hosts point at it.
-    public class StandInFixture
+    public class StandInFixture : System.IDisposable
     {
         public readonly StandInSites Sites = new StandInSites();
+        private readonly GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC mainForm = GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG;
+
+        public void Dispose()
+        {
+            Sites.Stop();
+            GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG = mainForm;
+        }
 
         public StandInFixture()
         {
