@@ -3,6 +3,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using Xunit;
 using ZENSAFEN;
@@ -84,6 +85,21 @@ namespace FilingQuery.Tests
             Assert.Equal("", RemoteConfig.Update());
             server.Close();
             Assert.Equal("3.0", RemoteConfig.FirstSetting);
+        }
+
+        // The unit dialog hands the chosen unit's index back through AppState.
+        [Fact]
+        public void TheUnitDialogHandsBackTheChosenUnit()
+        {
+            using (var form = new 备案批量查询.查询所属单位录入())
+            {
+                form.unitListBox.Items.AddRange(new object[] { "甲单位", "乙单位" });
+                form.Show();
+                form.unitListBox.SelectedIndex = 1;
+                ((Button)form.Controls.Find("button1", false)[0]).PerformClick();
+                Assert.Equal(1, 备案批量查询.AppState.Instance.SelectedUnitIndex);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
         }
     }
 }
