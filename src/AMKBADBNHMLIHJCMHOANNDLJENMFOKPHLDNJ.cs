@@ -1,6 +1,7 @@
-namespace 备案批量查询
+namespace ZENSAFEN
 {
     using System;
+    using Properties = 备案批量查询.Properties;
     using ZENSAFEN;
     using System.Collections;
     using System.ComponentModel;
@@ -9,7 +10,7 @@ namespace 备案批量查询
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     
-    public partial class 工程备案系统 : Form
+    public partial class AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ : Form
     {
         private void 后台任务完成(object a00, RunWorkerCompletedEventArgs a01)
         {
@@ -47,7 +48,7 @@ namespace 备案批量查询
 
         internal static void 关闭(object a00, bool a01)
         {
-            ((工程备案系统)a00).Dispose(a01);
+            ((AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ)a00).Dispose(a01);
         }
 
         internal static bool 恒真()

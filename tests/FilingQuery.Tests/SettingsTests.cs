@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using Xunit;
 using ZENSAFEN;
+using Q = ZENSAFEN.MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI;
 
 namespace FilingQuery.Tests
 {
@@ -99,6 +100,157 @@ namespace FilingQuery.Tests
                 ((Button)form.Controls.Find("button1", false)[0]).PerformClick();
                 Assert.Equal(1, 备案批量查询.AppState.Instance.SelectedUnitIndex);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+        }
+    }
+}
+
+namespace FilingQuery.Tests
+{
+    // The query-settings dialog, its lists filled by the query engine from the stand-in sites.
+    [Collection("sites")]
+    public class SettingsDialogTests
+    {
+        public SettingsDialogTests(StandInFixture fixture)
+        {
+        }
+
+        static void WaitFor(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!done())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        static void Settle(AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ d)
+        {
+            WaitFor(() => !d.AECALFIGMKLKNBJPNNDJFAOLCJJKAFBCNFFM.IsBusy && !d.CCFBMPLGHKJJPHFCOLNEMDECBCKGCLNIFGAN.IsBusy
+                && !d.IDOBFEBEOMODOKAAAIMJDLIKPELGCNCBBJFC.IsBusy && d.BKALIFMCENMOCKDFAMOHBHIPEALIHICFHJJN.Enabled
+                && d.FGBKOFBCCFBLNDAFEPOHBDPDBFOKLLLOINLG.Enabled && d.EKFFCGINMDONLGHJKDPPGKAKPDFANEEJIIDJ.Enabled);
+            Application.DoEvents();
+        }
+
+        static void Choose(AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ d, ComboBox box, int index)
+        {
+            box.SelectedIndex = index;
+            Settle(d);
+        }
+
+        // Opens the dialog and chooses an entry in each list but the district's (the stand-in has no third level of
+        // categories, so the test gives that list one entry).
+        static AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ OpenAndChoose()
+        {
+            var d = new AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ();
+            d.Show();
+            Settle(d);
+            Choose(d, d.BKALIFMCENMOCKDFAMOHBHIPEALIHICFHJJN, 1);
+            Choose(d, d.FGBKOFBCCFBLNDAFEPOHBDPDBFOKLLLOINLG, 1);
+            Choose(d, d.IDDJPFFLHNJHBMIONICGCEHGLPLKJGEHECAH, 1);
+            d.HOBBHKPMLGMPEMNGJBCNANMJEJAFGOJMHIIH.Add("第三级");
+            d.OGGBFJEJGLHPLOFGMAAGHMLAGKIOFFIMLKAD.Add("20101");
+            d.GLCHNINCELMPDPDMOBKEFBJOGPAGIOIKAHGI.Items.Add("第三级");
+            Choose(d, d.GLCHNINCELMPDPDMOBKEFBJOGPAGIOIKAHGI, 1);
+            Choose(d, d.EKFFCGINMDONLGHJKDPPGKAKPDFANEEJIIDJ, 1);
+            Choose(d, d.PKKEIOANJFDFMLJOCGDOJABNLBINGOMLEHII, 1);
+            return d;
+        }
+
+        // Save, answering its message box.
+        static void Save(AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ d)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        f.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            d.NAOMLLPJOMFGDHLBNFEIHAFAGGPOGDJFNHED.PerformClick();
+            timer.Dispose();
+        }
+
+        static string UseTempFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "settings-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD = dir;
+            return dir;
+        }
+
+        [Fact]
+        public void SavedSettingsAreLoadedAtStartAndShownByANewDialog()
+        {
+            string folder = GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD;
+            try
+            {
+                UseTempFolder();
+                var d = OpenAndChoose();
+                Choose(d, d.ILKCKLBCNAKHIDDGKGMJIPEGNFONHJHNACOH, 1);
+                d.LNDDHPIBNLGEGPFIPMCNKLJJOFFIFEELHGIE.Text = "第一行\r\n第二行";
+                d.CPNNHDBCOJKJBJAKPGPAHJEFLNLOEFDKCAHG.Text = "五";
+                Save(d);
+                Assert.True(d.IsDisposed);
+
+                // a new start: the engine's settings come back from the INI file
+                Q.KEJMIGIEFLJAGDJKNINHKBKAKJDIMONIKJME = Q.MFEHIJADBKEOFEKEFELNGKMFLGGICCMGHOEB = "";
+                Q.BEKLJCMHDGCNMEFMKKOPOGHOMKPJCKKIEGAM = Q.FAPOHAIJJEFEEAGGOLFMKAODADANBBHFKGMC = Q.LOOEEAKELLENFIMPHGKJGAGBGFJLAGMAAGIH = "-1";
+                Q.HGLPLMDOEIBHLDOKBPGNFJDKMPBNHJDBKNLF = Q.IAGDIKMMFNBCGLDCGFELGDAEOOCPLGIDENHL = "-1";
+                AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ.LoadSavedSettings();
+                Assert.Equal("第一行,第二行", Q.KEJMIGIEFLJAGDJKNINHKBKAKJDIMONIKJME);
+                Assert.Equal(new[] { "2", "201", "20101", "11", "1101", "110105" }, new[] { Q.HGLPLMDOEIBHLDOKBPGNFJDKMPBNHJDBKNLF,
+                    Q.IAGDIKMMFNBCGLDCGFELGDAEOOCPLGIDENHL, Q.GBJNMNMFEDPGDNMDOBILOAMPFONBPAOMONDO, Q.BEKLJCMHDGCNMEFMKKOPOGHOMKPJCKKIEGAM,
+                    Q.FAPOHAIJJEFEEAGGOLFMKAODADANBBHFKGMC, Q.LOOEEAKELLENFIMPHGKJGAGBGFJLAGMAAGIH });
+
+                using (var again = new AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ())
+                {
+                    again.Show();
+                    Settle(again);
+                    WaitFor(() => again.ILKCKLBCNAKHIDDGKGMJIPEGNFONHJHNACOH.Enabled && again.IDDJPFFLHNJHBMIONICGCEHGLPLKJGEHECAH.Enabled);
+                    Settle(again);
+                    Assert.Equal("第一行,第二行", again.LNDDHPIBNLGEGPFIPMCNKLJJOFFIFEELHGIE.Text);
+                    Assert.Equal("五", again.CPNNHDBCOJKJBJAKPGPAHJEFLNLOEFDKCAHG.Text);
+                    Assert.Equal(new[] { "电子商务", "网上商城", "北京市", "北京市辖区", "朝阳区" }, new[] { again.FGBKOFBCCFBLNDAFEPOHBDPDBFOKLLLOINLG.Text,
+                        again.IDDJPFFLHNJHBMIONICGCEHGLPLKJGEHECAH.Text, again.EKFFCGINMDONLGHJKDPPGKAKPDFANEEJIIDJ.Text,
+                        again.PKKEIOANJFDFMLJOCGDOJABNLBINGOMLEHII.Text, again.ILKCKLBCNAKHIDDGKGMJIPEGNFONHJHNACOH.Text });
+                }
+            }
+            finally
+            {
+                GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD = folder;
+            }
+        }
+
+        // Save stops at the first list left on its first entry: the codes before it are taken, nothing is written.
+        [Fact]
+        public void SaveWithAListLeftUnchosenWritesNothing()
+        {
+            string folder = GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD;
+            try
+            {
+                string dir = UseTempFolder();
+                Q.LOOEEAKELLENFIMPHGKJGAGBGFJLAGMAAGIH = "-1";
+                using (var d = OpenAndChoose())
+                {
+                    Save(d);
+                    Assert.False(d.IsDisposed);
+                    Assert.Equal("1101", Q.FAPOHAIJJEFEEAGGOLFMKAODADANBBHFKGMC);
+                    Assert.Equal("-1", Q.LOOEEAKELLENFIMPHGKJGAGBGFJLAGMAAGIH);
+                    Assert.Empty(Directory.GetFiles(dir));
+                }
+            }
+            finally
+            {
+                GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD = folder;
             }
         }
     }
