@@ -20,14 +20,14 @@ public class StandInSites
 {
     public class Filing
     {
-        public string Id, Domain, Licence, Company, UnitType, SiteName, Date, Category, Province, City, District;
+        public string Id, Domain, Licence, Company, UnitType, SiteName, Date, Category, Province, City, District, Rank;
     }
 
     public readonly List<Filing> Filings = new List<Filing>
     {
-        new Filing { Id = "f1", Domain = "example.com", Licence = "京ICP备10000001号-1", Company = "北京示例科技有限公司", UnitType = "企业", SiteName = "示例网", Date = "2019-05-20", Category = "1", Province = "11", City = "1101", District = "110105" },
-        new Filing { Id = "f2", Domain = "sample.cn", Licence = "粤B2-20000002-3", Company = "深圳样本网络有限公司", UnitType = "企业", SiteName = "样本在线", Date = "2021-11-02", Category = "2", Province = "44", City = "4403", District = "440305" },
-        new Filing { Id = "f3", Domain = "zhangsan.net", Licence = "沪ICP备20000003号", Company = "张三", UnitType = "个人", SiteName = "张三的博客", Date = "2022-03-15", Category = "1", Province = "31", City = "3101", District = "310104" },
+        new Filing { Id = "f1", Domain = "example.com", Licence = "京ICP备10000001号-1", Company = "北京示例科技有限公司", UnitType = "企业", SiteName = "示例网", Date = "2019-05-20", Category = "1", Province = "11", City = "1101", District = "110105", Rank = "5" },
+        new Filing { Id = "f2", Domain = "sample.cn", Licence = "粤B2-20000002-3", Company = "深圳样本网络有限公司", UnitType = "企业", SiteName = "样本在线", Date = "2021-11-02", Category = "2", Province = "44", City = "4403", District = "440305", Rank = "3" },
+        new Filing { Id = "f3", Domain = "zhangsan.net", Licence = "沪ICP备20000003号", Company = "张三", UnitType = "个人", SiteName = "张三的博客", Date = "2022-03-15", Category = "1", Province = "31", City = "3101", District = "310104", Rank = "1" },
     };
 
     // code, name, parent code ("-1" for the top level)
@@ -315,9 +315,16 @@ public class StandInSites
                 return "<html><body><p>查询结果：<b>" + (filing != null ? "已备案</b> " + filing.Licence : "未备案</b>") + "</p></body></html>";
             case "icp.cha.cn/search":
                 return string.Concat(Filings.Where(f => f.Company.Contains(request.Field("q")) || f.Domain.Contains(request.Field("q"))).Select(f => "<a class=\"d\">" + f.Domain + "</a>"));
+            case "pr.cha.cn/tbr":
+                filing = FilingOf(Regex.Replace(request.Field("q"), "^info:(http://)?", ""));
+                return filing == null ? "" : "Rank_1:1:" + filing.Rank;
             case "icp.cha.cn/ip":
                 filing = FilingOf(request.Field("q"));
                 return "<p>位置：<b>" + (filing != null ? Regions.First(r => r[0] == filing.Province)[1] : "未知") + "</b></p>";
+        }
+        if (request.Host == "app.cha.cn" || request.Host == "www.beianbeian.com")
+        {
+            return AppPages(request);
         }
         if (request.Host == "vip.cha.cn")
         {
@@ -344,6 +351,31 @@ public class StandInSites
         }
         return "<html><head>" + (filing.UnitType == "个人" ? "" : "<title>" + filing.SiteName + "</title>") + "</head><body><h1>" + filing.SiteName + "</h1>&nbsp;欢迎<br>"
             + "<a href=\"http://www." + filing.Domain + "/\">首页</a><br><a href=\"http://" + filing.Domain + "/about\">关于</a><br><p>" + filing.Licence + "</p></body></html>";
+    }
+
+    // App and mini-program filing pages: an app is a filed site's name.
+    private string AppPages(Request request)
+    {
+        string name = request.Host == "app.cha.cn" ? request.Field("name") : HttpUtility.UrlDecode(request.Path.Split('/')[2]);
+        Filing filing = Filings.FirstOrDefault(f => f.SiteName == name);
+        switch (request.Path)
+        {
+            case "/app":
+                return filing == null ? "<p class=\"error\">无此应用</p>" : "<div class=\"app\"><h2>" + name + "</h2><span class=\"icp\">" + filing.Licence + "</span></div>";
+            case "/harmony":
+                return filing == null ? "<p class=\"error\">无此应用</p>" : "<div class=\"app\"><p>ICP:" + filing.Licence + "</p></div>";
+            case "/qq":
+                return filing == null ? "<p>无此小程序</p>" : "<amp-img class=\"img-full\" src=\"http://app.cha.cn/img/" + filing.Id + ".png\">";
+        }
+        if (request.Path.StartsWith("/wxapp/"))
+        {
+            return filing == null ? "<p>无此小程序</p>" : "<p>备案号：" + filing.Licence + "</p>";
+        }
+        if (request.Path.EndsWith("/rotateGetCode"))
+        {
+            return "<img src=\"data:image/png;base64," + Convert.ToBase64String(Encoding.UTF8.GetBytes(name)) + "\">";
+        }
+        return null;
     }
 
     // The vendor's server: queries and answers travel DES-encrypted (key and IV: the program's key, string 64288),

@@ -6,9 +6,16 @@ using Q = ZENSAFEN.MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI;
 namespace FilingQuery.Tests
 {
     // The stand-in for the outside sites, started once; the program's outside hosts point at it.
-    public class StandInFixture
+    public class StandInFixture : System.IDisposable
     {
         public readonly StandInSites Sites = new StandInSites();
+        private readonly GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC mainForm = GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG;
+
+        public void Dispose()
+        {
+            Sites.Stop();
+            GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG = mainForm;
+        }
 
         public StandInFixture()
         {
@@ -16,13 +23,14 @@ namespace FilingQuery.Tests
             OutsideSites.Use("127.0.0.1:" + Sites.Port);
             if (GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG == null)
             {
-                new GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC();
+                // the clients read their time-out from the running main form; its window is not needed here
+                GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG = (GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC));
             }
             GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG.GBFHALCPCICNKKAKBNNEAOFGENCGHHLODAOB = 5000;
         }
     }
 
-    [CollectionDefinition("sites")]
+    [CollectionDefinition("sites", DisableParallelization = true)]
     public class SitesCollection : ICollectionFixture<StandInFixture>
     {
     }
@@ -37,11 +45,16 @@ namespace FilingQuery.Tests
         }
 
         [Fact]
-        public void QueryByDomainFindsTheFilingAndByLicenceNumberItsSite()
+        public void QueryByDomain()
         {
             string result;
             Q.HFBEDIBKDDEAPHJCAFFBAGGLHMGMFNICLMGB("EXAMPLE.com", out result);
             Assert.Equal("京ICP备10000001号-1|北京示例科技有限公司|企业|示例网|example.com|2019-05-20", result);
+        }
+
+        [Fact]
+        public void QueryByLicenceNumberFindsItsSites()
+        {
             Assert.StartsWith("粤B2-20000002-3|", Q.EFCKCPBFBMJKHKDFAFLCFIHLAGPAGDJPLFHH("粤B2-20000002", "", "icp"));
         }
 
@@ -181,6 +194,43 @@ namespace FilingQuery.Tests
             Assert.Equal(new[] { "1", "2", "example.com|京ICP备10000001号-1;sample.cn|粤B2-20000002-3" }, new[] { page.Status, page.Total, page.Data });
             Assert.Equal("", IcpBatchQuery.IcpApi.QueryPage("有限公司", 2, "", "user1").Data);
             Assert.Equal("粤B2-20000002-3", IcpBatchQuery.FilingQuery.GetNumber("sample.cn"));
+        }
+        [Fact]
+        public void PageRankOfASiteAndNoneForAnUnknownOne()
+        {
+            Assert.Equal("3", CPCPPLBLCMHAEHKOJICBMEANKIGFKBCMLOMJ.JENGGDOMIEIFIMKIPNAFFEMPLEHIGBIDLGPN("www.sample.cn"));
+            Assert.Equal("0", CPCPPLBLCMHAEHKOJICBMEANKIGFKBCMLOMJ.JENGGDOMIEIFIMKIPNAFFEMPLEHIGBIDLGPN("unknown.org"));
+        }
+        [Fact]
+        public void AppAndMiniProgramFilings()
+        {
+            Assert.Equal("应用:京icp备10000001号-1;鸿蒙:京icp备10000001号-1", BeianBatchQuery.AppFilingQuery.QueryAllAppFilings("示例网"));
+            Assert.Equal("非鸿蒙官方应用，无法查询", BeianBatchQuery.AppFilingQuery.QueryHarmonyFiling("无此应用"));
+            Assert.Equal("QQ:http://app.cha.cn/img/f2.png微信:粤B2-20000002-3", BeianBatchQuery.AppFilingQuery.QueryMiniProgramFilings("样本在线"));
+        }
+        [Fact]
+        public void DownloadToAPathWithForwardSlashes()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "fq-" + System.Guid.NewGuid().ToString("N"), "page.html").Replace('\\', '/');
+            string error;
+            Assert.True(new IKBMGBHEDKPFHDEPEJLLJFDOMEIJBFMCEDOJ().DownloadFile("http://www.cha.cn/icp/sample.cn", path, out error));
+            Assert.Contains("粤B2-20000002-3", System.IO.File.ReadAllText(path));
+        }
+
+        [Fact]
+        public void TrialEndsLookupsTenMinutesAfterStart()
+        {
+            System.DateTime start = GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.PGJEAOPIEFNJGFNNIOFJHCHOIKKGPMFJIFCK;
+            GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.PGJEAOPIEFNJGFNNIOFJHCHOIKKGPMFJIFCK = System.DateTime.Now.AddMinutes(-11);
+            try
+            {
+                Assert.Equal("试用已过期", CNHJACEADGNMGKNOOOMNLDENLFAJGOKGONIM.IJHNMHDFFBGCKJHDEEKEMPCAPOFJHECMCOEC("example.com"));
+                Assert.Equal("试用已过期", CPCPPLBLCMHAEHKOJICBMEANKIGFKBCMLOMJ.JENGGDOMIEIFIMKIPNAFFEMPLEHIGBIDLGPN("example.com"));
+            }
+            finally
+            {
+                GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.PGJEAOPIEFNJGFNNIOFJHCHOIKKGPMFJIFCK = start;
+            }
         }
     }
 }
