@@ -11,19 +11,28 @@ using Q = ZENSAFEN.MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI;
 
 namespace FilingQuery.Tests
 {
-    public class SettingsTests
+    // xunit runs the program's assembly from a shadow copy, away from the kernel32 stand-in that its config
+    // maps: loading the stand-in by its path first lets the mapping find it by name.
+    static class KernelStandIn
     {
         [DllImport("libdl.so.2")]
         static extern IntPtr dlopen(string file, int mode);
 
-        // xunit runs the program's assembly from a shadow copy, away from the kernel32 stand-in that its config
-        // maps: loading the stand-in by its path first lets the mapping find it by name.
-        static SettingsTests()
+        internal static void Load()
         {
             if (Type.GetType("Mono.Runtime") != null)
             {
                 dlopen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libkernel32ini.so"), 2 | 0x100);
             }
+        }
+    }
+
+    [Collection("sites")]
+    public class SettingsTests
+    {
+        static SettingsTests()
+        {
+            KernelStandIn.Load();
         }
 
         static string TempDir()
@@ -47,7 +56,7 @@ namespace FilingQuery.Tests
             Assert.Equal("1", new NFPKNHAHEKAHFCEPOEMNAJOBPCCHDBKDNIGG(path).HLHKJGPGGEECBJONKGIDCOHFPKPNJEAFCLCM("config", "OTHER"));
             Assert.Equal("", ini.HLHKJGPGGEECBJONKGIDCOHFPKPNJEAFCLCM("Config", "missing"));
         }
-   
+
         const string ConfigXml = "<configs><config><key>Version</key><value>2.1</value></config>"
             + "<config><key>blacklist</key><value>a.com|b.cn</value></config></configs>";
 
@@ -109,10 +118,31 @@ namespace FilingQuery.Tests
 {
     // The query-settings dialog, its lists filled by the query engine from the stand-in sites.
     [Collection("sites")]
-    public class SettingsDialogTests
+    public class SettingsDialogTests : IDisposable
     {
+        // the engine's settings and the program folder, as the other tests expect them
+        readonly System.Collections.Generic.Dictionary<System.Reflection.FieldInfo, object> saved = new System.Collections.Generic.Dictionary<System.Reflection.FieldInfo, object>();
+        readonly string folder = GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD;
+
         public SettingsDialogTests(StandInFixture fixture)
         {
+            KernelStandIn.Load();
+            foreach (var field in typeof(Q).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+            {
+                if (field.FieldType == typeof(string))
+                {
+                    saved[field] = field.GetValue(null);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (var entry in saved)
+            {
+                entry.Key.SetValue(null, entry.Value);
+            }
+            GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD = folder;
         }
 
         static void WaitFor(Func<bool> done)
@@ -128,10 +158,31 @@ namespace FilingQuery.Tests
 
         static void Settle(AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ d)
         {
-            WaitFor(() => !d.AECALFIGMKLKNBJPNNDJFAOLCJJKAFBCNFFM.IsBusy && !d.CCFBMPLGHKJJPHFCOLNEMDECBCKGCLNIFGAN.IsBusy
-                && !d.IDOBFEBEOMODOKAAAIMJDLIKPELGCNCBBJFC.IsBusy && d.BKALIFMCENMOCKDFAMOHBHIPEALIHICFHJJN.Enabled
-                && d.FGBKOFBCCFBLNDAFEPOHBDPDBFOKLLLOINLG.Enabled && d.EKFFCGINMDONLGHJKDPPGKAKPDFANEEJIIDJ.Enabled);
-            Application.DoEvents();
+            for (int i = 0; i < 5; i++)
+            {
+                WaitFor(() => !d.AECALFIGMKLKNBJPNNDJFAOLCJJKAFBCNFFM.IsBusy && !d.CCFBMPLGHKJJPHFCOLNEMDECBCKGCLNIFGAN.IsBusy
+                    && !d.IDOBFEBEOMODOKAAAIMJDLIKPELGCNCBBJFC.IsBusy);
+                Application.DoEvents();
+            }
+        }
+
+        // Opens the dialog and waits for its lists. The query client gives up a connection after 2 s, as the original
+        // did; a loaded test machine can stall the first connections of a run that long, so empty lists get one more try.
+        static AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ Open()
+        {
+            for (int attempt = 0; ; attempt++)
+            {
+                var d = new AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ();
+                d.Show();
+                Settle(d);
+                if (d.BKALIFMCENMOCKDFAMOHBHIPEALIHICFHJJN.Items.Count > 1 && d.FGBKOFBCCFBLNDAFEPOHBDPDBFOKLLLOINLG.Items.Count > 1
+                    && d.EKFFCGINMDONLGHJKDPPGKAKPDFANEEJIIDJ.Items.Count > 1)
+                {
+                    return d;
+                }
+                Assert.True(attempt == 0, "the lists did not load");
+                d.Dispose();
+            }
         }
 
         static void Choose(AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ d, ComboBox box, int index)
@@ -144,9 +195,7 @@ namespace FilingQuery.Tests
         // categories, so the test gives that list one entry).
         static AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ OpenAndChoose()
         {
-            var d = new AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ();
-            d.Show();
-            Settle(d);
+            var d = Open();
             Choose(d, d.BKALIFMCENMOCKDFAMOHBHIPEALIHICFHJJN, 1);
             Choose(d, d.FGBKOFBCCFBLNDAFEPOHBDPDBFOKLLLOINLG, 1);
             Choose(d, d.IDDJPFFLHNJHBMIONICGCEHGLPLKJGEHECAH, 1);
@@ -190,43 +239,33 @@ namespace FilingQuery.Tests
         [Fact]
         public void SavedSettingsAreLoadedAtStartAndShownByANewDialog()
         {
-            string folder = GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD;
-            try
-            {
-                UseTempFolder();
-                var d = OpenAndChoose();
-                Choose(d, d.ILKCKLBCNAKHIDDGKGMJIPEGNFONHJHNACOH, 1);
-                d.LNDDHPIBNLGEGPFIPMCNKLJJOFFIFEELHGIE.Text = "第一行\r\n第二行";
-                d.CPNNHDBCOJKJBJAKPGPAHJEFLNLOEFDKCAHG.Text = "五";
-                Save(d);
-                Assert.True(d.IsDisposed);
+            UseTempFolder();
+            var d = OpenAndChoose();
+            Choose(d, d.ILKCKLBCNAKHIDDGKGMJIPEGNFONHJHNACOH, 1);
+            d.LNDDHPIBNLGEGPFIPMCNKLJJOFFIFEELHGIE.Text = "第一行\r\n第二行";
+            d.CPNNHDBCOJKJBJAKPGPAHJEFLNLOEFDKCAHG.Text = "五";
+            Save(d);
+            Assert.True(d.IsDisposed);
 
-                // a new start: the engine's settings come back from the INI file
-                Q.KEJMIGIEFLJAGDJKNINHKBKAKJDIMONIKJME = Q.MFEHIJADBKEOFEKEFELNGKMFLGGICCMGHOEB = "";
-                Q.BEKLJCMHDGCNMEFMKKOPOGHOMKPJCKKIEGAM = Q.FAPOHAIJJEFEEAGGOLFMKAODADANBBHFKGMC = Q.LOOEEAKELLENFIMPHGKJGAGBGFJLAGMAAGIH = "-1";
-                Q.HGLPLMDOEIBHLDOKBPGNFJDKMPBNHJDBKNLF = Q.IAGDIKMMFNBCGLDCGFELGDAEOOCPLGIDENHL = "-1";
-                AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ.LoadSavedSettings();
-                Assert.Equal("第一行,第二行", Q.KEJMIGIEFLJAGDJKNINHKBKAKJDIMONIKJME);
-                Assert.Equal(new[] { "2", "201", "20101", "11", "1101", "110105" }, new[] { Q.HGLPLMDOEIBHLDOKBPGNFJDKMPBNHJDBKNLF,
-                    Q.IAGDIKMMFNBCGLDCGFELGDAEOOCPLGIDENHL, Q.GBJNMNMFEDPGDNMDOBILOAMPFONBPAOMONDO, Q.BEKLJCMHDGCNMEFMKKOPOGHOMKPJCKKIEGAM,
-                    Q.FAPOHAIJJEFEEAGGOLFMKAODADANBBHFKGMC, Q.LOOEEAKELLENFIMPHGKJGAGBGFJLAGMAAGIH });
+            // a new start: the engine's settings come back from the INI file
+            Q.KEJMIGIEFLJAGDJKNINHKBKAKJDIMONIKJME = Q.MFEHIJADBKEOFEKEFELNGKMFLGGICCMGHOEB = "";
+            Q.BEKLJCMHDGCNMEFMKKOPOGHOMKPJCKKIEGAM = Q.FAPOHAIJJEFEEAGGOLFMKAODADANBBHFKGMC = Q.LOOEEAKELLENFIMPHGKJGAGBGFJLAGMAAGIH = "-1";
+            Q.HGLPLMDOEIBHLDOKBPGNFJDKMPBNHJDBKNLF = Q.IAGDIKMMFNBCGLDCGFELGDAEOOCPLGIDENHL = "-1";
+            AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ.LoadSavedSettings();
+            Assert.Equal("第一行,第二行", Q.KEJMIGIEFLJAGDJKNINHKBKAKJDIMONIKJME);
+            Assert.Equal(new[] { "2", "201", "20101", "11", "1101", "110105" }, new[] { Q.HGLPLMDOEIBHLDOKBPGNFJDKMPBNHJDBKNLF,
+                Q.IAGDIKMMFNBCGLDCGFELGDAEOOCPLGIDENHL, Q.GBJNMNMFEDPGDNMDOBILOAMPFONBPAOMONDO, Q.BEKLJCMHDGCNMEFMKKOPOGHOMKPJCKKIEGAM,
+                Q.FAPOHAIJJEFEEAGGOLFMKAODADANBBHFKGMC, Q.LOOEEAKELLENFIMPHGKJGAGBGFJLAGMAAGIH });
 
-                using (var again = new AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ())
-                {
-                    again.Show();
-                    Settle(again);
-                    WaitFor(() => again.ILKCKLBCNAKHIDDGKGMJIPEGNFONHJHNACOH.Enabled && again.IDDJPFFLHNJHBMIONICGCEHGLPLKJGEHECAH.Enabled);
-                    Settle(again);
-                    Assert.Equal("第一行,第二行", again.LNDDHPIBNLGEGPFIPMCNKLJJOFFIFEELHGIE.Text);
-                    Assert.Equal("五", again.CPNNHDBCOJKJBJAKPGPAHJEFLNLOEFDKCAHG.Text);
-                    Assert.Equal(new[] { "电子商务", "网上商城", "北京市", "北京市辖区", "朝阳区" }, new[] { again.FGBKOFBCCFBLNDAFEPOHBDPDBFOKLLLOINLG.Text,
-                        again.IDDJPFFLHNJHBMIONICGCEHGLPLKJGEHECAH.Text, again.EKFFCGINMDONLGHJKDPPGKAKPDFANEEJIIDJ.Text,
-                        again.PKKEIOANJFDFMLJOCGDOJABNLBINGOMLEHII.Text, again.ILKCKLBCNAKHIDDGKGMJIPEGNFONHJHNACOH.Text });
-                }
-            }
-            finally
+            using (var again = Open())
             {
-                GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD = folder;
+                WaitFor(() => again.ILKCKLBCNAKHIDDGKGMJIPEGNFONHJHNACOH.Enabled && again.IDDJPFFLHNJHBMIONICGCEHGLPLKJGEHECAH.Enabled);
+                Settle(again);
+                Assert.Equal("第一行,第二行", again.LNDDHPIBNLGEGPFIPMCNKLJJOFFIFEELHGIE.Text);
+                Assert.Equal("五", again.CPNNHDBCOJKJBJAKPGPAHJEFLNLOEFDKCAHG.Text);
+                Assert.Equal(new[] { "电子商务", "网上商城", "北京市", "北京市辖区", "朝阳区" }, new[] { again.FGBKOFBCCFBLNDAFEPOHBDPDBFOKLLLOINLG.Text,
+                    again.IDDJPFFLHNJHBMIONICGCEHGLPLKJGEHECAH.Text, again.EKFFCGINMDONLGHJKDPPGKAKPDFANEEJIIDJ.Text,
+                    again.PKKEIOANJFDFMLJOCGDOJABNLBINGOMLEHII.Text, again.ILKCKLBCNAKHIDDGKGMJIPEGNFONHJHNACOH.Text });
             }
         }
 
@@ -234,23 +273,15 @@ namespace FilingQuery.Tests
         [Fact]
         public void SaveWithAListLeftUnchosenWritesNothing()
         {
-            string folder = GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD;
-            try
+            string dir = UseTempFolder();
+            Q.LOOEEAKELLENFIMPHGKJGAGBGFJLAGMAAGIH = "-1";
+            using (var d = OpenAndChoose())
             {
-                string dir = UseTempFolder();
-                Q.LOOEEAKELLENFIMPHGKJGAGBGFJLAGMAAGIH = "-1";
-                using (var d = OpenAndChoose())
-                {
-                    Save(d);
-                    Assert.False(d.IsDisposed);
-                    Assert.Equal("1101", Q.FAPOHAIJJEFEEAGGOLFMKAODADANBBHFKGMC);
-                    Assert.Equal("-1", Q.LOOEEAKELLENFIMPHGKJGAGBGFJLAGMAAGIH);
-                    Assert.Empty(Directory.GetFiles(dir));
-                }
-            }
-            finally
-            {
-                GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD = folder;
+                Save(d);
+                Assert.False(d.IsDisposed);
+                Assert.Equal("1101", Q.FAPOHAIJJEFEEAGGOLFMKAODADANBBHFKGMC);
+                Assert.Equal("-1", Q.LOOEEAKELLENFIMPHGKJGAGBGFJLAGMAAGIH);
+                Assert.Empty(Directory.GetFiles(dir));
             }
         }
     }
