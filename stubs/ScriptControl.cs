@@ -10,12 +10,19 @@ namespace FPFBIELCKIHFFPHEEIGHEAPDOKFCOPMNDFDH
 
         public void Reset()
         {
-            engine = new Jint.Engine();
+            lock (this)
+            {
+                engine = new Jint.Engine();
+            }
         }
 
         public object Eval(string expression)
         {
-            return engine.Evaluate(expression).ToObject();
+            // the COM object ran one call at a time
+            lock (this)
+            {
+                return engine.Evaluate(expression).ToObject();
+            }
         }
     }
 }
