@@ -29,7 +29,7 @@ public static class OutsideSites
         string[] parts = setting.Split(':');
         Address = parts[0];
         Port = int.Parse(parts[1]);
-        WebRequest.DefaultWebProxy = new WebProxy(Address, Port);
+        WebRequest.DefaultWebProxy = new WebProxy(Address, Port) { BypassProxyOnLocal = true };
     }
 
     public static void Redirect(ref string address, ref int port)
