@@ -5,6 +5,7 @@ namespace FilingQuery
     using System.Drawing;
     using System.Windows.Forms;
     using System.Runtime.CompilerServices;
+    using MainForm = ZENSAFEN.GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC;
 
     public class NoticeForm : Form
     {

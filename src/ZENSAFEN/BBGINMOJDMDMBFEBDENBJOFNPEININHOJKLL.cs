@@ -3,13 +3,13 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace ZENSAFEN {
-	internal partial class ListViewItemComparer : IComparer {
+	internal partial class BBGINMOJDMDMBFEBDENBJOFNPEININHOJKLL : IComparer {
 		private int sortColumn;
 		private SortOrder sortOrder;
 		private CaseInsensitiveComparer comparer;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public ListViewItemComparer() {
+		public BBGINMOJDMDMBFEBDENBJOFNPEININHOJKLL() {
 			ICBLNBBKCCDDGAAMLPKKHLPJLNDLCBKGEEPF.MKKKNHPODOCIOBLNFJAGBACGLDPKFEMKJCHM.COMABFNEOOINFGNLFGOIGBFEGCIABIHAJFOM();
 			AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(this);
 			this.sortColumn = 0;

@@ -3,6 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using MainForm = ZENSAFEN.GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC;
+using ExtendedWebBrowser = ZENSAFEN.LPKIMEOJHPIOFIIAOFEPDHIFBCALILPFJGGP;
+using IniFile = ZENSAFEN.IniFile;
 
 namespace IcpBatchQuery
 {
@@ -27,6 +30,12 @@ namespace IcpBatchQuery
         private System.Windows.Forms.Button forwardButton;
 
         private System.Windows.Forms.Button backButton;
+
+        public BrowserForm()
+        {
+            InitializeRuntime();
+            InitializeComponent();
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GoButton_Click(object sender, EventArgs e)
