@@ -170,9 +170,10 @@ public class StandInSites
         return fields;
     }
 
+    // no choice: nothing, "-1" or "0"; the program's default province, "1", is the whole country
     private static bool Any(string code)
     {
-        return code == "" || code == "-1" || code == "0";
+        return code == "" || code == "-1" || code == "0" || code == "1";
     }
 
     private string Answer(Request request, ref string setCookie)

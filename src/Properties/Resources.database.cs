@@ -17,5 +17,7 @@ namespace 备案批量查询.Properties
 
         internal static Bitmap CJGKMKJAOPBHAOHDJKAPHMJAHEPKLLIBFKCJ() => StartImage;
         internal static Bitmap HONBIEJAFCBFDHJLDDKJBAIJGPMNMMFNNEFG() => OpenImage;
+        internal static Bitmap FCBMFLNBHLKANJCMNMFAFIHHCANPCBCEOAKL() => ImageClose;
+        internal static Bitmap CCDEJKLNOBKBHHGGNINDPMFFOIBJALICDEPJ() => null;
     }
 }

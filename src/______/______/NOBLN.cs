@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Protection;
+using RuntimeLicenseProvider = ALECAMEKKEEIIBOPMNLGKMDBAMBOPFFJIFLG.NPFOHFOKONIOAMNFGFJIIBCMJBANLEOMAHAK;
 using MainForm = ZENSAFEN.GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC;
 
 namespace FilingQuery;
