@@ -1,12 +1,11 @@
-using IcpBatchQuery.Properties;
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace IcpBatchQuery
+namespace ZENSAFEN
 {
-	public partial class MainForm : Form
+	public partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC : Form
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FirstOptionMenuItem_Click(object a, EventArgs b)

@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace IcpBatchQuery
+namespace ZENSAFEN
 {
-    public partial class MainForm : Form
+    public partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC : Form
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void FinishQuery()
@@ -65,7 +65,7 @@ namespace IcpBatchQuery
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void QueryWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void DetailWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             FinishQuery();
         }
@@ -143,7 +143,7 @@ namespace IcpBatchQuery
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void QueryWorker_DoWork(object sender, DoWorkEventArgs e)
+        private void DetailWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             bool firstRow = true;
             while (!stopQuery)

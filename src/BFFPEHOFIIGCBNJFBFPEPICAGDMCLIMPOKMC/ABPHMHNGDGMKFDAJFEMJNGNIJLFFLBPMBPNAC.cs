@@ -1,9 +1,9 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace BeianBatchQuery
+namespace ZENSAFEN
 {
-	public partial class MainForm : Form
+	public partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC : Form
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)

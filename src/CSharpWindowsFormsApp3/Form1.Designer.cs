@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Data;
 using System.Windows.Forms;
-using Microsoft.Vbe.Interop;
 using System.IO.Compression;
 using System.Management;
 using System.Net.NetworkInformation;

@@ -4,9 +4,9 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace FilingBatchQuery
+namespace ZENSAFEN
 {
-    public partial class MainForm : Form
+    public partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC : Form
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MainForm_Load(object sender, EventArgs e)

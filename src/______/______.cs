@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using Microsoft.Win32;
-using Microsoft.Vbe.Interop;
 using System.Management;
 using System.Web;
 

@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Management;
 using System.Net.Sockets;
-namespace BatchFilingQuery
+namespace ZENSAFEN
 {
-    public partial class MainForm : Form
+    public partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC : Form
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnOptionOneClick(object sender, System.EventArgs e)

@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace IcpBatchQuery
+namespace ZENSAFEN
 {
-	public partial class Form1 : Form
+	public partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC : Form
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void provinceComboBox_SelectedIndexChanged(object sender, EventArgs e)

@@ -3,8 +3,6 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using ZENSAFEN;
-using Microsoft.Vbe.Interop;
-using stdole;
 using System.Web;
 using S = System.Diagnostics.StackFrame;
 using T = System.Diagnostics.StackTrace;
@@ -15,7 +13,7 @@ using U = System.Runtime.InteropServices.UnmanagedType;
 using N = System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute;
 using Microsoft.Win32;
 namespace ZENSAFEN {
-    public partial class MainForm: Form {
+    public partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC : Form {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InitializeOptions()
         {

@@ -4,9 +4,9 @@ using System.Data.OleDb;
 using System.IO;
 using System.Windows.Forms;
 
-namespace IcpBatchQuery
+namespace ZENSAFEN
 {
-    public partial class MainForm : Form
+    public partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC : Form
     {
         private void saveFileDialog_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
