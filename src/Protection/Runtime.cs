@@ -26,6 +26,8 @@ namespace JNJJEMHNLAMAPFNHCOJFMCCGIKIBKGGPBAMN
             switch (token)
             {
                 case 33554503: return typeof(FilingQuery.Program).TypeHandle;
+                case 33554454: return typeof(IcpBatchQuery.BrowserForm).TypeHandle;
+                case 33554466: return typeof(ZENSAFEN.LNHGLFAINFCGHEEBDMAGFGDHIKHHDBKOKHPE).TypeHandle;
                 default: throw new ArgumentException("Unknown type token " + token + ".");
             }
         }
