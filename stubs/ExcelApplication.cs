@@ -72,7 +72,7 @@ namespace AOBLGEADMPMDPICJCBDBFFOECGFKNMCGCNOC
         }
     }
 
-    public class ExcelWorkbook : JHBGAFBHAFFFKIOGHCLCJBNIBPGJHNJMIKHA
+    public class ExcelWorkbook : Microsoft.Office.Interop.Excel.Workbook
     {
         private readonly NCMHBCJNBLPCFAIBPBKABFNGFCBMHOOLEOMJ application;
         private string fileName;
@@ -88,6 +88,11 @@ namespace AOBLGEADMPMDPICJCBDBFFOECGFKNMCGCNOC
         {
             fileName = Convert.ToString(Filename, CultureInfo.InvariantCulture);
             Sheet.WriteXlsx(fileName);
+        }
+
+        public void SaveCopyAs(object Filename)
+        {
+            Sheet.WriteXlsx(Convert.ToString(Filename, CultureInfo.InvariantCulture));
         }
 
         // SaveChanges true saves to Filename (or the name given before); false or missing drops the changes.
@@ -183,5 +188,31 @@ namespace AOBLGEADMPMDPICJCBDBFFOECGFKNMCGCNOC
                 writer.Write(xml);
             }
         }
+    }
+}
+
+// The same stand-in under the interop names that the main form's readable export (ExportToExcel) uses.
+namespace Microsoft.Office.Interop.Excel
+{
+    public class Application : AOBLGEADMPMDPICJCBDBFFOECGFKNMCGCNOC.NCMHBCJNBLPCFAIBPBKABFNGFCBMHOOLEOMJ
+    {
+        public new Workbooks Workbooks => new Workbooks(this);
+    }
+
+    public class Workbooks
+    {
+        private readonly Application application;
+
+        internal Workbooks(Application application)
+        {
+            this.application = application;
+        }
+
+        public Workbook Add(object Template = null) => (Workbook)application.Add(Template);
+    }
+
+    public interface Workbook : AOBLGEADMPMDPICJCBDBFFOECGFKNMCGCNOC.JHBGAFBHAFFFKIOGHCLCJBNIBPGJHNJMIKHA
+    {
+        void SaveCopyAs(object Filename);
     }
 }

@@ -1,5 +1,10 @@
 using System;
+using System.Collections;
+using System.ComponentModel;
 using System.Data.OleDb;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace ZENSAFEN
@@ -31,6 +36,72 @@ namespace ZENSAFEN
             MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG = this;
             InitializeComponent();
         }
+
+        // Fields and controls that several pieces use.
+        public Button CEBGKCKLGNOBMGLBDLIPACKNDHJKNOPBCFGH = new Button();
+        public Button PDOAOIBPJAFJFKFDFFIIIMNGFEJPKKNHNHCI = new Button();
+        public Panel OIIGBNHKMGCMMMCFLDLCAFIAJHFMKNNOFIBC = new Panel();
+        public ToolStripMenuItem IHJBMLBAPBFHEPINLBEKMKGFHHBEAIGEFFMP = new ToolStripMenuItem();
+        public ToolStripMenuItem OMADDMDALOOBAMMLOCJKAMHLBAFNMHGBDEDM = new ToolStripMenuItem();
+        public ToolStripMenuItem FPNPMMJBIPGLCMIMEOEAIKKNLHJMCBDFGIMP = new ToolStripMenuItem();
+        public ToolStripMenuItem LDLNABJMLHMFKAGPHJCMGJPNFOBNEHJIBKKH = new ToolStripMenuItem();
+        public int DAGLFHGOIFGKHFAOLOFJOCHNPFJFDPBEJJDO = -1;
+        public int LFPNIJLCHJDLLBDNNAMOAJOFIAGGKACLIHAJ = -1;
+        public bool KOBMNLFOOJBNFBMHDCONPIGMEDCFAKAIGLNP;
+        public bool KJCDNNPPAKIMMDIDPBCMAMMCCPJOIKGLOLHF;
+        public bool LBMOGFAGDMBAHODGHCHMGLHMLLFAMOJBEMGO;
+        public bool PODDLLIBAHHNFGGCPFHLGFBDEKCMLJJBFICA;
+        public bool BIFDOIBLELKCBDLIEPEMCFEMFHNBNFKODHFP;
+        public bool CIFCPDMCLCMIJAPGKAHABJEHBOOOKJMJILJE;
+        public bool MLGHPNJHEBFGHIFFDHOJIKFLHJONICCPHJFC;
+        public bool PAEEEIHNEKJALHLPCLDFOGGAHGJDDKCLLBOI;
+
+        // queries the domain of a clicked cell
+        public Action<string> PPKBFBOKCIJFEHGEFBHIADJNGMMALMLFADKK;
+
+        // the readable pieces' names for the same things
+        public DataGridView resultGrid => HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO;
+
+        public void AppendLog(string text) => BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ(text);
+
+        // The small wrappers that the pieces call.
+        public object AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(object a, object b, object c) => string.Concat(a, b, c);
+        public DialogResult AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(object text, object caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show((string)text, (string)caption, buttons, icon);
+        public object bqj(object text) => ((string)text).Trim();
+        public object bxe(object a, object b) => string.Concat(a, b);
+        public object cfg(object a, object b, object c, object d) => string.Concat(a, b, c, d);
+        public bool bwy(object a, object b) => (string)a == (string)b;
+        public bool bxh(object a, object b) => (string)a != (string)b;
+        public int bxj(object text, object value) => ((string)text).IndexOf((string)value);
+        public object cbv(object text, object oldValue, object newValue) => ((string)text).Replace((string)oldValue, (string)newValue);
+        public int brf(object text) => Convert.ToInt32(text);
+        public DateTime bty(object text) => Convert.ToDateTime(text);
+        public object bqq(Exception ex) => ex.Message;
+        public void btb(object target) => Process.Start((string)target);
+        public void btl(BackgroundWorker worker) => worker.CancelAsync();
+        public object cbx(Control control, Delegate method, object[] args) => control.Invoke(method, args);
+        public void cau(ToolStripMenuItem item, bool value) => item.Checked = value;
+        public void cav(ToolStripItem item, bool value) => item.Enabled = value;
+        public void cay(Control control, bool value) => control.Enabled = value;
+        public Color ccv() => Color.Black;
+        public void bxv(TextWriter writer, object text) => writer.WriteLine(text);
+        public void bsp(TextWriter writer) => writer.Close();
+
+        public void bxc(object target, object text) => SetText(target, text);
+        public void bxn(object target, object text) => SetText(target, text);
+        public object brm(object target) => target is ToolStripItem item ? item.Text : ((Control)target).Text;
+
+        public void SetText(object target, object text)
+        {
+            if (target is ToolStripItem item) item.Text = (string)text;
+            else ((Control)target).Text = (string)text;
+        }
+
+        public object GetText(Control control) => control.Text;
+        public object GetMessage(Exception ex) => ex.Message;
+        public DateTime GetNow() => DateTime.Now;
+        public int GetCount(object items) => ((ICollection)items).Count;
+        public DialogResult ShowMessage(object text) => MessageBox.Show((string)text);
 
         private void InitializeComponent()
         {

@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.Vbe.Interop;
 using AOBLGEADMPMDPICJCBDBFFOECGFKNMCGCNOC;
-using ZENSAFEN.PANOGADLLGIOPKMNLPPCFNDEGFOIDBAHHPNP;
 
 namespace ZENSAFEN
 {

@@ -1,0 +1,9 @@
+namespace ZENSAFEN
+{
+    public class DBPHDBCCDOBEJCJPOHFNAKFLNIJGBAOBPKEK
+    {
+        public class FOFEGIIIFKLHPAFBHMKLHINHCBOHJEGACMDD
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZENSAFEN
+{
+    public class IIPNPOHMOOAPAIOHBLNFKIDKFHFOBGDPBLMG
+    {
+    }
+}
