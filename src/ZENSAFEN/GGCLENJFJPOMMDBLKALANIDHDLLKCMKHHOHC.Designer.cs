@@ -103,8 +103,49 @@ namespace ZENSAFEN
         public int GetCount(object items) => ((ICollection)items).Count;
         public DialogResult ShowMessage(object text) => MessageBox.Show((string)text);
 
+        // the window's frame: the menu bar, the row of buttons, the result grid and the log
+        public MenuStrip mainMenu = new MenuStrip();
+        public FlowLayoutPanel toolPanel = new FlowLayoutPanel();
+        public TextBox logBox = new TextBox();
+
         private void InitializeComponent()
         {
+            SuspendLayout();
+            Text = "备案批量查询";
+            ClientSize = new Size(1000, 640);
+            toolPanel.Dock = DockStyle.Top;
+            toolPanel.AutoSize = true;
+            logBox.Dock = DockStyle.Bottom;
+            logBox.Multiline = true;
+            logBox.ScrollBars = ScrollBars.Vertical;
+            logBox.Height = 120;
+            HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Dock = DockStyle.Fill;
+            HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.AllowUserToAddRows = false;
+            Controls.Add(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO);
+            Controls.Add(logBox);
+            Controls.Add(toolPanel);
+            Controls.Add(mainMenu);
+            MainMenuStrip = mainMenu;
+            InitializeStartPart();
+            InitializeQueriesPart();
+            InitializeLayoutPart();
+            InitializeFiltersPart();
+            InitializeRecordsPart();
+            InitializeOptionsPart();
+            InitializeColumn14Part();
+            InitializeMainPart();
+            ResumeLayout(false);
+            PerformLayout();
         }
+
+        // Each group of pieces sets up its own controls, menu items and workers and binds them to its handlers.
+        partial void InitializeStartPart();
+        partial void InitializeQueriesPart();
+        partial void InitializeLayoutPart();
+        partial void InitializeFiltersPart();
+        partial void InitializeRecordsPart();
+        partial void InitializeOptionsPart();
+        partial void InitializeColumn14Part();
+        partial void InitializeMainPart();
     }
 }
