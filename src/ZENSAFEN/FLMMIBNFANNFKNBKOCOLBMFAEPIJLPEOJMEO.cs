@@ -2,7 +2,6 @@ using System;
 using ZENSAFEN;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using StringTable = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP;
 
 namespace ZENSAFEN
 {

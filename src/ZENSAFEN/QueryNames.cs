@@ -18,6 +18,7 @@ namespace ZENSAFEN
     {
         public static string CBGDMCPIBJKKHMNNJHFDGLHFLMFPHDFFLHHH(string input, string pattern) => GetMatch(input, pattern);
         public static ArrayList NMNCEBNJJBFPBAGJMCLBMOAJNGMLJNPBOOEI(string input, string pattern) => GetMatches(input, pattern);
+        public static string NMNCEBNJJBFPBAGJMCLBMOAJNGMLJNPBOOEI(string input, string pattern, string separator) => GetMatches(input, pattern, separator);
     }
 }
 
