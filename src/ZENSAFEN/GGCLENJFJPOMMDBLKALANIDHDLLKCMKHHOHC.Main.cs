@@ -1,5 +1,8 @@
 using System;
+using System.Collections;
 using System.ComponentModel;
+using System.Data.OleDb;
+using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Threading;
@@ -20,6 +23,21 @@ namespace ZENSAFEN
         public SaveFileDialog PPNACIIELHMFLAMKLHIDHNACBKGPFLHDDKPH = new SaveFileDialog();
         public Button saveButton = new Button();
 
+        // the log list and its options, and the menu of the open result windows
+        public ListBox PHBOJIOBCLKOABLHEENAPAAGCKBNOEHBIBIP = new ListBox();
+        public ToolStripMenuItem logMenu = new ToolStripMenuItem("日志");
+        public ToolStripMenuItem JGHNKMAOGPKGAHOEJGNGJGCABPLJEFBLLHIA = new ToolStripMenuItem("自动滚动") { CheckOnClick = true, Checked = true };
+        public ToolStripMenuItem HKLMAIJIJLELOJFMJODBIHDBMIOKGLHBJAFO = new ToolStripMenuItem("满1000条清空") { CheckOnClick = true, Checked = true };
+        public ToolStripMenuItem LHFPKEKCHDCEHOEPLINJKAGPPOOMIAOADPLH = new ToolStripMenuItem("保存日志") { CheckOnClick = true };
+        public ToolStripMenuItem NDMCOMPDPIOHHOCGGKCABMDMCHDEMMMMBCBD = new ToolStripMenuItem("窗口");
+
+        // the filter combos and the codes that their entries stand for
+        public ComboBox comboBoxOption1 = new ComboBox(), comboBoxOption2 = new ComboBox(), comboBoxOption3 = new ComboBox();
+        public ComboBox comboBoxOption4 = new ComboBox(), comboBoxOption5 = new ComboBox(), comboBoxOption6 = new ComboBox();
+        public ComboBox comboBoxOption7 = new ComboBox(), comboBoxOption8 = new ComboBox(), comboBoxOption9 = new ComboBox();
+        public ArrayList option1Codes = new ArrayList(), option2Codes = new ArrayList(), option4Codes = new ArrayList();
+        public ArrayList option6Codes = new ArrayList(), option9Codes = new ArrayList();
+
         partial void InitializeMainPart()
         {
             PPNACIIELHMFLAMKLHIDHNACBKGPFLHDDKPH.Filter = "CSV (*.csv)|*.csv|Excel (*.xlsx)|*.xlsx|*.*|*.*";
@@ -27,6 +45,13 @@ namespace ZENSAFEN
             saveButton.AutoSize = true;
             saveButton.Click += JJJHKFJLKEGPLMHOBNNPHABBGLBIFNPPBHHN;
             toolPanel.Controls.Add(saveButton);
+            PHBOJIOBCLKOABLHEENAPAAGCKBNOEHBIBIP.Dock = DockStyle.Bottom;
+            PHBOJIOBCLKOABLHEENAPAAGCKBNOEHBIBIP.Height = 120;
+            Controls.Add(PHBOJIOBCLKOABLHEENAPAAGCKBNOEHBIBIP);
+            logMenu.DropDownItems.AddRange(new ToolStripItem[] { JGHNKMAOGPKGAHOEJGNGJGCABPLJEFBLLHIA, HKLMAIJIJLELOJFMJODBIHDBMIOKGLHBJAFO, LHFPKEKCHDCEHOEPLINJKAGPPOOMIAOADPLH });
+            mainMenu.Items.Add(logMenu);
+            mainMenu.Items.Add(NDMCOMPDPIOHHOCGGKCABMDMCHDEMMMMBCBD);
+            NDMCOMPDPIOHHOCGGKCABMDMCHDEMMMMBCBD.DropDownOpening += (sender, e) => HMBJJDOOOKKHOHFILHFLHLLHEGHIFPJMPNEL();
         }
 
         // the save dialog's choices: ".csv" goes to the text export, ".xlsx" to the Excel one
@@ -73,6 +98,29 @@ namespace ZENSAFEN
         public object buk(FileDialog dialog) => dialog.FileName;
         public object bul(object path) => Path.GetExtension((string)path).ToLower();
         public int bum(FileDialog dialog) => dialog.FilterIndex;
+
+        // the log's commands, menus and open windows
+        public bool bxd(object text, object prefix) => ((string)text).StartsWith((string)prefix);
+        public object bsi(object text) => ((string)text).ToLower();
+        public void bsj(Form form) => form.Activate();
+        public void bsk(Control control) => control.Refresh();
+        public void cdc() => Application.Exit();
+        public void bwi(ListBox list, int index) => list.SelectedIndex = index;
+        public bool bsq(Control control) => control.Enabled;
+        public void cbz(BCJPMPAHDLJLDCGFCAJFNMOBFHFHCDDIGMMD browser, object sender, EventArgs e) => browser.GoButton_Click(sender, e);
+        public Color ccr() => Color.Blue;
+        public bool brl(ToolStripMenuItem item) => item.Checked;
+        public void cck(ToolStripItem item, Color color) => item.ForeColor = color;
+        public object brn(ToolStripItem item) => item.Name;
+        public int bqo(OleDbCommand command) => command.ExecuteNonQuery();
+        public object ccx() => Application.OpenForms;
+        public object bro(object items) => ((IEnumerable)items).GetEnumerator();
+        public bool brs(IEnumerator enumerator) => enumerator.MoveNext();
+        public object brp(IEnumerator enumerator) => enumerator.Current;
+        public object bru(Form form) => form.Tag;
+        public void brv(Form form) => form.Activate();
+        public object brq(Form form) => form.Text;
+        public void brt(IDisposable disposable) => disposable.Dispose();
 
         // Excel
         public void cbe(OMKHGPPJIPMJNDJOLKCEHMHJEAGFLCGMKPDJ excel, bool visible) => excel.Visible = visible;
