@@ -242,7 +242,7 @@ namespace ZENSAFEN
         public void SetLabelText(Label label, object text) => SetText(label, text);
         public object GetLabelText(Label label) => label.Text;
         public void SetTip(ToolTip toolTip, Control control, string text) => toolTip.SetToolTip(control, text);
-        public DialogResult ShowModal(Form form) => form.ShowDialog(this);
+        public DialogResult ShowModal(Form form) => form.ShowDialog();
         public void ShowWindow(Form form) => form.Show();
         public void CloseForm(Form form) => form.Close();
         public void DisposeForm(Form form) => form.Dispose();
