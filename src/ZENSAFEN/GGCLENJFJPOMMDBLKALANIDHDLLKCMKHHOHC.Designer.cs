@@ -78,7 +78,7 @@ namespace ZENSAFEN
         public DateTime bty(object text) => Convert.ToDateTime(text);
         public object bqq(Exception ex) => ex.Message;
         public void btb(object target) => Process.Start((string)target);
-        public void btl(BackgroundWorker worker) => worker.CancelAsync();
+        public void btl(BackgroundWorker worker) => worker.RunWorkerAsync();
         public object cbx(Control control, Delegate method, object[] args) => control.Invoke(method, args);
         public void cau(ToolStripMenuItem item, bool value) => item.Checked = value;
         public void cav(ToolStripItem item, bool value) => item.Enabled = value;
