@@ -23,8 +23,7 @@ namespace ZENSAFEN
         public SaveFileDialog PPNACIIELHMFLAMKLHIDHNACBKGPFLHDDKPH = new SaveFileDialog();
         public Button saveButton = new Button();
 
-        // the log list and its options, and the menu of the open result windows
-        public ListBox PHBOJIOBCLKOABLHEENAPAAGCKBNOEHBIBIP = new ListBox();
+        // the log list's options, and the menu of the open result windows
         public ToolStripMenuItem logMenu = new ToolStripMenuItem("日志");
         public ToolStripMenuItem JGHNKMAOGPKGAHOEJGNGJGCABPLJEFBLLHIA = new ToolStripMenuItem("自动滚动") { CheckOnClick = true, Checked = true };
         public ToolStripMenuItem HKLMAIJIJLELOJFMJODBIHDBMIOKGLHBJAFO = new ToolStripMenuItem("满1000条清空") { CheckOnClick = true, Checked = true };
@@ -45,9 +44,6 @@ namespace ZENSAFEN
             saveButton.AutoSize = true;
             saveButton.Click += JJJHKFJLKEGPLMHOBNNPHABBGLBIFNPPBHHN;
             toolPanel.Controls.Add(saveButton);
-            PHBOJIOBCLKOABLHEENAPAAGCKBNOEHBIBIP.Dock = DockStyle.Bottom;
-            PHBOJIOBCLKOABLHEENAPAAGCKBNOEHBIBIP.Height = 120;
-            Controls.Add(PHBOJIOBCLKOABLHEENAPAAGCKBNOEHBIBIP);
             logMenu.DropDownItems.AddRange(new ToolStripItem[] { JGHNKMAOGPKGAHOEJGNGJGCABPLJEFBLLHIA, HKLMAIJIJLELOJFMJODBIHDBMIOKGLHBJAFO, LHFPKEKCHDCEHOEPLINJKAGPPOOMIAOADPLH });
             mainMenu.Items.Add(logMenu);
             mainMenu.Items.Add(NDMCOMPDPIOHHOCGGKCABMDMCHDEMMMMBCBD);
@@ -59,7 +55,6 @@ namespace ZENSAFEN
         public void GJENDKBACPEKIENNFNEAOODOFCHELOLNLOOG(string path) => ExportToExcel(path);
 
         // rows and cells of the grid
-        public DataGridViewRowCollection AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(DataGridView grid) => grid.Rows;
         public DataGridViewRow AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(DataGridViewRowCollection rows, int index) => rows[index];
         public object AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(object text, int start, int length) => ((string)text).Substring(start, length);
         public int bqg(DataGridViewRowCollection rows) => rows.Count;

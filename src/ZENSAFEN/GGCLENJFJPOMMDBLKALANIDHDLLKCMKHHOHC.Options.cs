@@ -66,9 +66,6 @@ namespace ZENSAFEN
         // the window title from the saved options ("" keeps the default)
         public string LCNICEPNKHBEBDEAHIIAGOPBAOJJCDNEFKJF = "";
 
-        // the licence's expiry date and key, read from the licence file
-        public string NELOMAIFONAFDFOKABPIOKPKFMDHBBBDAABM = "";
-        public string NCGFLJIKCLBAIDAJLPKPKOKFALGCPFLKJHIF = "";
 
         // the batch-registration window (mode 2: a HOFMG…, whose file is not in the build yet)
         public Form DAHJHLIMJBCKDPOBNAKGOOMHEJPKCCFNMCLL;
