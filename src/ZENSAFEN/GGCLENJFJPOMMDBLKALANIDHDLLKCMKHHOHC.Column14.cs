@@ -71,12 +71,10 @@ namespace ZENSAFEN
         // the obfuscator's one-line proxies
         public object bxz(Control control, Delegate method) => control.Invoke(method);
         public DialogResult bss(object form) => ((Form)form).ShowDialog();
-        public DataGridViewRowCollection AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(DataGridView grid) => grid.Rows;
         public DataGridViewSelectedRowCollection btj(DataGridView grid) => grid.SelectedRows;
         public DataGridViewRow bwj(DataGridViewSelectedRowCollection rows, int index) => rows[index];
         public int bvb(DataGridViewRow row) => row.Index;
         public void ccj(BCJPMPAHDLJLDCGFCAJFNMOBFHFHCDDIGMMD form, object sender, EventArgs e) => form.GoButton_Click(sender, e);
-        public void cfj(Form form, FormWindowState state) => form.WindowState = state;
 
         // the column-15 job's row selector: the next row with a domain, or -1 at the end
         private void NextDomainForColumn15()
