@@ -34,7 +34,6 @@ namespace ZENSAFEN
         public ToolStripMenuItem NBBLAEKOHNCMKJCNDHOLFIFBEKLLPPEDDADA = new ToolStripMenuItem();
 
         // the tray icon that shows the notices
-        public NotifyIcon MKFPGKPGPFEPNJAMFAGAPFCODPHFKFENJNBC = new NotifyIcon();
 
         // the filing records of the current list, their count, and the menu that lists them (ticked = in use)
         public ArrayList DGJIMJMJODKOINLHKBEBNNAOCOGKFHCLBOFJ = new ArrayList();
@@ -49,10 +48,6 @@ namespace ZENSAFEN
 
         // options: records are cleaned up when loaded; queries go through the other route; the record look-ups
         // (12 site title, 9 filing status); the records are reported once (cleared after the first report)
-        public bool BBJOBAOFGAICALKEHBPMAEAOIFCAODMAIOLB;
-        public bool KFIELNNIMCHNEBMGMMPJOANEDFDEPALLDKHM;
-        public bool EJGHGLLIAAGAMNIOFAJLPPJOFAEPAPOJKAKN;
-        public bool PNFMNPNDLAPABDNNGMJKNGMAIHNGAFEHKGBC;
         public bool NCKPLLHEIFGKCGENJIIPJFDODHFGLJMNEELE = true;
 
         // the top-level menu of these pieces
@@ -71,13 +66,12 @@ namespace ZENSAFEN
         public object bwk(ArrayList list, int index) => list[index];
         public bool cfk(DateTime a, DateTime b) => a < b;
         public Color ccu() => Color.Black;
-        public void bxo(ToolStripItem item, object tag) => item.Tag = tag;
+        public void bxo(ToolStripItem item, object name) => item.Name = (string)name;
         public object btz(object text) => HttpUtility.UrlEncode((string)text);
         public object buu(object domain) => AELIHAHAOJGEJKECAHKHMIOLFPOHAOFOCJIP.NANNAJGAECEEBINAKLHIICIOEFJJCBBOHKGE((string)domain);
         public object btw(object domain) => CNHJACEADGNMGKNOOOMNLDENLFAJGOKGONIM.IJHNMHDFFBGCKJHDEEKEMPCAPOFJHECMCOEC((string)domain);
         public object btx(object domain) => CPCPPLBLCMHAEHKOJICBMEANKIGFKBCMLOMJ.JENGGDOMIEIFIMKIPNAFFEMPLEHIGBIDLGPN((string)domain);
         public bool cce(string icpNumber, string account, string remark) => IcpBatchQuery.IcpApi.SubmitRecord(icpNumber, account, remark);
-        public void AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(NotifyIcon icon, int timeout, object title, object text, ToolTipIcon tipIcon) => icon.ShowBalloonTip(timeout, (string)title, (string)text, tipIcon);
 
         // the other route's check (mode 1) and query (mode 2) of a domain, or of a company when the type says so
         public object ccc(string domain, string company, string type)
