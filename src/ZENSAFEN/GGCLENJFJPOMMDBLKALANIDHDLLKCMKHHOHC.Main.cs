@@ -61,7 +61,7 @@ namespace ZENSAFEN
         public object bqh(DataGridViewRow row) => row.Cells;
         public DataGridViewCell bwa(object cells, int index) => ((DataGridViewCellCollection)cells)[index];
         public object bql(DataGridViewCell cell) => cell.Value;
-        public int bsa(DataGridViewColumnCollection columns) => columns.Count;
+        public int bsa(object items) => ((ICollection)items).Count;
         public bool brz(DataGridViewColumn column) => column.Visible;
         public object buf(DataGridViewColumn column) => column.HeaderText;
 
@@ -77,7 +77,7 @@ namespace ZENSAFEN
         // the progress window
         public void bsx(Form form) => form.Show();
         public void brr(Form form) => form.Close();
-        public void bqp(Form form) => form.Dispose();
+        public void bqp(object form) => ((Form)form).Dispose();
         public void bwp(ProgressBar bar, int value) => bar.Value = value;
         public object buh(ProgressBar bar) => bar.Value;
         public void ccw() => Application.DoEvents();
