@@ -91,7 +91,7 @@ namespace ZENSAFEN
                     }
                 }
 
-                byf(writer, "");
+                writer.WriteLine();
 
                 for (row = 0; row < bqg(AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO)); row++)
                 {
@@ -103,7 +103,7 @@ namespace ZENSAFEN
                         }
                     }
 
-                    byf(writer, "");
+                    writer.WriteLine();
 
                     if (!HIMJJNMGBKFLNHDJKGMLNEGMHBEEJIBIJIKL)
                     {
