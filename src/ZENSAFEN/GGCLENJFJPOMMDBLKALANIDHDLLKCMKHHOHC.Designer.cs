@@ -134,6 +134,7 @@ namespace ZENSAFEN
             InitializeOptionsPart();
             InitializeColumn14Part();
             InitializeMainPart();
+            InitializeModesPart();
             ResumeLayout(false);
             PerformLayout();
         }
@@ -147,5 +148,6 @@ namespace ZENSAFEN
         partial void InitializeOptionsPart();
         partial void InitializeColumn14Part();
         partial void InitializeMainPart();
+        partial void InitializeModesPart();
     }
 }
