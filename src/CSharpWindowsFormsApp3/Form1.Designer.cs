@@ -164,13 +164,13 @@ namespace ZENSAFEN
             switch (HHLJOPJNHIMIANKJCAKFJNNONHJCGMDCDCIF)
             {
                 case 0:
-                    KOAPHANDBBEKKFPFCPLDLMJADABIPLLMNKAL(null, null);
+                    KOAPHANDBBEKKFPFCPLDLMJADABIPLLMNKAL(JADBAKLOEJOMNPHBKPCPKJFACFLGDIDOKEEA, null);
                     break;
                 case 1:
-                    FALOAFENKNJFDPMAACDNOIFGGNHGKIOGOLEO(null, null);
+                    FALOAFENKNJFDPMAACDNOIFGGNHGKIOGOLEO(MGMLNJLOLAHEHADHFKEGKCBBCAAICDPLNHNI, null);
                     break;
                 case 2:
-                    ADKCBGMKOMGHACFMICOHLLCFIOCJFJBFGIDH(null, null);
+                    ADKCBGMKOMGHACFMICOHLLCFIOCJFJBFGIDH(JCFGFODMNIHFDDANBNEEIPPPNPJPHFICBCCH, null);
                     break;
             }
             PDOAOIBPJAFJFKFDFFIIIMNGFEJPKKNHNHCI.Enabled = true;
