@@ -62,7 +62,7 @@ namespace ZENSAFEN
         private void ProcessPendingWork() => cdm();
         private void Pause(int seconds) => cfe(seconds);
         private void WaitInterval(int seconds) => cfd(seconds);
-        private string QueryFiling(string domain) => (string)btx(domain);
+        private string QueryFiling(string domain) => LNAJHDBAHAPBILKLKNNAEHENGFGBNEPANKGF.QueryFilingStatus(domain);
         private void PrepareQuery() => OEEHGKJJMFPBFLDPDGGEBCOLNFLCFKLFHIAO();
         private void ShowNotice(string text, string title) => HPMOKHJBFHDMFLIGHDBBCGCMCOAGPBFDIKNP(text, title);
         private void SaveMenuState(ToolStripMenuItem item) => AMFMOCENDIPDIOFMFBHDHNNFELGEIOENPPEF(item);
@@ -131,6 +131,7 @@ namespace ZENSAFEN
             PCPFIPCABHNCMFILOCKMKKNFMELHGFMONPNH.Click += StartButton_Click;
             FillIntervalCombo(DOGGEIJMLEOHPHNKPFFDCKFEMCFAJJNHNOAL);
             DOGGEIJMLEOHPHNKPFFDCKFEMCFAJJNHNOAL.TextChanged += IntervalComboBox_TextChanged;
+            DOGGEIJMLEOHPHNKPFFDCKFEMCFAJJNHNOAL.SelectedIndexChanged += IntervalComboBox_TextChanged;
             DOGGEIJMLEOHPHNKPFFDCKFEMCFAJJNHNOAL.SelectedIndex = 0;
 
             JOFMNIIPNPHNAGGKAKCDGKGAAPDBAJDLHOBH.Text = MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(83818);

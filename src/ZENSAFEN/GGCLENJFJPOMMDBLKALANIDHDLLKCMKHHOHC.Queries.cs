@@ -174,7 +174,7 @@ namespace ZENSAFEN
         public void InvokeControl(Control control, Delegate method) => bxz(control, method);
         public void WaitSeconds(int seconds) => cfd(seconds);
         public object SendQuery(string text) => btx(text);
-        public object SendDetailQuery(string target) => btx(target);
+        public object SendDetailQuery(string target) => btw(target);
         public object GetActiveKey() => Thread.CurrentThread.Name;
 
         // the layout's wrappers
