@@ -188,9 +188,6 @@ namespace ZENSAFEN
             PNPILGMMCNAEBNFEIHAGIFIFHGLEIIFPBGJP.WorkerSupportsCancellation = true;
             PNPILGMMCNAEBNFEIHAGIFIFHGLEIIFPBGJP.DoWork += JNIEEJJGIDFMCPKILGOCPPDMEOBNHOEAIGMG;
             PNPILGMMCNAEBNFEIHAGIFIFHGLEIIFPBGJP.RunWorkerCompleted += BBABKAMENJOJCBMEABMFKDEOPKDLMMLFPHLD;
-            KGFGNLBDKBPALLPPFIDJHCOOKMFNPOLJJPPA.DoWork += OnQueryWorkerDoWork;
-            KGFGNLBDKBPALLPPFIDJHCOOKMFNPOLJJPPA.RunWorkerCompleted += OnQueryWorkerCompleted;
-            AGPFMCJCJIDMEBJKAFHLDEGDGHMODCKKODNL.DoWork += OnIdleWorkerDoWork;
         }
 
         private void AddOption(ToolStripMenuItem menu, ToolStripMenuItem item, string text, EventHandler handler)

@@ -39,10 +39,10 @@ namespace ZENSAFEN
         public ToolStripMenuItem importButton = new ToolStripMenuItem("导入");
 
         // the batch run: its button and worker; the worker's loop stops when the button sets the flag
-        public Button batchButton = new Button();
-        public BackgroundWorker batchWorker => KGFGNLBDKBPALLPPFIDJHCOOKMFNPOLJJPPA;
-        public BackgroundWorker detailWorker => KGFGNLBDKBPALLPPFIDJHCOOKMFNPOLJJPPA;
-        public bool batchCancelled;
+        public Button batchButton => NCKGMJHMLLOIJDACEBAIDJPIIHEDHLNCJAIA;
+        public BackgroundWorker batchWorker => KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ;
+        public BackgroundWorker detailWorker => PNPILGMMCNAEBNFEIHAGIFIFHGLEIIFPBGJP;
+        public bool batchCancelled { get => HBFGJMPBBAAHAEKAEBGNLPNAEAEBMKALNAAI; set => HBFGJMPBBAAHAEKAEBGNLPNAEAEBMKALNAAI = value; }
         public bool stopQuery => batchCancelled;
 
         // the row being queried, its text, the pause between rows and the number of detail threads
@@ -91,16 +91,11 @@ namespace ZENSAFEN
 
         partial void InitializeQueriesPart()
         {
-            batchButton.Text = "批量查询";
-            batchButton.AutoSize = true;
-            batchButton.Click += BatchButton_Click;
-            toolPanel.Controls.Add(batchButton);
             clearButton.Text = "清空";
             clearButton.AutoSize = true;
 
-            KGFGNLBDKBPALLPPFIDJHCOOKMFNPOLJJPPA.WorkerSupportsCancellation = true;
-            KGFGNLBDKBPALLPPFIDJHCOOKMFNPOLJJPPA.DoWork += DetailWorker_DoWork;
-            KGFGNLBDKBPALLPPFIDJHCOOKMFNPOLJJPPA.RunWorkerCompleted += BatchWorker_RunWorkerCompleted;
+            // the batch run's loop; its button and completion are the NCKGMJHM… twins bound with the options
+            KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ.DoWork += DetailWorker_DoWork;
             MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.WorkerSupportsCancellation = true;
             MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.RunWorkerCompleted += DetailWorker_RunWorkerCompleted;
             selectNextRowCallback = SelectNextRow;

@@ -1,3 +1,6 @@
+using System;
+using System.Windows.Forms;
+
 namespace ZENSAFEN
 {
     // Main-form members that the query engine and the web clients read.
@@ -18,6 +21,11 @@ namespace ZENSAFEN
         public void BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ(string text)
         {
             LogText += text + "\r\n";
+            // and into the log list, through the log piece's own method (IAMDOPH…), on the window's thread
+            ListBox list = PHBOJIOBCLKOABLHEENAPAAGCKBNOEHBIBIP;
+            if (list == null) return;
+            if (list.InvokeRequired) list.BeginInvoke(new Action<string>(IAMDOPHMDAIFKENALICHPBCBNFDMFHFGEJEA), text);
+            else IAMDOPHMDAIFKENALICHPBCBNFDMFHFGEJEA(text);
         }
     }
 }
