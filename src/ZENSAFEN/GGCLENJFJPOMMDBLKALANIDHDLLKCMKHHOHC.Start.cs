@@ -173,6 +173,8 @@ namespace ZENSAFEN
             infoTextBox.Multiline = true;
             infoTextBox.ReadOnly = true;
             infoTextBox.ScrollBars = ScrollBars.Vertical;
+            infoTextBox.Text = "软件：{软件名称}\r\n网址：{网址}\r\n联系方式：{联系方式}\r\n{版本}";
+            aboutLabel.Text = "关于 {软件名称}";
             infoPanel.Controls.Add(infoTextBox);
             infoPanel.Controls.Add(aboutLabel);
             infoPanel.Controls.Add(bannerPictureBox);
@@ -229,7 +231,8 @@ namespace ZENSAFEN
         public void SetVisible(Control control, bool value) => control.Visible = value;
         public void SetEnabled(Control control, bool value) => control.Enabled = value;
         public string Join2(object a, object b) => (string)bxe(a, b);
-        public string Join3(object a, object b, object c) => (string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(a, b, c);
+        // fills a placeholder of the text in with its value, as the agreement window does with the same placeholders
+        public string Join3(object text, object placeholder, object value) => (string)cbv(text, placeholder, value ?? "");
         public string JoinAll(object[] values) => string.Concat(values);
         public string BuildAddress(object a, object b, object c) => string.Concat(a, b, c);
         public string LineBreak() => Environment.NewLine;
@@ -357,7 +360,7 @@ namespace ZENSAFEN
         public void SetProgress(int value) => progressBar.Value = Math.Max(progressBar.Minimum, Math.Min(progressBar.Maximum, value));
         public void SetStatus(string text) => SetText(statusLabel, text);
         public void ShowError(string text) => ShowMessageBox(text, AppState.DisplayName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-        public void UpdateTitle(string title) => Text = Join3(AppState.DisplayName, " ", title);
+        public void UpdateTitle(string title) => Text = (string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(AppState.DisplayName, " ", title);
 
         public void AddResult(string text)
         {
@@ -398,7 +401,7 @@ namespace ZENSAFEN
         {
             try
             {
-                string file = Join3(Join2(basePath, StringStore.Instance.Get(74102)), "/", DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt");
+                string file = (string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(Join2(basePath, StringStore.Instance.Get(74102)), "/", DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt");
                 File.WriteAllText(file, logBox.Text);
                 AppendLog(file);
             }
@@ -460,12 +463,12 @@ namespace ZENSAFEN
 
         private void UpgradeButton_Click(object sender, EventArgs e)
         {
-            ShowMessageBox(Join3(AppState.NoticeText, LineBreak(), AppState.ContactInfo), AppState.DisplayName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            ShowMessageBox((string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(AppState.NoticeText, LineBreak(), AppState.ContactInfo), AppState.DisplayName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         private void FeedbackButton_Click(object sender, EventArgs e)
         {
-            ShowMessageBox(Join3(AppState.ServerAddress, LineBreak(), AppState.ContactInfo), AppState.DisplayName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            ShowMessageBox((string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(AppState.ServerAddress, LineBreak(), AppState.ContactInfo), AppState.DisplayName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
     }
 
