@@ -239,6 +239,7 @@ namespace FilingQuery.Tests
                 Assert.Equal(0, main.totalCount);
                 Assert.StartsWith("0", main.totalCountLabel.Text);
                 Assert.Equal("a.com", Cell(0, 1));
+                Assert.DoesNotContain("{", main.infoTextBox.Text + main.aboutLabel.Text);
                 Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is ZENSAFEN.GuideForm);
             }
             finally
