@@ -57,7 +57,14 @@ namespace ZENSAFEN
             OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT * FROM BeianInfo WHERE 类型=" + HHLJOPJNHIMIANKJCAKFJNNONHJCGMDCDCIF, EAGEGNPENDJJJMMFAOLPEHNIBCHGGJMPCNEG);
             DataSet dataSet = new DataSet();
             adapter.Fill(dataSet, "BeianInfo");
+            // the new table brings new columns: the ones the user hid or showed keep that
+            var shown = new System.Collections.Generic.Dictionary<string, bool>();
+            foreach (DataGridViewColumn column in HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Columns) shown[column.Name] = column.Visible;
             HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.DataSource = dataSet.Tables["BeianInfo"];
+            foreach (DataGridViewColumn column in HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Columns)
+            {
+                if (shown.TryGetValue(column.Name, out bool visible)) column.Visible = visible;
+            }
             adapter.Dispose();
         }
 

@@ -177,6 +177,8 @@ namespace FilingQuery.Tests
             main.IHJBMLBAPBFHEPINLBEKMKGFHHBEAIGEFFMP.PerformClick();
             Assert.False(grid.Columns[11].Visible);
             Assert.Contains("已隐藏结果说明列", Log);
+            main.reloadMenuItem.PerformClick();
+            Assert.False(grid.Columns[11].Visible);
         }
 
         // The three lists (0 domains, 1 licence numbers, 2 units), chosen from the menu and stepped through with the
