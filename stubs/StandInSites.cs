@@ -48,6 +48,7 @@ public class StandInSites
 
     private readonly HashSet<string> sessions = new HashSet<string>();
     private TcpListener listener;
+    private UdpClient dns;
     private int submitted;
 
     public int Port { get; private set; }
@@ -59,11 +60,14 @@ public class StandInSites
         Port = ((IPEndPoint)listener.LocalEndpoint).Port;
         Thread thread = new Thread(Accept) { IsBackground = true };
         thread.Start();
+        dns = new UdpClient(new IPEndPoint(IPAddress.Loopback, Port));
+        new Thread(AnswerDns) { IsBackground = true }.Start();
     }
 
     public void Stop()
     {
         listener.Stop();
+        dns.Close();
     }
 
     private void Accept()
@@ -135,7 +139,7 @@ public class StandInSites
         Uri uri = target.StartsWith("http://") ? new Uri(target) : new Uri("http://" + headers["Host"] + target);
         string cookie;
         headers.TryGetValue("Cookie", out cookie);
-        Request request = new Request { Host = uri.Host, Path = uri.AbsolutePath, Query = Form(uri.Query.TrimStart('?')), Form = Form(body), Cookie = cookie ?? "" };
+        Request request = new Request { Host = uri.Host, Path = uri.AbsolutePath, Query = Form(uri.Query.TrimStart('?')), RawQuery = uri.Query.TrimStart('?'), Form = Form(body), Cookie = cookie ?? "" };
         string setCookie = null;
         string page = Answer(request, ref setCookie);
         Encoding encoding = request.Host == "icp.cha.cn" ? Encoding.GetEncoding("gb2312") : Encoding.UTF8;
@@ -148,7 +152,7 @@ public class StandInSites
 
     private class Request
     {
-        public string Host, Path, Cookie;
+        public string Host, Path, Cookie, RawQuery;
         public Dictionary<string, string> Query, Form;
 
         public string Field(string name)
@@ -181,6 +185,8 @@ public class StandInSites
         switch (request.Host)
         {
             case "beian.gov.cn":
+            case "www.miitbeian.gov.cn":
+            case "beian.miit.gov.cn":
                 return QuerySite(request, ref setCookie);
             default:
                 return Lookup(request);
@@ -190,7 +196,7 @@ public class StandInSites
     // The filing query site.
     private string QuerySite(Request request, ref string setCookie)
     {
-        if (request.Path == "/")
+        if (request.Path == "/" || request.Path == "/icp/publish/query/icpMemoInfo_showPage.action")
         {
             string session = "s" + Guid.NewGuid().ToString("N").Substring(0, 12);
             lock (sessions)
@@ -396,6 +402,15 @@ public class StandInSites
 
     private string VendorServer(Request request)
     {
+        if (request.Path == "/search.asp")
+        {
+            // the keyword search: the filings whose company, site name or domain hold the (GB2312) keyword, as XML
+            string keyword = HttpUtility.ParseQueryString(request.RawQuery, Encoding.GetEncoding("gb2312"))["keyword"] ?? "";
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><records>" + string.Concat(Filings.Where(f => keyword != ""
+                && (f.Company.Contains(keyword) || f.SiteName.Contains(keyword) || f.Domain.Contains(keyword))).Select(f => "<record><domain>"
+                + f.Domain + "</domain><name>" + f.SiteName + "</name><type>" + f.UnitType + "</type><unit>" + f.Company + "</unit><date>"
+                + f.Date + "</date></record>")) + "</records>";
+        }
         if (request.Path != "/api/query.php")
         {
             return null;
@@ -414,6 +429,46 @@ public class StandInSites
         int page = int.Parse(query["page"]);
         string data = string.Join(";", found.Skip((page - 1) * pageSize).Take(pageSize).Select(f => f.Domain + "|" + f.Licence));
         return Des("{\"status\":\"1\",\"message\":\"ok\",\"total\":" + found.Count + ",\"data\":\"" + data + "\"}", true);
+    }
+
+    // DNS on the same port (UDP): an A question for a host this stand-in serves is answered with its own address,
+    // any other name with "no such name".
+    private void AnswerDns()
+    {
+        while (true)
+        {
+            IPEndPoint from = new IPEndPoint(IPAddress.Any, 0);
+            byte[] question;
+            try
+            {
+                question = dns.Receive(ref from);
+            }
+            catch (Exception)
+            {
+                return;
+            }
+            List<string> labels = new List<string>();
+            int pos = 12;
+            while (pos < question.Length && question[pos] != 0)
+            {
+                labels.Add(Encoding.ASCII.GetString(question, pos + 1, question[pos]));
+                pos += question[pos] + 1;
+            }
+            string host = string.Join(".", labels);
+            string cookie = null;
+            bool served = Answer(new Request { Host = host, Path = "/", Query = Form(""), Form = Form(""), Cookie = "" }, ref cookie) != null;
+            List<byte> answer = question.Take(pos + 5).ToList();
+            answer[2] = 0x81;
+            answer[10] = answer[11] = 0;
+            answer[3] = (byte)(served ? 0x80 : 0x83);
+            answer[7] = (byte)(served ? 1 : 0);
+            if (served)
+            {
+                answer.AddRange(new byte[] { 0xC0, 12, 0, 1, 0, 1, 0, 0, 0, 60, 0, 4 });
+                answer.AddRange(IPAddress.Loopback.GetAddressBytes());
+            }
+            dns.Send(answer.ToArray(), answer.Count, from);
+        }
     }
 
     // Whois: the registry answers with a referral to the registrar's server, which answers with the record.
