@@ -126,17 +126,24 @@ namespace ZENSAFEN
         public void ResetDns(string adapterName)
         {
             Log(GetText(14048) + adapterName + GetText(14070));
-            RunCommand(GetText(14092) + adapterName + GetText(14140));
-            RunCommand(GetText(14092) + adapterName + GetText(14188));
-            Log(GetText(14226) + adapterName + GetText(14244));
-            Log(GetText(14264) + adapterName + GetText(14274));
-            Process process = new Process();
-            process.StartInfo.FileName = GetText(14300);
-            process.StartInfo.Arguments = GetText(14320);
-            process.StartInfo.UseShellExecute = false;
-            process.StartInfo.CreateNoWindow = true;
-            process.Start();
-            Thread.Sleep(1000);
+            try
+            {
+                RunCommand(GetText(14092) + adapterName + GetText(14140));
+                RunCommand(GetText(14092) + adapterName + GetText(14188));
+                Log(GetText(14226) + adapterName + GetText(14244));
+                Log(GetText(14264) + adapterName + GetText(14274));
+                Process process = new Process();
+                process.StartInfo.FileName = GetText(14300);
+                process.StartInfo.Arguments = GetText(14320);
+                process.StartInfo.UseShellExecute = false;
+                process.StartInfo.CreateNoWindow = true;
+                process.Start();
+                Thread.Sleep(1000);
+            }
+            catch (Exception ex)
+            {
+                Log(GetText(17140) + GetText(9124) + adapterName + GetText(13338) + "失败：" + ex.Message);
+            }
         }
 
         public bool IsSiteReachable(string host)
@@ -188,8 +195,7 @@ namespace ZENSAFEN
 
             try
             {
-                IPHostEntry entry = Dns.GetHostEntry(GetText(14568));
-                IPAddress[] addresses = entry.AddressList;
+                IPAddress[] addresses = Dns.GetHostAddresses(FMKNAKOPBDKMMMGDNILLADLJOMJJBCIALNCL.OHJNJMPDEINJMFBBLILNDDPILJBHGFJCIGAJ(GetText(14568)));
                 for (int k = 0; k < addresses.Length; k++)
                 {
                     Log(GetText(14612) + addresses[k].ToString());
@@ -204,8 +210,7 @@ namespace ZENSAFEN
 
             try
             {
-                IPHostEntry entry = Dns.GetHostEntry(GetText(14732));
-                IPAddress[] addresses = entry.AddressList;
+                IPAddress[] addresses = Dns.GetHostAddresses(FMKNAKOPBDKMMMGDNILLADLJOMJJBCIALNCL.OHJNJMPDEINJMFBBLILNDDPILJBHGFJCIGAJ(GetText(14732)));
                 for (int k = 0; k < addresses.Length; k++)
                 {
                     Log(GetText(14612) + addresses[k].ToString());

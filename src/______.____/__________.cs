@@ -90,6 +90,7 @@ namespace ZENSAFEN
             else
             {
                 labelStatus.Text = @"命令结果："+ @"请填写关键词：" + keyword;
+                return;
             }
 
             if (queryWorker.IsBusy)
