@@ -39,7 +39,8 @@ namespace ZENSAFEN
 
         partial void InitializeMainPart()
         {
-            PPNACIIELHMFLAMKLHIDHNACBKGPFLHDDKPH.Filter = "CSV (*.csv)|*.csv|Excel (*.xlsx)|*.xlsx|*.*|*.*";
+            // the fifth choice is the filing sheet through Excel (LNBJ…), as the save handler reads the filter index
+            PPNACIIELHMFLAMKLHIDHNACBKGPFLHDDKPH.Filter = "CSV (*.csv)|*.csv|Excel (*.xlsx)|*.xlsx|文本 (*.txt)|*.txt|所有文件 (*.*)|*.*|备案信息表 (*.csv)|*.csv";
             saveButton.Text = "导出";
             saveButton.AutoSize = true;
             saveButton.Click += JJJHKFJLKEGPLMHOBNNPHABBGLBIFNPPBHHN;
