@@ -52,6 +52,24 @@ namespace FilingQuery.Tests
                     Assert.DoesNotContain("hidden", sheet);
                 }
             }
+
+            // the filing sheet: its own header, then the domain (column 1), the unit (3) and the result's fields (15)
+            string[] cells = new string[16];
+            for (int i = 0; i < cells.Length; i++) cells[i] = "";
+            cells[1] = "a.com"; cells[3] = "某公司"; cells[15] = "京ICP备1号|某公司";
+            using (var main = FormWithRow(cells))
+            {
+                string sheetFile = Path.Combine(folder, "s.csv");
+                main.LNBJMHCCIBCPGFBEIPIOIILACIJAJHJEKKHL(sheetFile);
+                using (ZipArchive zip = ZipFile.OpenRead(sheetFile))
+                using (var reader = new StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()))
+                {
+                    string sheet = reader.ReadToEnd();
+                    Assert.Contains("查询日期", sheet);
+                    Assert.True(sheet.IndexOf("某公司") < sheet.IndexOf("a.com"));
+                    Assert.Contains("京ICP备1号", sheet);
+                }
+            }
         }
 
         // The log: a line gets the time, a full list is cleared at 1000 lines, and a command line is run, not logged.
