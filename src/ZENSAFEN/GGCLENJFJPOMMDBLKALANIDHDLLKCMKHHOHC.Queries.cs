@@ -168,7 +168,12 @@ namespace ZENSAFEN
         public void PrepareBatch() => OEEHGKJJMFPBFLDPDGGEBCOLNFLCFKLFHIAO();
         public void InvokeControl(Control control, Delegate method) => bxz(control, method);
         public void WaitSeconds(int seconds) => cfd(seconds);
-        public object SendQuery(string text) => btx(text);
+        // the batch run's query (column 10, 查询结果): the filing of the row's domain through the query engine
+        public object SendQuery(string text)
+        {
+            MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI.HFBEDIBKDDEAPHJCAFFBAGGLHMGMFNICLMGB(text, out string result);
+            return result;
+        }
         public object SendDetailQuery(string target) => btw(target);
         public object GetActiveKey() => Thread.CurrentThread.Name;
 

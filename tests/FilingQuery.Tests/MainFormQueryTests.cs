@@ -166,6 +166,20 @@ namespace FilingQuery.Tests
             }
         }
 
+        // The batch run (columns 10 and 11): each row's filing from the query engine, its decoded text beside it.
+        [Fact]
+        public void BatchRunFillsColumns10And11()
+        {
+            using (var main = FormWithDomains("example.com"))
+            {
+                Click(main.NCKGMJHMLLOIJDACEBAIDJPIIHEDHLNCJAIA);
+                WaitUntilDone(main.KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ);
+                Assert.StartsWith("京ICP备10000001号-1|", (string)Cell(main, 0, 10));
+                Assert.Equal((string)Cell(main, 0, 10), (string)Cell(main, 0, 11));
+                Assert.Equal("批量查询", main.NCKGMJHMLLOIJDACEBAIDJPIIHEDHLNCJAIA.Text);
+            }
+        }
+
         // A click on a cell other than the domain copies its text and logs it.
         [Fact]
         public void ClickingACellCopiesItsText()
