@@ -195,7 +195,7 @@ namespace ZENSAFEN
         public object bur(StreamReader reader) => reader.ReadLine();
         public void bus(StreamReader reader) => reader.Close();
         public void but(StreamReader reader) => reader.Dispose();
-        public object cci(DOGJJGLLMEMEMALHGGKEEOCHLLNOLKNNJIEB store, object keyPath, object name) => store.GetValue((string)keyPath, (string)name);
+        internal object cci(DOGJJGLLMEMEMALHGGKEEOCHLLNOLKNNJIEB store, object keyPath, object name) => store.GetValue((string)keyPath, (string)name);
         public object byo(object account, object expiry) => SELVITIX.BFJPFFHEKKEIKPBGCNMCBMFECIKPCMADAOEA.EGBHJJHBFHENCLBIGDJCPKDLLJEGAEONEOHE((string)account + (string)expiry);
         public bool AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(DateTime time, DateTime now) => time < now;
         public void AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(NotifyIcon icon, int seconds, object title, object text, ToolTipIcon tipIcon) => icon.ShowBalloonTip(seconds * 1000, (string)title, (string)text, tipIcon);
@@ -218,22 +218,8 @@ namespace ZENSAFEN
         public static string Decode(string text) => SELVITIX.BFJPFFHEKKEIKPBGCNMCBMFECIKPCMADAOEA.NJPCBGOLGCFALGFNDFFAOADEJEKPINIMLONE(text);
     }
 
-    // the registration as stored in the registry (the same reading as BeianQuery.RegistryHelper.GetValue)
-    public class DOGJJGLLMEMEMALHGGKEEOCHLLNOLKNNJIEB
+    // the registration as stored in the registry: BeianQuery.RegistryHelper, named by the file it stands in
+    internal class DOGJJGLLMEMEMALHGGKEEOCHLLNOLKNNJIEB : BeianQuery.RegistryHelper
     {
-        public string GetValue(string keyPath, string name)
-        {
-            try
-            {
-                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(keyPath))
-                {
-                    return key.GetValue(name).ToString();
-                }
-            }
-            catch (Exception)
-            {
-                return "";
-            }
-        }
     }
 }
