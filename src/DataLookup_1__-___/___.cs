@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using ZENSAFEN;
+using MainForm = ZENSAFEN.GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC;
+using EditionForm = ZENSAFEN.IHHCCKGAPNFCANCIKEFIDPOJACKNBCEKLDLJ;
 
 namespace DataLookup
 {

@@ -304,39 +304,9 @@ namespace ZENSAFEN
         }
     }
 
-    // the registration window the registration panel opens: the code to quote when buying a registration code
-    public class CJEILBNEACONOEDELJDNKEPIIKAAJEJLJIHP : Form
+    // the registration window that the panel and the menu open: DataLookup.RegistrationForm
+    public class CJEILBNEACONOEDELJDNKEPIIKAAJEJLJIHP : DataLookup.RegistrationForm
     {
-        public CJEILBNEACONOEDELJDNKEPIIKAAJEJLJIHP()
-        {
-            Text = "注册";
-            ClientSize = new Size(360, 130);
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = false;
-            MinimizeBox = false;
-            StartPosition = FormStartPosition.CenterParent;
-            Label state = new Label();
-            state.Text = StringTable.Default.Get(53834) + "，" + StringTable.Default.Get(53856);
-            state.AutoSize = true;
-            state.Location = new Point(12, 14);
-            TextBox account = new TextBox();
-            account.ReadOnly = true;
-            account.Location = new Point(12, 44);
-            account.Width = 336;
-            if (GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.Instance != null)
-            {
-                account.Text = GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.Instance.HIKOCBOANIIEKNECDAPJDAAEIFAIHIJJLLOA;
-            }
-            Button close = new Button();
-            close.Text = "关闭";
-            close.DialogResult = DialogResult.OK;
-            close.Location = new Point(273, 90);
-            Controls.Add(state);
-            Controls.Add(account);
-            Controls.Add(close);
-            AcceptButton = close;
-            CancelButton = close;
-        }
     }
 
     // the region and category lists of the filter cascade (the query engine fetches them from the query site)

@@ -15,6 +15,19 @@ namespace ZENSAFEN
     // pieces call.
     public partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC
     {
+        // the registration window's names for the registration state: one field serves both
+        public PictureBox pictureBox => bannerPictureBox;
+        public string ExpiryDate => NELOMAIFONAFDFOKABPIOKPKFMDHBBBDAABM;
+        public string MachineCode => HIKOCBOANIIEKNECDAPJDAAEIFAIHIJJLLOA;
+        public string RegistrationCode => NCGFLJIKCLBAIDAJLPKPKOKFALGCPFLKJHIF;
+        public int Edition => NEFFKACALAJPHCECAMFBJOGEDIEHFDGICPDM;
+        public static string DataPath => CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD;
+        public bool IsRegistered => OGGAFPBCJHMHLONECANOGKNILACMBMPIOODA;
+        public void LoadRegistration() => IDMOOLOCOBACEDHPEOBIMDFICLIFOLODFNNP();
+        public void VerifyRegistration() => HHDMLIMNFFPOMALEFAMJNALFKCPMAKKIAEMD();
+        public void OnLinkClicked(object sender, EventArgs e) => HPIMACJIKMKCLMDIHIFPBILEFOEJDBKLPDNM(sender, e);
+        public void pictureBox_Click(object sender, EventArgs e) => HPIMACJIKMKCLMDIHIFPBILEFOEJDBKLPDNM(sender, e);
+
         public void SetCellText(int row, int column, string text) => ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(row, column, text);
 
         // the components that Dispose releases

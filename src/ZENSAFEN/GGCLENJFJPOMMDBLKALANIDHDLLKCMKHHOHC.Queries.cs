@@ -210,6 +210,9 @@ namespace ZENSAFEN
     {
         public static string LicenseType => KKEKFAMDEFMPKPPOFEFEDGFAENNCHEJDLHFD.LCNIKFNEHDKLNKBFGKGNKMCGKOEDFKHAIMPP;
         public static bool OptionOneEnabled;
+        // the registration window: its online choices shown, and the notice it shows (the edition text)
+        public static bool HideOnlineOptions;
+        public static string Notice => KKEKFAMDEFMPKPPOFEFEDGFAENNCHEJDLHFD.FDNDFJDHOKIEGAHHINLEGHDIGIHHIPOKGKIP;
     }
 
     // decodes the \uXXXX escapes in the query site's answers

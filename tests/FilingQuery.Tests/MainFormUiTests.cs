@@ -113,6 +113,36 @@ namespace FilingQuery.Tests
             Assert.True(done(), "timed out");
         }
 
+        // The registration window, opened from the menu, shows this machine's code; Save checks the code as written:
+        // a wrong one and an empty one are refused and the copy stays unregistered.
+        [Fact]
+        public void RegistrationRefusesAWrongAndAnEmptyCode()
+        {
+            main.HIKOCBOANIIEKNECDAPJDAAEIFAIHIJJLLOA = "ABCD-1234-EF56";
+            foreach (string code in new[] { "0123456789ABCDEF0123456789ABCDEF", "" })
+            {
+                string machineCode = null;
+                List<string> seen = Answering(() => Find(main.filtersMenu.DropDownItems, "注册").PerformClick(), form =>
+                {
+                    if (!(form is DataLookup.RegistrationForm)) return false;
+                    Func<string, Control> field = name => (Control)typeof(DataLookup.RegistrationForm).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    machineCode = field("txtMachineCode").Text;
+                    field("txtExpiryDate").Text = "2030-01-01";
+                    field("txtRegistrationCode").Text = code;
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        ((Button)field("btnSave")).PerformClick();
+                        form.Close();
+                    }));
+                    return true;
+                });
+                Assert.Equal("ABCD-1234-EF56", machineCode);
+                Assert.Contains(seen, s => s.Contains("注册码无效"));
+                Assert.False(main.OGGAFPBCJHMHLONECANOGKNILACMBMPIOODA);
+                Assert.Equal(code, File.ReadAllLines(dir + "/reg.dat")[1]);
+            }
+        }
+
         // a button of the unshown form can't be clicked: its click handler is called as the button would
         private void Click(Button button, string handler)
         {
