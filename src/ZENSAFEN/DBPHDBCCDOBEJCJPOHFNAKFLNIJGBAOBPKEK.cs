@@ -3,9 +3,6 @@ namespace ZENSAFEN
     // A filing record of the record list (a row of 备案记录, loaded by the main form's LoadProgressRecords).
     public class DBPHDBCCDOBEJCJPOHFNAKFLNIJGBAOBPKEK
     {
-        // option of the record list (toggled from the main form's menu)
-        public static bool GNOJIMHIIJJHCMLHGCOELEDDPOPMKLADFLCD;
-
         public string NFLCELBLIFCAEFCMKLMFELGEACOGBMBPIPNJ = "";   // id
         public string GAGMEMDCLBHOOPPOKGAGGPOIDFCGEFLBOOON = "";   // 网站名称
         public string PGJEEAICPHCIGGDDDJFOFFELLGCENDHHDLLF = "";   // 网站域名
