@@ -448,9 +448,9 @@ namespace ScriptControlInterop
     public delegate void ScriptEventHandler();
 }
 
-namespace Licensing
+namespace DMJHBPBOCLIPMNFDCIHCKLDLBMHPALMKDFPC
 {
-    internal enum TrialLimitKind
+    internal enum ILMDEBIBKPKNPOHMMNGCKLCKILLCOBIGBIEM
     {
         Trial_Days,
         Runtime_Minutes

@@ -11,7 +11,7 @@ namespace HDFCCCHNIOLNMCFOPEMILPNCLDCHMKOHKGHD
     internal sealed partial class IPAIDDDPAFLKLDILBKEJCHJDMNFFCAFLJNJN
     {
 
-        internal sealed partial class NJOHIEBKECAIGNFNHKJNBMDODOADPDGDGHJN : IDictionaryEnumerator, IEnumerator
+        internal sealed partial class OrderedHashtableEnumerator : IDictionaryEnumerator, IEnumerator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal static int dlq(object a)

@@ -1,0 +1,6 @@
+namespace HDFCCCHNIOLNMCFOPEMILPNCLDCHMKOHKGHD
+{
+    internal sealed partial class IPAIDDDPAFLKLDILBKEJCHJDMNFFCAFLJNJN
+    {
+    }
+}
