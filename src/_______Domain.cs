@@ -9,7 +9,7 @@ namespace ALECAMEKKEEIIBOPMNLGKMDBAMBOPFFJIFLG
 	internal partial class NPFOHFOKONIOAMNFGFJIIBCMJBANLEOMAHAK : LicenseProvider
 	{
 		[LicenseProvider(typeof(NPFOHFOKONIOAMNFGFJIIBCMJBANLEOMAHAK))]
-		private partial class AOJEGHBGMPLEODLPLAODCGNKKNLIIFOBAEKJ
+		internal partial class AOJEGHBGMPLEODLPLAODCGNKKNLIIFOBAEKJ
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private void ValidateLicensedType()
