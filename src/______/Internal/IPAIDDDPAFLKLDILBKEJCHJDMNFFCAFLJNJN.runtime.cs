@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -98,70 +99,36 @@ namespace HDFCCCHNIOLNMCFOPEMILPNCLDCHMKOHKGHD
 				return IKOHFKEIHBILCPEFJIBBLONDGAFDDIDGCNKK();
 			}
 
-			// The ids of the flags, one per way of making them (the licence holds the one it was made for):
+			// The ids of the flags, one per way of making them (the licence holds the one it was made for); the first
+			// five are GetMachineCodeA…E (the readable piece of this class), the sixth is not in that piece:
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal static string DMDBBEHMFJOGMIEMKDNJBACBABDPMOMPCMCA(bool a, bool b, bool e, bool i)
 			{
-				try
-				{
-					return FormatId((string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(a, b, e, i));
-				}
-				catch
-				{
-					return string.Empty;
-				}
+				return GetMachineCodeA(a, b, e, i);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal static string DKPPPLCMNLNAGBBDFCCJPAFFMJIACGNELDPI(bool a, bool b, bool e, bool i)
 			{
-				try
-				{
-					return FormatId((string)dez(a, b, e, i));
-				}
-				catch
-				{
-					return string.Empty;
-				}
+				return GetMachineCodeB(a, b, e, i);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal static string GHBFCOEHCMJPKEHOKAFFMCJANOLGHIOEFBGG(bool a, bool b, bool e, bool i)
 			{
-				try
-				{
-					return FormatId((string)dfa(a, b, e, i));
-				}
-				catch
-				{
-					return string.Empty;
-				}
+				return GetMachineCodeC(a, b, e, i);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal static string IMICFBBGAOMEGNEPGKICCNLLEHFNFCMIBEKO(bool a, bool b, bool e, bool i)
 			{
-				try
-				{
-					return (string)dfb(a, b, e, i) ?? string.Empty;
-				}
-				catch
-				{
-					return string.Empty;
-				}
+				return GetMachineCodeD(a, b, e, i);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal static string NFIGPKEGFPOMAPHFHKEJOBCKEBAPFBJEPPNB(bool a, bool b, bool e, bool i)
 			{
-				try
-				{
-					return (string)dfc(a, b, e, i);
-				}
-				catch
-				{
-					return string.Empty;
-				}
+				return GetMachineCodeE(a, b, e, i);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -191,76 +158,154 @@ namespace HDFCCCHNIOLNMCFOPEMILPNCLDCHMKOHKGHD
 				}
 			}
 
-			// Whether a keyed id (as NIMAKJIL… makes) is this machine's for the flags: its check group is right, each
-			// component that the flags name is the key of this machine's processor, of one of its network adapters,
-			// of its computer, of one of its disks (one with a serial), and each other component is NoComponent. An
-			// id that names no component binds to nothing, so it is not this machine's.
+			// Whether a keyed id is this machine's for the flags (IsKeyValid, the readable piece of this class).
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal static bool BEIPDFECGJGHOOJPMPNKNKPLLNGMFMJOFIMM(string id, bool a, bool b, bool e, bool i)
 			{
-				try
-				{
-					if (id == null || !(a || b || e || i))
-					{
-						return false;
-					}
-					dft();
-					string separator = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(65430);
-					string[] parts = id.Trim().Split(new string[] { separator }, StringSplitOptions.None);
-					if (parts.Length != 5)
-					{
-						return false;
-					}
-					string text = "";
-					for (int k = 0; k < 4; k++)
-					{
-						text = (string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(text, parts[k], separator);
-					}
-					if (!dgf(parts[4], CheckGroup(text)))
-					{
-						return false;
-					}
-					string emptyKey = Key("");
-					return (a ? dgf(parts[0], HBCKLJFLENNEGKHMHBIGFEKBHGIDAFENFEEF) : dgf(parts[0], NoComponent))
-						&& (b ? dga(CNMBIBFCOILLNGBCCJHGNOLIPHBJGJMGCKFC, parts[1]) : dgf(parts[1], NoComponent))
-						&& (e ? dgf(parts[2], KJGJEANEJKIIPGBBNMPHNKLBMPBOAHEOAPJG) : dgf(parts[2], NoComponent))
-						&& (i ? dgc(parts[3], emptyKey) && dga(HDPPNHMJBFMNKELNDEKHKDFCHOCAPIIAIMDJ, parts[3]) : dgf(parts[3], NoComponent));
-				}
-				catch
-				{
-					return false;
-				}
+				return IsKeyValid(id, a, b, e, i);
 			}
 
-			// The id of a hardware text as INDFMOGL… makes it: the hex of its CRC and of its hash, the first 20
-			// digits in five groups of four.
-			private static string FormatId(string text)
+			// The helpers of GetMachineCodeA…E and IsKeyValid, onto this class's own proxies. The hardware texts of
+			// GetMachineCodeA…E: the bool×4 builders that this class's proxies name, in their order (A is the one
+			// INDFMOGL… formats with the default flags, exactly as GetMachineCodeA does).
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static string ReadIdentityA(bool a, bool b, bool e, bool i)
 			{
-				text = text ?? "";
-				byte[] dataBytes = (byte[])AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL((object)text);
+				return (string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(a, b, e, i);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static string ReadIdentityB(bool a, bool b, bool e, bool i)
+			{
+				return (string)dez(a, b, e, i);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static string ReadIdentityC(bool a, bool b, bool e, bool i)
+			{
+				return (string)dfa(a, b, e, i);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static string ReadIdentityD(bool a, bool b, bool e, bool i)
+			{
+				return (string)dfb(a, b, e, i);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static string ReadIdentityE(bool a, bool b, bool e, bool i)
+			{
+				return (string)dfc(a, b, e, i);
+			}
+
+			// As INDFMOGL… does before formatting: the hash of the text, the CRC table, then the CRC of the text.
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static byte[] TextBytes(string a)
+			{
+				return (byte[])AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL((object)a);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static void InitializeState()
+			{
 				AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL();
-				byte[] hashBytes = (byte[])dff(text);
-				string format = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(106564);
-				string digits = "";
-				for (int k = 0; k < hashBytes.Length; k++)
-				{
-					digits = (string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(digits, hashBytes[k].ToString(format));
-				}
-				for (int k = 0; k < dataBytes.Length; k++)
-				{
-					digits = (string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(digits, dataBytes[k].ToString(format));
-				}
-				string separator = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(65430);
-				string[] groups = new string[9];
-				for (int k = 0; k < 5; k++)
-				{
-					groups[2 * k] = (string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(digits, 4 * k, 4);
-					if (k < 4)
-					{
-						groups[2 * k + 1] = separator;
-					}
-				}
-				return (string)dfe(groups);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static byte[] TextBytesAlt(string a)
+			{
+				return (byte[])dff(a);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static string CutText(string a, int b, int e)
+			{
+				return (string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(a, b, e);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static string ConcatText(string a, string b)
+			{
+				return (string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(a, b);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static string ConcatText(string a, string b, string e)
+			{
+				return (string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(a, b, e);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static string ConcatAll(string[] a)
+			{
+				return (string)dfe(a);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static string CleanText(string a)
+			{
+				return (string)dfj(a);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static string NormalizeText(string a)
+			{
+				return (string)dfi(a);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static string ReplaceText(string a, string b, string e)
+			{
+				return (string)dgg(a, b, e);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static int TextLength(string a)
+			{
+				return dfk(a);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static bool ListContains(ArrayList a, string b)
+			{
+				return dga(a, b);
+			}
+
+			// Collects the processor, adapter, computer and disk keys (once).
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static void VerifyRuntime()
+			{
+				dft();
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static byte ParseByte(string a)
+			{
+				return dfh(a);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static Color ColorFromRgb(byte a, byte b, byte e)
+			{
+				return AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(a, b, e);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static void DrawIconAt(Graphics a, Icon b, int e, int i)
+			{
+				AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(a, b, e, i);
+			}
+
+			// The runtime-init call; and the base object constructor call (nothing to do).
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static void EnsureInitialized()
+			{
+				dfs();
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			internal static void Attach(object a)
+			{
 			}
 
 			// The key of a hardware text, as PHMCOFEC… makes the keys.

@@ -2,11 +2,11 @@ using System;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 
-namespace FilingQuery
+namespace HDFCCCHNIOLNMCFOPEMILPNCLDCHMKOHKGHD
 {
-    internal sealed partial class Modules
+    internal sealed partial class IPAIDDDPAFLKLDILBKEJCHJDMNFFCAFLJNJN
     {
-        internal partial class LicenseKey
+        internal partial class IEDHMJHPGHGJIOJBHKLOKOIGPBEONEOALACK
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal static string GetMachineCodeA(bool includeFirst, bool includeSecond, bool includeThird, bool includeFourth)
@@ -89,7 +89,7 @@ namespace FilingQuery
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private LicenseKey()
+            private IEDHMJHPGHGJIOJBHKLOKOIGPBEONEOALACK()
             {
                 EnsureInitialized();
                 Attach(this);
