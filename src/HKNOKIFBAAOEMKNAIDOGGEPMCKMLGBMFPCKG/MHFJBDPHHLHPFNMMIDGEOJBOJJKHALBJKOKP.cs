@@ -8,7 +8,7 @@ namespace HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG
     // The program's string table: every text that the code reads by its offset.
     // The texts ship beside the program in strings.txt, one "offset<TAB>text" line each
     // (\r, \n, \t and \\ escaped), and are read once, at the first call.
-    public static class MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP
+    public static partial class MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP
     {
         public const string FileName = "strings.txt";
 
