@@ -10,7 +10,6 @@ namespace ALECAMEKKEEIIBOPMNLGKMDBAMBOPFFJIFLG
     // none the provider refuses and LicenseManager.Validate ends the start with a LicenseException.
     internal partial class NPFOHFOKONIOAMNFGFJIIBCMJBANLEOMAHAK : LicenseProvider
     {
-#if LICENCE_RUNTIME
         public override License GetLicense(LicenseContext context, Type type, object instance, bool allowExceptions)
         {
             bool found;
@@ -33,16 +32,5 @@ namespace ALECAMEKKEEIIBOPMNLGKMDBAMBOPFFJIFLG
             }
             return null;
         }
-#else
-        // Until the licence runtime builds, no licence can be looked for: the provider gives none.
-        public override License GetLicense(LicenseContext context, Type type, object instance, bool allowExceptions)
-        {
-            if (allowExceptions)
-            {
-                throw new LicenseException(type);
-            }
-            return null;
-        }
-#endif
     }
 }
