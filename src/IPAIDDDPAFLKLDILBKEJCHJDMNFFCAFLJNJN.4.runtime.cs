@@ -198,6 +198,8 @@ namespace HDFCCCHNIOLNMCFOPEMILPNCLDCHMKOHKGHD
             }
 
             // The value of a key, or null.
+            public string this[string key] => OGKFDNFIBOLOBLBOMKAAJJJBOPNIICJKFLEO(key);
+
             [MethodImpl(MethodImplOptions.NoInlining)]
             public string OGKFDNFIBOLOBLBOMKAAJJJBOPNIICJKFLEO(string key)
             {
@@ -538,6 +540,12 @@ namespace HDFCCCHNIOLNMCFOPEMILPNCLDCHMKOHKGHD
         // The key file's two pieces name the same state differently: these join them.
         internal sealed partial class MAOBMJOJMHHHJKMOLONPELHPHEEEHBILOPFO
         {
+            internal string Text
+            {
+                [MethodImpl(MethodImplOptions.NoInlining)]
+                set { LoadFromString(value); }
+            }
+
             private byte[] MMOPIAEOACHAOBMEDKHMPEGFMEJIBEMJJOHM
             {
                 [MethodImpl(MethodImplOptions.NoInlining)]
