@@ -53,7 +53,7 @@ namespace HardwareStandIn
 
         // The whole disks Linux shows (block devices backed by a device, CD drives left out), by name: the order
         // stands for Windows' PhysicalDrive0, 1, ...
-        private static string[] Disks()
+        internal static string[] Disks()
         {
             if (!Directory.Exists("/sys/block"))
             {
@@ -159,7 +159,7 @@ namespace HardwareStandIn
         // The disk's serial number: /sys/block/<disk>/serial (virtio), /sys/block/<disk>/device/serial (NVMe, some
         // SCSI), else the serial in its /dev/disk/by-id name ("ata-MODEL_SERIAL", "nvme-MODEL_SERIAL"); "" when
         // Linux doesn't show one.
-        private static string DiskSerial(string disk)
+        internal static string DiskSerial(string disk)
         {
             string serial = ReadText("/sys/block/" + disk + "/serial");
             if (serial.Length == 0)
@@ -199,7 +199,7 @@ namespace HardwareStandIn
         [DllImport("libc", EntryPoint = "readlink", SetLastError = true)]
         private static extern long ReadLink(string path, byte[] buffer, ulong size);
 
-        private static string LinkTarget(string path)
+        internal static string LinkTarget(string path)
         {
             byte[] buffer = new byte[4096];
             long length = ReadLink(path, buffer, (ulong)buffer.Length);

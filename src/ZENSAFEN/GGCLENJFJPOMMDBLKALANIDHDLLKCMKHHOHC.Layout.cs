@@ -125,8 +125,8 @@ namespace ZENSAFEN
         public void byn(OleDbCommand command, object text) => command.CommandText = (string)text;
         public int btk(OleDbCommand command) => command.ExecuteNonQuery();
 
-        // the account: the one stored for this user, else this machine's name; a made-up one is logged
-        public object cdq() => Environment.UserName;
+        // the machine code: the registration helper's, else this machine's name; a made-up one is logged
+        public object cdq() => SELVITIX.RegistrationHelper.GetMachineCode();
         public object cdr() => Environment.MachineName;
         public void buq(object text) => BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ((string)text);
 

@@ -71,6 +71,7 @@ namespace ZENSAFEN
             clearResults = new MainForm.ClearResultsHandler(ClearResults);
             saveResults = new MainForm.SaveResultsHandler(SaveResults);
 
+            ADNKEBKAFMCJBFHAKOKGPCPMPPJBPPEBPKIN();
             LoadSettings();
             if (isClosing)
             {

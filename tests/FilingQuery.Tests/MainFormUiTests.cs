@@ -245,8 +245,9 @@ namespace FilingQuery.Tests
             }
         }
 
-        // The start: the form is shown, the user logs in at the login window and closes the notice; the result and
-        // log folders are made, the counters read 0 and the grid holds the list from the database.
+        // The start: the form is shown with this machine's code (the registration helper's, read through WMI), the
+        // user logs in at the login window and closes the notice; the result and log folders are made, the counters
+        // read 0 and the grid holds the list from the database.
         [Fact]
         public void TheStartMakesFoldersResetsCountersAndFillsTheGrid()
         {
@@ -266,6 +267,7 @@ namespace FilingQuery.Tests
             {
                 Assert.Equal(new[] { "LoginForm", "NoticeForm" }, seen.Select(s => s.Split('|')[0]));
                 Assert.True(main.isAuthorized);
+                Assert.Matches("^(试用)?[0-9A-F]{4}(-[0-9A-F]{4})+$", main.MachineCode);
                 Assert.True(Directory.Exists(dir + "/结果"));
                 Assert.True(Directory.Exists(dir + "/日志"));
                 Assert.Equal(0, main.totalCount);

@@ -14,6 +14,10 @@ namespace DMJHBPBOCLIPMNFDCIHCKLDLBMHPALMKDFPC
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object NNKGCNFLEMIHPPIEPBAPEKGDGPBNEKGJJGKF() => LicenseState.GetAdditionalInfo();
 
+        // the hardware id that the registration helper's machine code is built from
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static string OHHPGIAGEBPLHGNDHKDFOKDGICHOFFBDKBNM(bool first, bool second, bool third, bool fourth) => LicenseState.GetState(first, second, third, fourth);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void FENJLLHKBFGBNOGPGLFMDMIOEMJFCIMIGOML(bool value) => LicenseState.SetIsLicensed(value);
 
