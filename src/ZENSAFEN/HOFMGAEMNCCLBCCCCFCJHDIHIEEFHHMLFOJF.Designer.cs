@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace ZENSAFEN
 {
     // The batch-registration form's designer part: InitializeComponent (NNAFHGF…), the log delegate and method,
-    // the radio buttons' handler and the one-line wrappers that the two pieces call. The form stands in two pieces:
+    // the radio buttons' handler and the one-line wrappers that the two pieces call (the run is in ….Register.cs). The form stands in two pieces:
     // its fields and Dispose (ZENSAFEN/HOFMG….cs), its constructor, Form_Load and OpenViewer_Click
     // (Garsalix/FrmBatchReg.cs). The main form creates it in mode 2 (ZENSAFEN/FLMMIBN….cs).
     public partial class HOFMGAEMNCCLBCCCCFCJHDIHIEEFHHMLFOJF
@@ -100,6 +100,10 @@ namespace ZENSAFEN
             SetButton(IGFHGEGJALDJLCCJKJDEGEIOGHAKJCACCLPJ, "停止", 344, 20);
             SetButton(FKFHAGMLIFDIMENIGFCAEBCCEHIAJIDHIGII, "载入列表", 430, 20);
             SetButton(KIMCJEAJENBMFHIGJAAPFAJPNOECGJAOGFGF, "清空日志", 516, 20);
+            FIFMDJKALEACCPEBCNCGLKLNAEBMAFDMAAIH.Click += RegisterButton_Click;
+            IGFHGEGJALDJLCCJKJDEGEIOGHAKJCACCLPJ.Click += StopButton_Click;
+            FKFHAGMLIFDIMENIGFCAEBCCEHIAJIDHIGII.Click += LoadButton_Click;
+            KIMCJEAJENBMFHIGJAAPFAJPNOECGJAOGFGF.Click += ClearLogButton_Click;
             NFJOECIFLPEDMNHCCNKJKGIAEGOFPKAKMACN.Controls.AddRange(new Control[] {
                 IOJEKLEPNNBCPBOKGKJANDPBJDCHJLHAOJOC, FPANBMPDADNNAIEEEAEJGKNKMBOPIDNEEFPP,
                 MIGEJGMAILBPJICJNDDPKKCADOMNELINCHGO, MCFOCMGCMJENHMFKDPKBBKOIDJHIBECCLFHO,
@@ -132,6 +136,8 @@ namespace ZENSAFEN
             HKEJHINLLPELFFMBDINNELDOAPHDADOANFFD.Interval = 1000;
             CCFBMPLGHKJJPHFCOLNEMDECBCKGCLNIFGAN.WorkerReportsProgress = true;
             CCFBMPLGHKJJPHFCOLNEMDECBCKGCLNIFGAN.WorkerSupportsCancellation = true;
+            CCFBMPLGHKJJPHFCOLNEMDECBCKGCLNIFGAN.DoWork += RegisterWorker_DoWork;
+            CCFBMPLGHKJJPHFCOLNEMDECBCKGCLNIFGAN.RunWorkerCompleted += RegisterWorker_RunWorkerCompleted;
 
             ClientSize = new Size(640, 556);
             Controls.Add(INAPFKGOBCEDHLINHECPCBHBDJBMAFOFMIKB);

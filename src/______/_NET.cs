@@ -127,6 +127,7 @@ namespace ZENSAFEN
 
             InitializeResultGrid();
             LoadColumnSettings();
+            JJMOBFEILFELGLCIAPJOIIFCNMPHKBCMKKOP();
             SetIndex(modeComboBox, 0);
             ApplySetting(resultGrid, resultGridStyle);
             ApplySetting(logGrid, GridStyles.Default);

@@ -246,8 +246,9 @@ namespace FilingQuery.Tests
         }
 
         // The start: the form is shown with this machine's code (the registration helper's, read through WMI), the
-        // user logs in at the login window and closes the notice; the result and log folders are made, the counters
-        // read 0 and the grid holds the list from the database.
+        // user logs in at the login window, closes the edition dialog (which leaves the query edition) and the
+        // notice; the result and log folders are made, the counters read 0 and the grid holds the list from the
+        // database.
         [Fact]
         public void TheStartMakesFoldersResetsCountersAndFillsTheGrid()
         {
@@ -265,7 +266,8 @@ namespace FilingQuery.Tests
             });
             try
             {
-                Assert.Equal(new[] { "LoginForm", "NoticeForm" }, seen.Select(s => s.Split('|')[0]));
+                Assert.Equal(new[] { "LoginForm", "IHHCCKGAPNFCANCIKEFIDPOJACKNBCEKLDLJ", "NoticeForm" }, seen.Select(s => s.Split('|')[0]));
+                Assert.Equal(1, main.Edition);
                 Assert.True(main.isAuthorized);
                 Assert.Matches("^(试用)?[0-9A-F]{4}(-[0-9A-F]{4})+$", main.MachineCode);
                 Assert.True(Directory.Exists(dir + "/结果"));

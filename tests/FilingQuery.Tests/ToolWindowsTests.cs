@@ -141,6 +141,54 @@ namespace FilingQuery.Tests
             if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
         }
 
+        // Batch registration (mode 2): the window its menu item shows loads the filing records of the current list
+        // and submits each one that has no result yet through the vendor server's submit, from the first row given;
+        // the server refuses a filed domain; each answer is logged and kept on its record. Its result viewer (the
+        // small browser) opens at the filing site.
+        [Fact]
+        public void BatchRegistrationSubmitsTheLoadedRecordsWithoutAResult()
+        {
+            foreach (string values in new[] { "'新站','new-site.cn','新站公司','企业','91110000MA0000000X',''",
+                "'示例','example.com','示例公司','企业','91110000MA0000000Y',''", "'旧站','old-site.cn','旧站公司','','1','提交成功'" })
+            {
+                object command = Activator.CreateInstance(typeof(MainForm).Assembly.GetType("System.Data.OleDb.OleDbCommand"),
+                    "INSERT INTO 备案记录(网站名称,网站域名,主办单位,单位性质,证件号码,提交结果,所在省份,所在城市) VALUES(" + values + ",'11','1101')", MainForm.Connection);
+                command.GetType().GetMethod("ExecuteNonQuery").Invoke(command, null);
+            }
+            main.InitializeResultGrid();
+            Assert.NotEqual(IntPtr.Zero, main.Handle);   // the record loader reports its progress through the main window
+            main.NEFFKACALAJPHCECAMFBJOGEDIEHFDGICPDM = 2;
+            main.JJMOBFEILFELGLCIAPJOIIFCNMPHKBCMKKOP();
+            main.HILNPFEHANDIDHAKDGAPDEFKADJIIIECCBJM.PerformClick();
+            Form form = main.DAHJHLIMJBCKDPOBNAKGOOMHEJPKCCFNMCLL;
+            try
+            {
+                Assert.True(form.Visible);
+                Field<Button>(form, "FKFHAGMLIFDIMENIGFCAEBCCEHIAJIDHIGII").PerformClick();
+                Button start = Field<Button>(form, "FIFMDJKALEACCPEBCNCGLKLNAEBMAFDMAAIH");
+                start.PerformClick();
+                BackgroundWorker worker = Field<BackgroundWorker>(form, "CCFBMPLGHKJJPHFCOLNEMDECBCKGCLNIFGAN");
+                WaitFor(() => !worker.IsBusy && start.Enabled);
+                string[] log = Field<ListBox>(form, "PHBOJIOBCLKOABLHEENAPAAGCKBNOEHBIBIP").Items.Cast<string>().ToArray();
+                Assert.Contains(log, l => l.EndsWith("已载入备案记录 3 条"));
+                Assert.Contains(log, l => System.Text.RegularExpressions.Regex.IsMatch(l, "第1行 new-site.cn：提交成功 SL\\d{12} 待审核 "));
+                Assert.Contains(log, l => l.EndsWith("第2行 example.com：提交失败：该域名已备案"));
+                Assert.DoesNotContain(log, l => l.Contains("old-site.cn"));
+                Assert.EndsWith("注册完成", log.Last());
+                Assert.StartsWith("提交成功 SL", ((DBPHDBCCDOBEJCJPOHFNAKFLNIJGBAOBPKEK)main.DGJIMJMJODKOINLHKBEBNNAOCOGKFHCLBOFJ[0]).MNJOCEEMHMGIKGFEKDNKPPIMLMNPMNDJOCIK);
+
+                // the result viewer opens at the filing site
+                Field<Button>(form, "CGDHIGBOBMHNHLGIHLKBHAGICEGPFKLEEJJP").PerformClick();
+                Assert.True(main.KPINJLAIALNBMGMAHEMNABFIBLMBIEJDFKJF.Visible);
+                Assert.Equal("http://beian.gov.cn/", main.KPINJLAIALNBMGMAHEMNABFIBLMBIEJDFKJF.addressComboBox.Text);
+            }
+            finally
+            {
+                form.Close();
+                main.KPINJLAIALNBMGMAHEMNABFIBLMBIEJDFKJF.Dispose();   // closing it would show the main window
+            }
+        }
+
         // The keyword search: opened, it refuses to search with an empty keyword; a keyword (sent GB2312-encoded)
         // fills its list from the vendor server's search page, a column click sorts the list by that column (again:
         // the other way); a double click on a row is refused to this unregistered copy, nothing downloaded.
