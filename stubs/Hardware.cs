@@ -206,7 +206,7 @@ namespace HardwareStandIn
             return length > 0 ? Encoding.UTF8.GetString(buffer, 0, (int)length) : "";
         }
 
-        private static string ReadText(string path)
+        internal static string ReadText(string path)
         {
             try
             {

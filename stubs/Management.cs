@@ -6,7 +6,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
@@ -164,15 +163,8 @@ namespace System.Management
         // A file's text, or null where Linux doesn't show it (or only to root).
         private static string Text(string path)
         {
-            try
-            {
-                string text = File.Exists(path) ? File.ReadAllText(path).Trim() : "";
-                return text.Length > 0 ? text : null;
-            }
-            catch (Exception)
-            {
-                return null;
-            }
+            string text = HardwareStandIn.Hardware.ReadText(path);
+            return text.Length > 0 ? text : null;
         }
 
         // The processor's CPUID leaf-1 feature bits (EDX) as Linux names them, bit by bit.
