@@ -46,7 +46,7 @@ namespace FilingQuery.Tests
         }
 
         // a statement on the program's connection, through the program's own OleDbCommand
-        private static void Execute(string sql)
+        internal static void Execute(string sql)
         {
             object command = Activator.CreateInstance(typeof(MainForm).Assembly.GetType("System.Data.OleDb.OleDbCommand"), sql, MainForm.Connection);
             command.GetType().GetMethod("ExecuteNonQuery").Invoke(command, null);

@@ -151,9 +151,7 @@ namespace FilingQuery.Tests
             foreach (string values in new[] { "'新站','new-site.cn','新站公司','企业','91110000MA0000000X',''",
                 "'示例','example.com','示例公司','企业','91110000MA0000000Y',''", "'旧站','old-site.cn','旧站公司','','1','提交成功'" })
             {
-                object command = Activator.CreateInstance(typeof(MainForm).Assembly.GetType("System.Data.OleDb.OleDbCommand"),
-                    "INSERT INTO 备案记录(网站名称,网站域名,主办单位,单位性质,证件号码,提交结果,所在省份,所在城市) VALUES(" + values + ",'11','1101')", MainForm.Connection);
-                command.GetType().GetMethod("ExecuteNonQuery").Invoke(command, null);
+                MainFormUiTests.Execute("INSERT INTO 备案记录(网站名称,网站域名,主办单位,单位性质,证件号码,提交结果,所在省份,所在城市) VALUES(" + values + ",'11','1101')");
             }
             main.InitializeResultGrid();
             Assert.NotEqual(IntPtr.Zero, main.Handle);   // the record loader reports its progress through the main window
