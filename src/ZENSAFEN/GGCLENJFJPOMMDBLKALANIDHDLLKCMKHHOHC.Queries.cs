@@ -196,7 +196,9 @@ namespace ZENSAFEN
         public void bus(StreamReader reader) => reader.Close();
         public void but(StreamReader reader) => reader.Dispose();
         internal object cci(DOGJJGLLMEMEMALHGGKEEOCHLLNOLKNNJIEB store, object keyPath, object name) => store.GetValue((string)keyPath, (string)name);
-        public object byo(object account, object expiry) => SELVITIX.BFJPFFHEKKEIKPBGCNMCBMFECIKPCMADAOEA.EGBHJJHBFHENCLBIGDJCPKDLLJEGAEONEOHE((string)account + (string)expiry);
+        // the vendor's code for an account and expiry: its algorithm and secret did not survive (unset, like the
+        // licence cipher's key and IV), so there is no code to match and the check accepts none
+        public object byo(object account, object expiry) => null;
         public bool AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(DateTime time, DateTime now) => time < now;
         public void AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(NotifyIcon icon, int seconds, object title, object text, ToolTipIcon tipIcon) => icon.ShowBalloonTip(seconds * 1000, (string)title, (string)text, tipIcon);
         public void cba(Control control, bool value) => control.Visible = value;

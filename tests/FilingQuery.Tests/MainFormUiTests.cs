@@ -114,12 +114,13 @@ namespace FilingQuery.Tests
         }
 
         // The registration window, opened from the menu, shows this machine's code; Save checks the code as written:
-        // a wrong one and an empty one are refused and the copy stays unregistered.
+        // a wrong one, an empty one and the MD5 of account and expiry are refused and the copy stays unregistered.
         [Fact]
-        public void RegistrationRefusesAWrongAndAnEmptyCode()
+        public void RegistrationRefusesAWrongAnEmptyAndAnAccountHashCode()
         {
             main.HIKOCBOANIIEKNECDAPJDAAEIFAIHIJJLLOA = "ABCD-1234-EF56";
-            foreach (string code in new[] { "0123456789ABCDEF0123456789ABCDEF", "" })
+            string hash = string.Concat(System.Security.Cryptography.MD5.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes("ABCD-1234-EF562030-01-01")).Select(b => b.ToString("x2")));
+            foreach (string code in new[] { "0123456789ABCDEF0123456789ABCDEF", "", hash })
             {
                 string machineCode = null;
                 List<string> seen = Answering(() => Find(main.filtersMenu.DropDownItems, "注册").PerformClick(), form =>
