@@ -44,6 +44,7 @@ namespace ZENSAFEN
                     rse.ShowDialog();
                     rse.Dispose();
                     if (this.NEFFKACALAJPHCECAMFBJOGEDIEHFDGICPDM == 0) this.NEFFKACALAJPHCECAMFBJOGEDIEHFDGICPDM = 1;
+                    this.JJMOBFEILFELGLCIAPJOIIFCNMPHKBCMKKOP();
                     break;
             }
         }

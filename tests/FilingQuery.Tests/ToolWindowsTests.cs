@@ -141,7 +141,7 @@ namespace FilingQuery.Tests
             if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
         }
 
-        // Batch registration (mode 2): the window its menu item shows loads the filing records of the current list
+        // Batch registration (mode 2, chosen at start): the window its menu item shows loads the filing records of the current list
         // and submits each one that has no result yet through the vendor server's submit, from the first row given;
         // the server refuses a filed domain; each answer is logged and kept on its record. Its result viewer (the
         // small browser) opens at the filing site.
@@ -155,8 +155,7 @@ namespace FilingQuery.Tests
             }
             main.InitializeResultGrid();
             Assert.NotEqual(IntPtr.Zero, main.Handle);   // the record loader reports its progress through the main window
-            main.NEFFKACALAJPHCECAMFBJOGEDIEHFDGICPDM = 2;
-            main.JJMOBFEILFELGLCIAPJOIIFCNMPHKBCMKKOP();
+            EditionWindowsTests.ChooseEdition(main, "批量备案注册");
             main.HILNPFEHANDIDHAKDGAPDEFKADJIIIECCBJM.PerformClick();
             Form form = main.DAHJHLIMJBCKDPOBNAKGOOMHEJPKCCFNMCLL;
             try
