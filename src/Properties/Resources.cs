@@ -2,7 +2,7 @@ namespace 备案批量查询.Properties
 {
 	[global::System.Diagnostics.DebuggerNonUserCode]
 	[global::System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
-	internal class Resources
+	internal partial class Resources
 	{
 		private static global::System.Resources.ResourceManager resourceMan;
 
