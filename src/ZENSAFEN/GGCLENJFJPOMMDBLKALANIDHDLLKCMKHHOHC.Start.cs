@@ -175,6 +175,7 @@ namespace ZENSAFEN
             infoTextBox.ScrollBars = ScrollBars.Vertical;
             infoTextBox.Text = "软件：{软件名称}\r\n网址：{网址}\r\n联系方式：{联系方式}\r\n{版本}";
             aboutLabel.Text = "关于 {软件名称}";
+            aboutLabel.Click += (sender, e) => ShowWindow(new DNPKABDJALMEDBFEADELBKNOINICOODJNOML());
             infoPanel.Controls.Add(infoTextBox);
             infoPanel.Controls.Add(aboutLabel);
             infoPanel.Controls.Add(bannerPictureBox);

@@ -78,14 +78,9 @@ namespace ZENSAFEN
         }
     }
 
-    // the status window shown beside the main form at start (disabled in lite mode)
-    public class StatusWindow : Form
+    // the status window shown beside the main form at start (disabled in lite mode): the loading window
+    // (正在进入系统中，请稍候。。。; a double click on its text offers to enter at once)
+    public class StatusWindow : LoadingForm
     {
-        public StatusWindow()
-        {
-            Text = "状态";
-            ShowInTaskbar = false;
-            StartPosition = FormStartPosition.CenterScreen;
-        }
     }
 }

@@ -39,41 +39,33 @@ namespace FilingQuery.Tests
         {
             MainForm main = new MainForm();
             main.EGHJMNGEMANCNOBKPPNCPNPILIKFIJGNFGOM();
-            main.InitializeResultGrid();
             return main;
         }
 
         private static void Close(MainForm main)
         {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != main && !f.Modal).ToArray()) form.Close();
             main.GNFFPDPKHINBDDOPNBGCFPFGMAMEDOBNAKEO();
             main.Dispose();
         }
 
-        // The start's edition switch with no edition set: its dialog is answered with the edition given, as a user would.
+        // answers the edition dialog with the edition given, as a user would
+        private static Func<Form, bool> Choosing(string edition) => form =>
+        {
+            if (!(form is IHHCCKGAPNFCANCIKEFIDPOJACKNBCEKLDLJ)) return false;
+            form.Controls.OfType<RadioButton>().First(r => r.Text == edition).Checked = true;
+            form.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
+            return true;
+        };
+
+        // The start's edition switch with no edition set: its dialog is answered with the edition given.
         internal static void ChooseEdition(MainForm main, string edition)
         {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                Form dialog = Application.OpenForms.OfType<IHHCCKGAPNFCANCIKEFIDPOJACKNBCEKLDLJ>().FirstOrDefault(f => f.Visible);
-                if (dialog == null) return;
-                timer.Stop();
-                dialog.Controls.OfType<RadioButton>().First(r => r.Text == edition).Checked = true;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
-            };
-            timer.Start();
-            try
-            {
-                main.JJMOBFEILFELGLCIAPJOIIFCNMPHKBCMKKOP();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
+            MainFormUiTests.Answering(main, () => main.JJMOBFEILFELGLCIAPJOIIFCNMPHKBCMKKOP(), Choosing(edition));
         }
 
-        // Each edition chosen at start gives its title, its edition item, and shows or hides the batch registration
-        // menu and the 类型 column.
+        // The start, as a user logs in and chooses each edition: the edition's title, edition item, batch
+        // registration menu and 类型 column; beside the main form the status window shows the loading text.
         [Fact]
         public void TheEditionChosenAtStartGivesItsTitleAndMenus()
         {
@@ -83,16 +75,50 @@ namespace FilingQuery.Tests
                 MainForm main = Open();
                 try
                 {
-                    ChooseEdition(main, edition.Name);
+                    Func<Form, bool> choose = Choosing(edition.Name);
+                    MainFormUiTests.Answering(main, () =>
+                    {
+                        main.Show();
+                        MainFormUiTests.WaitFor(() => main.loadCompleted);
+                    }, form => form is LoginForm ? Click(form, "登录") : choose(form));
                     Assert.StartsWith(edition.Title, main.Text);
                     Assert.Equal(edition.Item, main.EDBMKDDNADOGFECBJLPBFCNLCBINPILHHPKF.Text);
                     Assert.Equal(edition.Shown, main.DIABNKIEEAJHNBMEMHHBCKAHCOGCABKCDGJH.Available);
                     Assert.Equal(edition.Shown, main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Columns[17].Visible);
+                    StatusWindow status = Application.OpenForms.OfType<StatusWindow>().Single();
+                    Assert.True(status.Visible);
+                    Assert.Equal("正在进入系统中，请稍候。。。", status.label1.Text);
                 }
                 finally
                 {
                     Close(main);
                 }
+            }
+        }
+
+        private static bool Click(Form form, string button)
+        {
+            form.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+            return true;
+        }
+
+        // The about line of the information column opens the about window with its texts; a double click closes it.
+        [Fact]
+        public void TheAboutLineOpensTheAboutWindow()
+        {
+            MainForm main = Open();
+            try
+            {
+                ToolWindowsTests.Raise(main.aboutLabel, "OnClick", EventArgs.Empty);
+                Form about = Application.OpenForms.OfType<DNPKABDJALMEDBFEADELBKNOINICOODJNOML>().Single();
+                Assert.True(about.Visible);
+                Assert.Equal(new[] { "扫码关注获取更多工具", "批量查询", "备案批量查询", "欢迎使用" }, about.Controls.OfType<Label>().Select(l => l.Text));
+                ToolWindowsTests.Raise(about, "OnDoubleClick", EventArgs.Empty);
+                Assert.True(about.IsDisposed);
+            }
+            finally
+            {
+                Close(main);
             }
         }
     }

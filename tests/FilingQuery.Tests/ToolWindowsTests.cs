@@ -71,7 +71,7 @@ namespace FilingQuery.Tests
         }
 
         // raises a protected event method (OnDoubleClick, OnColumnClick, OnOpening) as the user's action does
-        private static void Raise(object control, string method, EventArgs e)
+        internal static void Raise(object control, string method, EventArgs e)
         {
             Type type = control.GetType();
             MethodInfo raise = null;
