@@ -36,10 +36,16 @@ namespace 备案批量查询
             return Load(2);
         }
 
-        private static ArrayList Load(int list)
+        // the units of the unit list (its rows are keyed by 主办单位), for the unit dialog (查询所属单位录入)
+        public static ArrayList LoadUnits()
+        {
+            return Load(2, "主办单位");
+        }
+
+        private static ArrayList Load(int list, string column = "域名")
         {
             ArrayList domains = new ArrayList();
-            OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT 域名 FROM BeianInfo WHERE 类型=" + list, MainForm.Connection);
+            OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT " + column + " FROM BeianInfo WHERE 类型=" + list, MainForm.Connection);
             DataSet dataSet = new DataSet();
             adapter.Fill(dataSet, "BeianInfo");
             foreach (DataRow row in dataSet.Tables["BeianInfo"].Rows)

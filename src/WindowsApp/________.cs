@@ -28,7 +28,10 @@ namespace 备案批量查询
 
 		private void 查询所属单位录入_Load(object sender, EventArgs e)
 		{
-			查询所属单位录入.SetSelectedIndex(this.unitListBox, 0);
+			if (this.unitListBox.Items.Count > 0)
+			{
+				查询所属单位录入.SetSelectedIndex(this.unitListBox, 0);
+			}
 		}
 
 		private void unitListBox_DoubleClick(object sender, EventArgs e)

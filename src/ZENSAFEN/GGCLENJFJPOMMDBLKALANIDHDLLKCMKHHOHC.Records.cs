@@ -18,6 +18,8 @@ namespace ZENSAFEN
         public ToolStripMenuItem JCFGFODMNIHFDDANBNEEIPPPNPJPHFICBCCH = new ToolStripMenuItem();
         public ToolStripMenuItem JADBAKLOEJOMNPHBKPCPKJFACFLGDIDOKEEA = new ToolStripMenuItem();
         public ToolStripMenuItem MGMLNJLOLAHEHADHFKEGKCBBCAAICDPLNHNI = new ToolStripMenuItem();
+        // 查询所属单位: the unit dialog on the units of the unit list
+        public ToolStripMenuItem ownerUnitMenuItem = new ToolStripMenuItem("查询所属单位");
 
         // the name of the list shown: a label in the button row and an item of the records menu
         public Label IOOBHOPHFNPMOFGEPBPNOIKDDDHDILAPEGAN = new Label();
@@ -84,6 +86,23 @@ namespace ZENSAFEN
         public object ccd(string domain, string company, string type)
         {
             return MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI.EFCKCPBFBMJKHKDFAFLCFIHLAGPAGDJPLFHH(bwy(bqj(type), MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(76836)) ? company : domain, company, MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(17680));
+        }
+
+        // The unit dialog lists the units of the unit list; the query engine's query of a company runs for the unit
+        // the user chooses (as the query's term and unit name), in a new session, and its answer is logged.
+        private void OwnerUnitMenuItem_Click(object sender, EventArgs e)
+        {
+            ArrayList units = 备案批量查询.DomainLists.LoadUnits();
+            备案批量查询.查询所属单位录入 dialog = new 备案批量查询.查询所属单位录入();
+            dialog.unitListBox.Items.AddRange(units.ToArray());
+            if (ShowForm(dialog) == DialogResult.OK)
+            {
+                string unit = (string)units[备案批量查询.AppState.Instance.SelectedUnitIndex];
+                MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI.FCACAEDHABIDHAONFNGCGADPCNBKHOMBMPNB();
+                MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI.CGHLMLLMLODLGLJFFFAEDOEDONKFKMHNCIJC(unit, out string result);
+                BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ(unit + "：" + result);
+            }
+            dialog.Dispose();
         }
 
         // reloads the filing records of the current list and the menu that lists them
@@ -156,6 +175,8 @@ namespace ZENSAFEN
             recordsMenu.DropDownItems.Add(JCFGFODMNIHFDDANBNEEIPPPNPJPHFICBCCH);
             recordsMenu.DropDownItems.Add(JADBAKLOEJOMNPHBKPCPKJFACFLGDIDOKEEA);
             recordsMenu.DropDownItems.Add(MGMLNJLOLAHEHADHFKEGKCBBCAAICDPLNHNI);
+            recordsMenu.DropDownItems.Add(ownerUnitMenuItem);
+            ownerUnitMenuItem.Click += OwnerUnitMenuItem_Click;
             recordsMenu.DropDownItems.Add(new ToolStripSeparator());
             recordsMenu.DropDownItems.Add(CGJMGFPKNPBEGCGALOBJOCJNIMKKHGMLECBJ);
             recordsMenu.DropDownItems.Add(NBBLAEKOHNCMKJCNDHOLFIFBEKLLPPEDDADA);

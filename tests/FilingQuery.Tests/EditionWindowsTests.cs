@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using 备案批量查询;
 using ZENSAFEN;
 using MainForm = ZENSAFEN.GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC;
 
@@ -115,6 +117,45 @@ namespace FilingQuery.Tests
                 Assert.Equal(new[] { "扫码关注获取更多工具", "批量查询", "备案批量查询", "欢迎使用" }, about.Controls.OfType<Label>().Select(l => l.Text));
                 ToolWindowsTests.Raise(about, "OnDoubleClick", EventArgs.Empty);
                 Assert.True(about.IsDisposed);
+            }
+            finally
+            {
+                Close(main);
+            }
+        }
+
+        // 查询所属单位 (records menu): the unit dialog lists the units of the unit list; the unit chosen is queried
+        // and its filing logged. With no unit to choose, 确定 is refused.
+        [Fact]
+        public void TheOwnerUnitDialogQueriesTheUnitChosenAndRefusesNoChoice()
+        {
+            MainForm main = Open();
+            try
+            {
+                List<string> seen = MainFormUiTests.Answering(main, () => main.ownerUnitMenuItem.PerformClick(), form =>
+                {
+                    if (!(form is 查询所属单位录入)) return false;
+                    Assert.Empty(((查询所属单位录入)form).unitListBox.Items);
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        Click(form, "确定");
+                        form.Close();
+                    }));
+                    return true;
+                });
+                Assert.Contains(seen, s => s.Contains("请选择查询所属单位！"));
+
+                MainFormUiTests.Execute("INSERT INTO BeianInfo(主办单位,类型) VALUES('示例公司',2)");
+                MainFormUiTests.Execute("INSERT INTO BeianInfo(主办单位,类型) VALUES('北京示例科技有限公司',2)");
+                MainFormUiTests.Answering(main, () => main.ownerUnitMenuItem.PerformClick(), form =>
+                {
+                    if (!(form is 查询所属单位录入)) return false;
+                    ListBox units = ((查询所属单位录入)form).unitListBox;
+                    Assert.Equal(new object[] { "示例公司", "北京示例科技有限公司" }, units.Items.Cast<object>());
+                    units.SelectedIndex = 1;
+                    return Click(form, "确定");
+                });
+                Assert.Contains("北京示例科技有限公司：京ICP备10000001号-1|北京示例科技有限公司|", main.LogText);
             }
             finally
             {
