@@ -59,7 +59,9 @@ namespace FilingQuery.Tests
 
         // Runs a user's action while a timer answers the modal windows it opens: each window is noted (its type and
         // texts) and closed with OK, unless `answer` handles it. Returns the notes.
-        private List<string> Answering(Action action, Func<Form, bool> answer = null)
+        private List<string> Answering(Action action, Func<Form, bool> answer = null) => Answering(main, action, answer);
+
+        internal static List<string> Answering(Form main, Action action, Func<Form, bool> answer = null)
         {
             var seen = new List<string>();
             var timer = new Timer { Interval = 100 };
@@ -102,7 +104,7 @@ namespace FilingQuery.Tests
             }
         }
 
-        private static void WaitFor(Func<bool> done)
+        internal static void WaitFor(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(20);
             while (!done() && DateTime.Now < end)
@@ -114,12 +116,13 @@ namespace FilingQuery.Tests
         }
 
         // The registration window, opened from the menu, shows this machine's code; Save checks the code as written:
-        // a wrong one and an empty one are refused and the copy stays unregistered.
+        // a wrong one, an empty one and the MD5 of account and expiry are refused and the copy stays unregistered.
         [Fact]
-        public void RegistrationRefusesAWrongAndAnEmptyCode()
+        public void RegistrationRefusesAWrongAnEmptyAndAnAccountHashCode()
         {
             main.HIKOCBOANIIEKNECDAPJDAAEIFAIHIJJLLOA = "ABCD-1234-EF56";
-            foreach (string code in new[] { "0123456789ABCDEF0123456789ABCDEF", "" })
+            string hash = string.Concat(System.Security.Cryptography.MD5.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes("ABCD-1234-EF562030-01-01")).Select(b => b.ToString("x2")));
+            foreach (string code in new[] { "0123456789ABCDEF0123456789ABCDEF", "", hash })
             {
                 string machineCode = null;
                 List<string> seen = Answering(() => Find(main.filtersMenu.DropDownItems, "注册").PerformClick(), form =>
