@@ -341,7 +341,7 @@ namespace ZENSAFEN
             SetText(statusLabel, "");
         }
 
-        // the start-up thread: reports the program's folders to the log
+        // the start-up thread: reports the program's folders to the log, then hides the status (loading) window
         public void BackgroundWork()
         {
             try
@@ -350,6 +350,7 @@ namespace ZENSAFEN
                 if (IsHandleCreated)
                 {
                     BeginInvoke(appendLog, text);
+                    BeginInvoke(new Action(() => { foreach (Form form in Application.OpenForms) if (form is StatusWindow) form.Hide(); }));
                 }
             }
             catch

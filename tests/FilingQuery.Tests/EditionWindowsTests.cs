@@ -67,7 +67,7 @@ namespace FilingQuery.Tests
         }
 
         // The start, as a user logs in and chooses each edition: the edition's title, edition item, batch
-        // registration menu and 类型 column; beside the main form the status window shows the loading text.
+        // registration menu and 类型 column; beside the main form the status window shows the loading text until the start-up thread is done.
         [Fact]
         public void TheEditionChosenAtStartGivesItsTitleAndMenus()
         {
@@ -88,8 +88,8 @@ namespace FilingQuery.Tests
                     Assert.Equal(edition.Shown, main.DIABNKIEEAJHNBMEMHHBCKAHCOGCABKCDGJH.Available);
                     Assert.Equal(edition.Shown, main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Columns[17].Visible);
                     StatusWindow status = Application.OpenForms.OfType<StatusWindow>().Single();
-                    Assert.True(status.Visible);
                     Assert.Equal("正在进入系统中，请稍候。。。", status.label1.Text);
+                    MainFormUiTests.WaitFor(() => !status.Visible);
                 }
                 finally
                 {
