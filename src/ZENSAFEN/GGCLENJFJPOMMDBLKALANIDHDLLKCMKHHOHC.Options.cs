@@ -258,7 +258,8 @@ namespace ZENSAFEN
         public void bxx(object form, object icon) => ((Form)form).Icon = (Icon)icon;
         public int bvg(ComboBox combo) => combo.SelectedIndex;
         public void cfj(Form form, FormWindowState state) => form.WindowState = state;
-        public void cdv() => Application.DoEvents();
+        // the query mode's session: the start page loaded again with the session cookie kept
+        public void cdv() => MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI.OEGLKDHLBBOHKCMLMBAFNIMKPKILEBLLKNDC();
         public void DHDDMPMBFOFEOFJJDLELKJNIFNHJPJLKDAFM() => KKEKFAMDEFMPKPPOFEFEDGFAENNCHEJDLHFD.DHDDMPMBFOFEOFJJDLELKJNIFNHJPJLKDAFM();
 
         public void cau(object item, bool value) => ((ToolStripMenuItem)item).Checked = value;

@@ -95,7 +95,10 @@ namespace ZENSAFEN
             clearButton.AutoSize = true;
 
             // the batch run's loop; its button and completion are the NCKGMJHM… twins bound with the options
+            // the batch run first opens its session (the engine's session opener, by the query mode)
+            KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ.DoWork += OnQueryWorkerDoWork;
             KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ.DoWork += DetailWorker_DoWork;
+            KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ.RunWorkerCompleted += OnQueryWorkerCompleted;
             MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.WorkerSupportsCancellation = true;
             MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.RunWorkerCompleted += DetailWorker_RunWorkerCompleted;
             selectNextRowCallback = SelectNextRow;

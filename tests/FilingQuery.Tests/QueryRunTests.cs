@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using Q = ZENSAFEN.MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI;
+
+namespace FilingQuery.Tests
+{
+    // The main form's query runs as a user starts them from its buttons and menus, on the list from the database
+    // (three domains with a filing and one without) against the stand-in site, with no session opened beforehand.
+    [Collection("sites")]
+    public class QueryRunTests : IDisposable
+    {
+        private readonly MainFormUiTests ui;
+        private ZENSAFEN.GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC main => ui.main;
+
+        public QueryRunTests(StandInFixture sites)
+        {
+            ui = new MainFormUiTests(sites);
+            foreach (string domain in new[] { "example.com", "nofiling.org", "sample.cn", "zhangsan.net" })
+            {
+                MainFormUiTests.Execute("INSERT INTO BeianInfo(域名,类型) VALUES('" + domain + "',0)");
+            }
+            main.reloadMenuItem.PerformClick();
+            main.silentMode = true;
+            IntPtr handle = main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Handle;
+            Q.ELPGJDPPABMGOKLEHGNCGCFKNEHMBENLDOMI = "";
+        }
+
+        public void Dispose() => ui.Dispose();
+
+        private System.ComponentModel.BackgroundWorker Column8 => main.MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP;
+
+        private void Run(Action start, System.ComponentModel.BackgroundWorker worker)
+        {
+            start();
+            MainFormUiTests.WaitFor(() => !worker.IsBusy);
+            for (int i = 0; i < 20; i++) Application.DoEvents();
+        }
+
+        // 批量查询 opens its session itself and answers each row in 查询结果; a domain without a filing gets the
+        // site's 没有符合条件的记录.
+        [Fact]
+        public void TheBatchRunOpensItsSession()
+        {
+            Run(() => MainFormQueryTests.Click(main.NCKGMJHMLLOIJDACEBAIDJPIIHEDHLNCJAIA), main.KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ);
+            Assert.StartsWith("京ICP备10000001号-1|北京示例科技有限公司", (string)ui.Cell(0, 10));
+            Assert.Equal("没有符合条件的记录", ui.Cell(1, 10));
+            Assert.StartsWith("沪ICP备20000003号|张三", (string)ui.Cell(3, 10));
+            Assert.Contains("查询会话已更新", ui.Log);
+        }
+    }
+}
