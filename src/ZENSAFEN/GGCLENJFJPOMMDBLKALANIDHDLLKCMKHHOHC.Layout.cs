@@ -69,7 +69,7 @@ namespace ZENSAFEN
         public int intervalValue;
 
         // the column-8 job: running, its stop menu item, the continue button and the four delay combo boxes
-        public bool KAEOKEPHECIOCHFNKCDEDEJFGPMGHJDGHGMN => MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.IsBusy;
+        public bool KAEOKEPHECIOCHFNKCDEDEJFGPMGHJDGHGMN => !MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.IsBusy;
         public bool NNNDGCHKJJCDNLPLDMKNKLHNIADFKENCIIHF;
         public ToolStripMenuItem CLCNDHFPFFGHHLOKCDBEKDFEMNCCPCINNBFK = new ToolStripMenuItem("停止查询");
         public Button forwardButton = new Button();
@@ -132,8 +132,10 @@ namespace ZENSAFEN
 
         partial void InitializeLayoutPart()
         {
-            // the column-8 job cancels its worker
+            // the column-8 job cancels its worker; its run opens its session, then queries the rows (Form2.cs)
             MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.WorkerSupportsCancellation = true;
+            MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.DoWork += OnQueryWorkerDoWork;
+            MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.DoWork += FilingWorker_DoWork;
 
             // the database file
             databasePathBox.Text = CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD + HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(13590);

@@ -25,7 +25,7 @@ namespace ZENSAFEN
             get => PAEEEIHNEKJALHLPCLDFOGGAHGJDDKCLLBOI;
             set => PAEEEIHNEKJALHLPCLDFOGGAHGJDDKCLLBOI = value;
         }
-        public bool queryFinished;
+        public bool queryFinished { get => NNNDGCHKJJCDNLPLDMKNKLHNIADFKENCIIHF; set => NNNDGCHKJJCDNLPLDMKNKLHNIADFKENCIIHF = value; }
 
         // the last query's result: below 0 when it failed
         public int resultCode;

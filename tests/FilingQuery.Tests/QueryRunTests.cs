@@ -51,5 +51,37 @@ namespace FilingQuery.Tests
             Assert.StartsWith("沪ICP备20000003号|张三", (string)ui.Cell(3, 10));
             Assert.Contains("查询会话已更新", ui.Log);
         }
+
+        // The second 开始查询 (the column-8 run) fills 备案号 … 审核时间 and 状态 from the answer; with 同时查询备案状态
+        // ticked it also fills the filing status of each row.
+        [Fact]
+        public void TheColumn8RunFillsTheFilingColumns()
+        {
+            MainFormUiTests.Item(main.mainMenu, "同时查询备案状态").PerformClick();
+            Run(() => MainFormQueryTests.Click(main.CEBGKCKLGNOBMGLBDLIPACKNDHJKNOPBCFGH), Column8);
+            Assert.Equal("京ICP备10000001号-1", ui.Cell(0, 2));
+            Assert.Equal("北京示例科技有限公司", ui.Cell(0, 3));
+            Assert.Equal("2019-05-20", ui.Cell(0, 7));
+            Assert.Equal("已备案", ui.Cell(0, 8));
+            Assert.Equal("没有符合条件的记录", ui.Cell(1, 8));
+            Assert.Equal("", ui.Cell(1, 2));
+            Assert.Equal("张三", ui.Cell(3, 3));
+            Assert.Equal("已备案", ui.Cell(2, 9));
+            Assert.Equal("未备案", ui.Cell(1, 9));
+            Assert.Contains("查询全部完成！", ui.Log);
+            Assert.Equal("开始查询", main.CEBGKCKLGNOBMGLBDLIPACKNDHJKNOPBCFGH.Text);
+        }
+
+        // 从选中行开始 → 状态查询 continues the column-8 run from the selected row, leaving the rows above it.
+        [Fact]
+        public void TheColumn8RunContinuesFromTheSelectedRow()
+        {
+            main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Rows[2].Selected = true;
+            Run(() => MainFormUiTests.Item(main.mainMenu, "从选中行开始").DropDownItems[0].PerformClick(), Column8);
+            Assert.Equal("", ui.Cell(1, 2));
+            Assert.Equal("粤B2-20000002-3", ui.Cell(2, 2));
+            Assert.Equal("张三", ui.Cell(3, 3));
+            Assert.Contains("查询全部完成！", ui.Log);
+        }
     }
 }
