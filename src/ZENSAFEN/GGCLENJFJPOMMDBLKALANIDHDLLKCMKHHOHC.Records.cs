@@ -149,6 +149,8 @@ namespace ZENSAFEN
 
             // the menu: the list layouts, the records, the IP job
             openQueryMenuItem.Text = "打开查询窗口";
+            // pages open in the query window (P1.cs), at their address
+            PPKBFBOKCIJFEHGEFBHIADJNGMMALMLFADKK = CPAFEBGMIJLIHFGBLKJBBCCONMEHKNHEFEOG;
             openQueryMenuItem.Click += GOLOPFLOJLIOGAGNDCLDFBEDJFCKALCEEMGD;
             recordsMenu.Text = "列表与记录";
             recordsMenu.DropDownItems.Add(ACEMHEHNDDNLJMHDDEJJMGMEEFEAFCNCDDEF);

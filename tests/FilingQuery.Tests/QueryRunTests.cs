@@ -83,5 +83,30 @@ namespace FilingQuery.Tests
             Assert.Equal("张三", ui.Cell(3, 3));
             Assert.Contains("查询全部完成！", ui.Log);
         }
+
+        // 打开查询窗口 and 查询下一页 (with 在程序内打开网页) open the query window at their address; so does a click on a
+        // domain cell.
+        [Fact]
+        public void PagesOpenInTheQueryWindow()
+        {
+            Func<string, bool> open = address => Application.OpenForms.Cast<Form>().OfType<IcpBatchQuery.BrowserForm>().Any(f => f.addressComboBox.Text == address);
+            try
+            {
+                MainFormUiTests.Item(main.mainMenu, "在程序内打开网页").PerformClick();
+                MainFormUiTests.Item(main.mainMenu, "打开查询窗口").PerformClick();
+                Assert.True(open(""));
+                MainFormUiTests.Item(main.mainMenu, "查询下一页").PerformClick();
+                Assert.Contains(Application.OpenForms.Cast<Form>().OfType<IcpBatchQuery.BrowserForm>(), f => f.addressComboBox.Text.StartsWith("http://"));
+                main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.GetType().GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO, new object[] { new DataGridViewCellEventArgs(1, 2) });
+                Assert.True(open("sample.cn"));
+                Assert.DoesNotContain("出错", ui.Log);
+                Assert.Contains("打开窗口：sample.cn", ui.Log);
+            }
+            finally
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().OfType<IcpBatchQuery.BrowserForm>().ToArray()) form.Dispose();   // closing shows the main window
+            }
+        }
     }
 }
