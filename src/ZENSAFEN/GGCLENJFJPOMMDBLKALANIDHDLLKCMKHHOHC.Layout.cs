@@ -68,7 +68,7 @@ namespace ZENSAFEN
         public ComboBox intervalBox = new ComboBox();
         public int intervalValue;
 
-        // the column-8 job: running, its stop menu item, the continue button and the four delay combo boxes
+        // the column-8 job: idle (a continue starts it), finished, its stop menu item, the continue button and the four delay combo boxes
         public bool KAEOKEPHECIOCHFNKCDEDEJFGPMGHJDGHGMN => !MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.IsBusy;
         public bool NNNDGCHKJJCDNLPLDMKNKLHNIADFKENCIIHF;
         public ToolStripMenuItem CLCNDHFPFFGHHLOKCDBEKDFEMNCCPCINNBFK = new ToolStripMenuItem("停止查询");
@@ -156,7 +156,7 @@ namespace ZENSAFEN
             columnPromptMenuItem.Click += (sender, e) => UpdateMenuItem(columnPromptMenuItem);
             infoMenuItem.Click += OnShowInfoClick;
             toolMenuItem.Click += OnShowToolClick;
-            CLCNDHFPFFGHHLOKCDBEKDFEMNCCPCINNBFK.Click += ILDIGJCJEOKAMIAPMJDOBDCCDGJJGIBANCDM;
+            CLCNDHFPFFGHHLOKCDBEKDFEMNCCPCINNBFK.Click += StopQuery;
             layoutMenu.DropDownItems.Add(backupMenuItem);
             layoutMenu.DropDownItems.Add(compactMenuItem);
             layoutMenu.DropDownItems.Add(reloadMenuItem);

@@ -33,8 +33,8 @@ namespace ZENSAFEN
         // do not offer to save the results when a query ends
         public bool silentMode;
 
-        // the settings item (locked while a query runs), the clear button and the import item
-        public ToolStripMenuItem optionsItem = new ToolStripMenuItem("查询设置");
+        // the item a continued query locks (停止查询, the continue handler's), the clear button and the import item
+        public ToolStripMenuItem optionsItem => CLCNDHFPFFGHHLOKCDBEKDFEMNCCPCINNBFK;
         public Button clearButton = new Button();
         public ToolStripMenuItem importButton = new ToolStripMenuItem("导入");
 

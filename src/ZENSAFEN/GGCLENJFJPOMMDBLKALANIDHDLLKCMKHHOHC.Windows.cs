@@ -41,11 +41,12 @@ namespace ZENSAFEN
             BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ(item.Text + (item.Checked ? " √" : " ×"));
         }
 
-        // stops the running queries
+        // stops the running queries (the column-8 run ends after its current row)
         public event EventHandler QueryStopped;
 
         public void StopQuery(object sender, EventArgs e)
         {
+            PAEEEIHNEKJALHLPCLDFOGGAHGJDDKCLLBOI = true;
             QueryStopped?.Invoke(this, EventArgs.Empty);
         }
 

@@ -84,6 +84,24 @@ namespace FilingQuery.Tests
             Assert.Contains("查询全部完成！", ui.Log);
         }
 
+        // 停止查询 (数据维护) stops the running column-8 run before its last row, and with nothing running starts nothing.
+        [Fact]
+        public void StopEndsTheRunningQuery()
+        {
+            main.JOJJPHNBNNHBLDGHJDOCIMHACOEHAOGGCBKG.SelectedItem = "1秒";
+            Run(() =>
+            {
+                MainFormQueryTests.Click(main.CEBGKCKLGNOBMGLBDLIPACKNDHJKNOPBCFGH);
+                MainFormUiTests.WaitFor(() => (string)ui.Cell(0, 8) == "已备案");
+                MainFormUiTests.Item(main.mainMenu, "停止查询").PerformClick();
+            }, Column8);
+            Assert.Equal("等待查询", ui.Cell(3, 8));
+            Assert.Contains("查询全部完成！", ui.Log);
+
+            MainFormUiTests.Item(main.mainMenu, "停止查询").PerformClick();
+            Assert.False(Column8.IsBusy);
+        }
+
         // 打开查询窗口 and 查询下一页 (with 在程序内打开网页) open the query window at their address; so does a click on a
         // domain cell.
         [Fact]
