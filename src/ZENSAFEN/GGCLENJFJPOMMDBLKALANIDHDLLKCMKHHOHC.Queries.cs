@@ -48,8 +48,8 @@ namespace ZENSAFEN
         // the row being queried, its text, the pause between rows and the number of detail threads
         public int currentRow
         {
-            get => LKHKJHKPGPJOOPDLAKEFDOHNNNEBIBAPBNBF;
-            set => LKHKJHKPGPJOOPDLAKEFDOHNNNEBIBAPBNBF = value;
+            get => ODJALNHOIIGGEMHMCEOGPHKDKHIDEFDFOJNO;
+            set => ODJALNHOIIGGEMHMCEOGPHKDKHIDEFDFOJNO = value;
         }
         public string requestText = "";
         public int intervalSeconds => LAFLHDKLIMOGPHLHMKFMMODGOMBGGKFKENNK;

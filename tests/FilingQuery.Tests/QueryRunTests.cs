@@ -102,6 +102,19 @@ namespace FilingQuery.Tests
             Assert.False(Column8.IsBusy);
         }
 
+        // 从选中行开始 → 批量查询 queries from the selected row on, and leaves the rows above it.
+        [Fact]
+        public void TheBatchRunStartsFromTheSelectedRow()
+        {
+            main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Rows[2].Selected = true;
+            ToolStripMenuItem fromRow = MainFormUiTests.Item(main.mainMenu, "从选中行开始");
+            Run(() => ((ToolStripMenuItem)fromRow.DropDownItems[2]).PerformClick(), main.KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ);
+            Assert.Equal("批量查询", fromRow.DropDownItems[2].Text);
+            Assert.Equal("", ui.Cell(1, 10));
+            Assert.StartsWith("粤B2-20000002-3|", (string)ui.Cell(2, 10));
+            Assert.StartsWith("沪ICP备20000003号|", (string)ui.Cell(3, 10));
+        }
+
         // 打开查询窗口 and 查询下一页 (with 在程序内打开网页) open the query window at their address; so does a click on a
         // domain cell.
         [Fact]
