@@ -61,7 +61,7 @@ namespace ZENSAFEN
         // the readable pieces' names for the helpers they share with the obfuscated twins
         private void ProcessPendingWork() => cdm();
         private void Pause(int seconds) => cfe(seconds);
-        private void WaitInterval(int seconds) => cfd(seconds);
+        private void WaitInterval(int seconds) => cfd(seconds * 1000);
         private string QueryFiling(string domain) => LNAJHDBAHAPBILKLKNNAEHENGFGBNEPANKGF.QueryFilingStatus(domain);
         private void PrepareQuery() => OEEHGKJJMFPBFLDPDGGEBCOLNFLCFKLFHIAO();
         private void ShowNotice(string text, string title) => HPMOKHJBFHDMFLIGHDBBCGCMCOAGPBFDIKNP(text, title);

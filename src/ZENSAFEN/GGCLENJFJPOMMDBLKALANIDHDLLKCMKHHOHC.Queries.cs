@@ -170,7 +170,7 @@ namespace ZENSAFEN
         public void CancelWorker(BackgroundWorker worker) => bte(worker);
         public void PrepareBatch() => OEEHGKJJMFPBFLDPDGGEBCOLNFLCFKLFHIAO();
         public void InvokeControl(Control control, Delegate method) => bxz(control, method);
-        public void WaitSeconds(int seconds) => cfd(seconds);
+        public void WaitSeconds(int seconds) => cfd(seconds * 1000);
         // the batch run's query (column 10, 查询结果): the filing of the row's domain through the query engine
         public object SendQuery(string text)
         {

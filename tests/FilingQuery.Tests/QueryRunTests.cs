@@ -115,6 +115,19 @@ namespace FilingQuery.Tests
             Assert.StartsWith("沪ICP备20000003号|", (string)ui.Cell(3, 10));
         }
 
+        // A delay of 1 秒 (延时四, the batch run's pause) waits a second between rows, as the row's cell says.
+        [Fact]
+        public void AOneSecondDelayWaitsASecond()
+        {
+            var seen = new List<string>();
+            main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.CellValueChanged += (s, e) => { if (e.ColumnIndex == 10) seen.Add(e.RowIndex + ":" + ui.Cell(e.RowIndex, 10)); };
+            main.CCGDFJJLLIIFOJFLCGOALKNCGAGLKAOPKOKI.SelectedItem = "1秒";
+            Stopwatch watch = Stopwatch.StartNew();
+            Run(() => MainFormQueryTests.Click(main.NCKGMJHMLLOIJDACEBAIDJPIIHEDHLNCJAIA), main.KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ);
+            Assert.Contains("1:等待1秒", seen);
+            Assert.True(watch.Elapsed.TotalSeconds >= 3, watch.Elapsed.ToString());
+        }
+
         // 打开查询窗口 and 查询下一页 (with 在程序内打开网页) open the query window at their address; so does a click on a
         // domain cell.
         [Fact]
