@@ -197,6 +197,11 @@ namespace ZENSAFEN
             for (int i = 0; i < delayBoxes.Length; i++)
             {
                 delayBoxes[i].Width = 60;
+                if (delayBoxes[i] != intervalBox)
+                {
+                    // the delays' handlers read a number from a list item
+                    delayBoxes[i].DropDownStyle = ComboBoxStyle.DropDownList;
+                }
                 delayBoxes[i].Items.AddRange(new object[] { "0秒", "1秒", "2秒", "3秒", "5秒", "10秒" });
                 delayBoxes[i].Text = "0秒";
                 toolPanel.Controls.Add(new Label { Text = captions[i], AutoSize = true, Margin = new Padding(3, 8, 0, 3) });
@@ -206,6 +211,11 @@ namespace ZENSAFEN
             GKGJOHBPKICDAIBNFECHHMLPDGENIHOIJDCP.TextChanged += secondDelayComboBox_TextChanged;
             BMEJKGNDMIDAOOOEICMNAJIHLCPGPJKFDPJP.TextChanged += thirdDelayComboBox_TextChanged;
             CCGDFJJLLIIFOJFLCGOALKNCGAGLKAOPKOKI.TextChanged += fourthDelayComboBox_TextChanged;
+            // a list's choice raises no TextChanged under Mono
+            JOJJPHNBNNHBLDGHJDOCIMHACOEHAOGGCBKG.SelectedIndexChanged += firstDelayComboBox_TextChanged;
+            GKGJOHBPKICDAIBNFECHHMLPDGENIHOIJDCP.SelectedIndexChanged += secondDelayComboBox_TextChanged;
+            BMEJKGNDMIDAOOOEICMNAJIHLCPGPJKFDPJP.SelectedIndexChanged += thirdDelayComboBox_TextChanged;
+            CCGDFJJLLIIFOJFLCGOALKNCGAGLKAOPKOKI.SelectedIndexChanged += fourthDelayComboBox_TextChanged;
             intervalBox.TextChanged += OnIntervalChanged;
 
             // the grid: its context menu, the column prompt

@@ -128,6 +128,20 @@ namespace FilingQuery.Tests
             Assert.True(watch.Elapsed.TotalSeconds >= 3, watch.Elapsed.ToString());
         }
 
+        // The delay boxes are lists (typed text is not taken, and throws nothing); the PR interval box takes a chosen
+        // item, as the status interval box does.
+        [Fact]
+        public void TheDelayAndIntervalBoxesTakeTheirItems()
+        {
+            ComboBox delay = main.JOJJPHNBNNHBLDGHJDOCIMHACOEHAOGGCBKG;
+            Assert.Equal("0秒", delay.Text);
+            delay.Text = "两秒";
+            delay.SelectedItem = "2秒";
+            Assert.Equal(2, main.GBGFFMACGOMLOHFKOHFDLGHKAHAEKBOPMCNE);
+            main.CIFNFPMJLOBDDFOEDHELOFNOCMDIHFGLPFHO.SelectedItem = "3秒";
+            Assert.Equal(3, main.OFFAFCKFCPOKOEMFLEEECCOBAEFDPOABEOKB);
+        }
+
         // 打开查询窗口 and 查询下一页 (with 在程序内打开网页) open the query window at their address; so does a click on a
         // domain cell.
         [Fact]
