@@ -142,6 +142,23 @@ namespace FilingQuery.Tests
             Assert.Equal(3, main.OFFAFCKFCPOKOEMFLEEECCOBAEFDPOABEOKB);
         }
 
+        // With 列宽过窄时提示隐藏 ticked, narrowing a column asks once whether to hide it, and hides it.
+        [Fact]
+        public void NarrowingAColumnAsksOnceAndHidesIt()
+        {
+            main.LoadColumnSettings();
+            main.columnPromptMenuItem.PerformClick();
+            List<string> seen = ui.Answering(() =>
+            {
+                main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Columns[3].Width = 5;
+                for (int i = 0; i < 20; i++) Application.DoEvents();
+            });
+            Assert.Single(seen);
+            Assert.Contains("隐藏列", seen[0]);
+            Assert.False(main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Columns[3].Visible);
+            Assert.True(main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Columns[2].Visible);
+        }
+
         // 打开查询窗口 and 查询下一页 (with 在程序内打开网页) open the query window at their address; so does a click on a
         // domain cell.
         [Fact]

@@ -171,13 +171,21 @@ namespace ZENSAFEN
             }
             if (GetColumnIndex(GetColumn(e)) < 8)
             {
+                // one question at a time: the widths that change while it is asked, and the reload after it, ask nothing
+                HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.ColumnWidthChanged -= OnResultColumnChanged;
                 if (AskUser(StringTable.Instance.Get(87422), StringTable.Instance.Get(87548), System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.OK)
                 {
+                    HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.ColumnWidthChanged += OnResultColumnChanged;
                     return;
                 }
                 SetColumnVisible(GetColumn(e), false);
                 SetColumnWidth(GetColumn(e), 100);
-                OnRefreshClick(null, null);
+                // the list is reloaded once this width change is over (not inside it, where the rebinding breaks)
+                HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.BeginInvoke(new System.Windows.Forms.MethodInvoker(() =>
+                {
+                    OnRefreshClick(null, null);
+                    HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.ColumnWidthChanged += OnResultColumnChanged;
+                }));
             }
         }
 
