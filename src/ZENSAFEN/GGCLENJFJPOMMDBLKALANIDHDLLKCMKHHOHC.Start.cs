@@ -411,8 +411,29 @@ namespace ZENSAFEN
             }
         }
 
-        // the query button: the start button of the query part
-        private void QueryButton_Click(object sender, EventArgs e) => StartButton_Click(sender, e);
+        // the query button: the start button of the query part; in 单个查询 mode the single query of the selected row
+        private void QueryButton_Click(object sender, EventArgs e)
+        {
+            if (queryMode == 1)
+            {
+                SingleQuery();
+                return;
+            }
+            StartButton_Click(sender, e);
+        }
+
+        // 单个查询: the selected row's domain through the single query, in a session of its own
+        private void SingleQuery()
+        {
+            if (resultGrid.SelectedRows.Count <= 0)
+            {
+                AppendLog(StringStore.Instance.Get(83482));
+                return;
+            }
+            int row = resultGrid.SelectedRows[0].Index;
+            OnQueryWorkerDoWork(null, null);
+            QueryFilingRow(row, Convert.ToString(resultGrid.Rows[row].Cells[1].Value).Trim().Split(' ')[0]);
+        }
 
         // the three query modes
         private void BatchModeItem_Click(object sender, EventArgs e) => SelectMode(0, batchModeItem);

@@ -86,23 +86,30 @@ namespace ZENSAFEN
                     WaitSeconds(GBGFFMACGOMLOHFKOHFDLGHKAHAEKBOPMCNE);
                 }
                 firstRow = false;
-                string[] fields = (PKJINBMBPLMDNEMKIJKIPJAFCPLNIFJIKMIG(row, filingDomain, "", "") ?? "").Split('|');
-                DBPHDBCCDOBEJCJPOHFNAKFLNIJGBAOBPKEK.FOFEGIIIFKLHPAFBHMKLHINHCBOHJEGACMDD record = new DBPHDBCCDOBEJCJPOHFNAKFLNIJGBAOBPKEK.FOFEGIIIFKLHPAFBHMKLHINHCBOHJEGACMDD();
-                record.JEEFJABCKJAHODKMGGPBMAMALBPFJPMMJINK = filingDomain;
-                if (fields.Length >= 6)
-                {
-                    for (int i = 0; i < 6; i++)
-                    {
-                        ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(row, 2 + i, fields[i]);
-                    }
-                    ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(row, 8, HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(45858));
-                    record.EPIGPNIGLGAOONMKKCIKNINNPIFMPBIOJHPA = fields[0];
-                    record.BOHKJIIDPKGGJGHMDLPKLHNAGOFOJAMKMBCE = fields[5];
-                }
-                IIPNPOHMOOAPAIOHBLNFKIDKFHFOBGDPBLMG target = new IIPNPOHMOOAPAIOHBLNFKIDKFHFOBGDPBLMG();
-                target.OMPPABHJONOEJPKHDJMCCOFKIOGFGIMICNEF = row;
-                DAJABOOKNJHDMAFNAEHODIMMGFMLIAAGJKJM(target, record, row);
+                QueryFilingRow(row, filingDomain);
             }
+        }
+
+        // one row of the column-8 run (and the single query of 单个查询): the domain's filing into columns 2 to 8, then
+        // the record look-up
+        public void QueryFilingRow(int row, string domain)
+        {
+            string[] fields = (PKJINBMBPLMDNEMKIJKIPJAFCPLNIFJIKMIG(row, domain, "", "") ?? "").Split('|');
+            DBPHDBCCDOBEJCJPOHFNAKFLNIJGBAOBPKEK.FOFEGIIIFKLHPAFBHMKLHINHCBOHJEGACMDD record = new DBPHDBCCDOBEJCJPOHFNAKFLNIJGBAOBPKEK.FOFEGIIIFKLHPAFBHMKLHINHCBOHJEGACMDD();
+            record.JEEFJABCKJAHODKMGGPBMAMALBPFJPMMJINK = domain;
+            if (fields.Length >= 6)
+            {
+                for (int i = 0; i < 6; i++)
+                {
+                    ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(row, 2 + i, fields[i]);
+                }
+                ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(row, 8, HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(45858));
+                record.EPIGPNIGLGAOONMKKCIKNINNPIFMPBIOJHPA = fields[0];
+                record.BOHKJIIDPKGGJGHMDLPKLHNAGOFOJAMKMBCE = fields[5];
+            }
+            IIPNPOHMOOAPAIOHBLNFKIDKFHFOBGDPBLMG target = new IIPNPOHMOOAPAIOHBLNFKIDKFHFOBGDPBLMG();
+            target.OMPPABHJONOEJPKHDJMCCOFKIOGFGIMICNEF = row;
+            DAJABOOKNJHDMAFNAEHODIMMGFMLIAAGJKJM(target, record, row);
         }
 
         // the column-8 run's next row (run on the grid's thread): the next one with a domain in column 1, or -1

@@ -159,6 +159,19 @@ namespace FilingQuery.Tests
             Assert.True(main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Columns[2].Visible);
         }
 
+        // 开始 → 单个查询, then 开始查询: the selected row's domain alone is queried and filled in.
+        [Fact]
+        public void TheSingleQueryModeQueriesTheSelectedRow()
+        {
+            MainFormUiTests.Item(main.mainMenu, "单个查询").PerformClick();
+            main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Rows[3].Selected = true;
+            MainFormQueryTests.Click(main.startButton);
+            Assert.Equal("沪ICP备20000003号", ui.Cell(3, 2));
+            Assert.Equal("已备案", ui.Cell(3, 8));
+            Assert.Equal("", ui.Cell(0, 2));
+            Assert.False(main.HKMOALKMDMKMLDJIHDLIKCGDHAKBMNCIJPDA.IsBusy);
+        }
+
         // 打开查询窗口 and 查询下一页 (with 在程序内打开网页) open the query window at their address; so does a click on a
         // domain cell.
         [Fact]
