@@ -68,8 +68,8 @@ namespace ZENSAFEN
         public ComboBox intervalBox = new ComboBox();
         public int intervalValue;
 
-        // the column-8 job: running, its stop menu item, the continue button and the four delay combo boxes
-        public bool KAEOKEPHECIOCHFNKCDEDEJFGPMGHJDGHGMN => MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.IsBusy;
+        // the column-8 job: idle (a continue starts it), finished, its stop menu item, the continue button and the four delay combo boxes
+        public bool KAEOKEPHECIOCHFNKCDEDEJFGPMGHJDGHGMN => !MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.IsBusy;
         public bool NNNDGCHKJJCDNLPLDMKNKLHNIADFKENCIIHF;
         public ToolStripMenuItem CLCNDHFPFFGHHLOKCDBEKDFEMNCCPCINNBFK = new ToolStripMenuItem("停止查询");
         public Button forwardButton = new Button();
@@ -132,8 +132,10 @@ namespace ZENSAFEN
 
         partial void InitializeLayoutPart()
         {
-            // the column-8 job cancels its worker
+            // the column-8 job cancels its worker; its run opens its session, then queries the rows (Form2.cs)
             MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.WorkerSupportsCancellation = true;
+            MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.DoWork += OnQueryWorkerDoWork;
+            MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.DoWork += FilingWorker_DoWork;
 
             // the database file
             databasePathBox.Text = CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD + HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(13590);
@@ -154,7 +156,7 @@ namespace ZENSAFEN
             columnPromptMenuItem.Click += (sender, e) => UpdateMenuItem(columnPromptMenuItem);
             infoMenuItem.Click += OnShowInfoClick;
             toolMenuItem.Click += OnShowToolClick;
-            CLCNDHFPFFGHHLOKCDBEKDFEMNCCPCINNBFK.Click += ILDIGJCJEOKAMIAPMJDOBDCCDGJJGIBANCDM;
+            CLCNDHFPFFGHHLOKCDBEKDFEMNCCPCINNBFK.Click += StopQuery;
             layoutMenu.DropDownItems.Add(backupMenuItem);
             layoutMenu.DropDownItems.Add(compactMenuItem);
             layoutMenu.DropDownItems.Add(reloadMenuItem);
@@ -195,6 +197,11 @@ namespace ZENSAFEN
             for (int i = 0; i < delayBoxes.Length; i++)
             {
                 delayBoxes[i].Width = 60;
+                if (delayBoxes[i] != intervalBox)
+                {
+                    // the delays' handlers read a number from a list item
+                    delayBoxes[i].DropDownStyle = ComboBoxStyle.DropDownList;
+                }
                 delayBoxes[i].Items.AddRange(new object[] { "0秒", "1秒", "2秒", "3秒", "5秒", "10秒" });
                 delayBoxes[i].Text = "0秒";
                 toolPanel.Controls.Add(new Label { Text = captions[i], AutoSize = true, Margin = new Padding(3, 8, 0, 3) });
@@ -204,6 +211,11 @@ namespace ZENSAFEN
             GKGJOHBPKICDAIBNFECHHMLPDGENIHOIJDCP.TextChanged += secondDelayComboBox_TextChanged;
             BMEJKGNDMIDAOOOEICMNAJIHLCPGPJKFDPJP.TextChanged += thirdDelayComboBox_TextChanged;
             CCGDFJJLLIIFOJFLCGOALKNCGAGLKAOPKOKI.TextChanged += fourthDelayComboBox_TextChanged;
+            // a list's choice raises no TextChanged under Mono
+            JOJJPHNBNNHBLDGHJDOCIMHACOEHAOGGCBKG.SelectedIndexChanged += firstDelayComboBox_TextChanged;
+            GKGJOHBPKICDAIBNFECHHMLPDGENIHOIJDCP.SelectedIndexChanged += secondDelayComboBox_TextChanged;
+            BMEJKGNDMIDAOOOEICMNAJIHLCPGPJKFDPJP.SelectedIndexChanged += thirdDelayComboBox_TextChanged;
+            CCGDFJJLLIIFOJFLCGOALKNCGAGLKAOPKOKI.SelectedIndexChanged += fourthDelayComboBox_TextChanged;
             intervalBox.TextChanged += OnIntervalChanged;
 
             // the grid: its context menu, the column prompt

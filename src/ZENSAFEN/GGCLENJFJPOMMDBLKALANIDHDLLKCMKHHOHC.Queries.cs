@@ -25,7 +25,7 @@ namespace ZENSAFEN
             get => PAEEEIHNEKJALHLPCLDFOGGAHGJDDKCLLBOI;
             set => PAEEEIHNEKJALHLPCLDFOGGAHGJDDKCLLBOI = value;
         }
-        public bool queryFinished;
+        public bool queryFinished { get => NNNDGCHKJJCDNLPLDMKNKLHNIADFKENCIIHF; set => NNNDGCHKJJCDNLPLDMKNKLHNIADFKENCIIHF = value; }
 
         // the last query's result: below 0 when it failed
         public int resultCode;
@@ -33,8 +33,8 @@ namespace ZENSAFEN
         // do not offer to save the results when a query ends
         public bool silentMode;
 
-        // the settings item (locked while a query runs), the clear button and the import item
-        public ToolStripMenuItem optionsItem = new ToolStripMenuItem("查询设置");
+        // the item a continued query locks (停止查询, the continue handler's), the clear button and the import item
+        public ToolStripMenuItem optionsItem => CLCNDHFPFFGHHLOKCDBEKDFEMNCCPCINNBFK;
         public Button clearButton = new Button();
         public ToolStripMenuItem importButton = new ToolStripMenuItem("导入");
 
@@ -48,8 +48,8 @@ namespace ZENSAFEN
         // the row being queried, its text, the pause between rows and the number of detail threads
         public int currentRow
         {
-            get => LKHKJHKPGPJOOPDLAKEFDOHNNNEBIBAPBNBF;
-            set => LKHKJHKPGPJOOPDLAKEFDOHNNNEBIBAPBNBF = value;
+            get => ODJALNHOIIGGEMHMCEOGPHKDKHIDEFDFOJNO;
+            set => ODJALNHOIIGGEMHMCEOGPHKDKHIDEFDFOJNO = value;
         }
         public string requestText = "";
         public int intervalSeconds => LAFLHDKLIMOGPHLHMKFMMODGOMBGGKFKENNK;
@@ -95,7 +95,10 @@ namespace ZENSAFEN
             clearButton.AutoSize = true;
 
             // the batch run's loop; its button and completion are the NCKGMJHM… twins bound with the options
+            // the batch run first opens its session (the engine's session opener, by the query mode)
+            KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ.DoWork += OnQueryWorkerDoWork;
             KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ.DoWork += DetailWorker_DoWork;
+            KDDFNMEEOIDCCFILLDNEJEPKEBAKDMFIENHJ.RunWorkerCompleted += OnQueryWorkerCompleted;
             MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.WorkerSupportsCancellation = true;
             MBCENLOLPBCDOJMDFAOJAFLJBIEOBJIJHNOP.RunWorkerCompleted += DetailWorker_RunWorkerCompleted;
             selectNextRowCallback = SelectNextRow;
@@ -167,7 +170,7 @@ namespace ZENSAFEN
         public void CancelWorker(BackgroundWorker worker) => bte(worker);
         public void PrepareBatch() => OEEHGKJJMFPBFLDPDGGEBCOLNFLCFKLFHIAO();
         public void InvokeControl(Control control, Delegate method) => bxz(control, method);
-        public void WaitSeconds(int seconds) => cfd(seconds);
+        public void WaitSeconds(int seconds) => cfd(seconds * 1000);
         // the batch run's query (column 10, 查询结果): the filing of the row's domain through the query engine
         public object SendQuery(string text)
         {

@@ -1,6 +1,7 @@
 namespace ZENSAFEN
 {
     using System;
+    using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Web;
     using System.Windows.Forms;
@@ -8,13 +9,13 @@ namespace ZENSAFEN
     public partial class GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC : Form
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void PKJINBMBPLMDNEMKIJKIPJAFCPLNIFJIKMIG(int rowIndex, string domain, string company, string queryType)
+        public string PKJINBMBPLMDNEMKIJKIPJAFCPLNIFJIKMIG(int rowIndex, string domain, string company, string queryType)
         {
             string result = "";
             if (!this.KFIELNNIMCHNEBMGMMPJOANEDFDEPALLDKHM)
             {
                 BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ((string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(67608), domain, HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(76772)));
-                ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(rowIndex, 17, (string)bxe(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(76810), domain));
+                ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(rowIndex, 8, (string)bxe(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(76810), domain));
                 int mode = MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI.LHHNJGOBHNGDLNHIAKLHMMADPAEHPNPBCIKB;
                 switch (mode)
                 {
@@ -41,12 +42,12 @@ namespace ZENSAFEN
                         break;
                 }
                 BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ((string)cfg(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(9124), domain, HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(76844), result));
-                ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(rowIndex, 17, result);
+                ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(rowIndex, 8, result);
             }
             else
             {
                 BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ((string)AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(67608), domain, HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(76682)));
-                ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(rowIndex, 17, (string)bxe(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(76732), domain));
+                ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(rowIndex, 8, (string)bxe(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(76732), domain));
                 int mode = MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI.LHHNJGOBHNGDLNHIAKLHMMADPAEHPNPBCIKB;
                 switch (mode)
                 {
@@ -59,8 +60,72 @@ namespace ZENSAFEN
                         break;
                 }
                 BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ((string)cfg(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(76750), domain, HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(76760), result));
-                ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(rowIndex, 17, result);
+                ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(rowIndex, 8, result);
             }
+            return result;
+        }
+
+        // the column-8 run (开始查询, 继续查询, 从选中行开始 → 状态查询): each row after LFPNIJ… through the single query
+        // above; a found filing's fields (备案号|主办单位|单位性质|网站名称|网站首页|审核时间) fill columns 2 to 7 and 状态,
+        // then the record look-up below runs the chosen 选项 for the row; the first delay waits between rows
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void FilingWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            bool firstRow = true;
+            while (!PAEEEIHNEKJALHLPCLDFOGGAHGJDDKCLLBOI)
+            {
+                bxz(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO, new MethodInvoker(NextDomainForColumn8));
+                int row = LFPNIJLCHJDLLBDNNAMOAJOFIAGGKACLIHAJ;
+                if (row < 0)
+                {
+                    break;
+                }
+                if (GBGFFMACGOMLOHFKOHFDLGHKAHAEKBOPMCNE > 0 && !firstRow)
+                {
+                    ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(row, 8, HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(76314) + GBGFFMACGOMLOHFKOHFDLGHKAHAEKBOPMCNE + HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(31838));
+                    WaitSeconds(GBGFFMACGOMLOHFKOHFDLGHKAHAEKBOPMCNE);
+                }
+                firstRow = false;
+                QueryFilingRow(row, filingDomain);
+            }
+        }
+
+        // one row of the column-8 run (and the single query of 单个查询): the domain's filing into columns 2 to 8, then
+        // the record look-up
+        public void QueryFilingRow(int row, string domain)
+        {
+            string[] fields = (PKJINBMBPLMDNEMKIJKIPJAFCPLNIFJIKMIG(row, domain, "", "") ?? "").Split('|');
+            DBPHDBCCDOBEJCJPOHFNAKFLNIJGBAOBPKEK.FOFEGIIIFKLHPAFBHMKLHINHCBOHJEGACMDD record = new DBPHDBCCDOBEJCJPOHFNAKFLNIJGBAOBPKEK.FOFEGIIIFKLHPAFBHMKLHINHCBOHJEGACMDD();
+            record.JEEFJABCKJAHODKMGGPBMAMALBPFJPMMJINK = domain;
+            if (fields.Length >= 6)
+            {
+                for (int i = 0; i < 6; i++)
+                {
+                    ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(row, 2 + i, fields[i]);
+                }
+                ECGMMEGDCDJBMCAJPDCFGHALAPJKGBPMHOCA(row, 8, HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(45858));
+                record.EPIGPNIGLGAOONMKKCIKNINNPIFMPBIOJHPA = fields[0];
+                record.BOHKJIIDPKGGJGHMDLPKLHNAGOFOJAMKMBCE = fields[5];
+            }
+            IIPNPOHMOOAPAIOHBLNFKIDKFHFOBGDPBLMG target = new IIPNPOHMOOAPAIOHBLNFKIDKFHFOBGDPBLMG();
+            target.OMPPABHJONOEJPKHDJMCCOFKIOGFGIMICNEF = row;
+            DAJABOOKNJHDMAFNAEHODIMMGFMLIAAGJKJM(target, record, row);
+        }
+
+        // the column-8 run's next row (run on the grid's thread): the next one with a domain in column 1, or -1
+        private string filingDomain = "";
+
+        private void NextDomainForColumn8()
+        {
+            while (++LFPNIJLCHJDLLBDNNAMOAJOFIAGGKACLIHAJ < HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Rows.Count)
+            {
+                filingDomain = Convert.ToString(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Rows[LFPNIJLCHJDLLBDNNAMOAJOFIAGGKACLIHAJ].Cells[1].Value).Trim().Split(' ')[0];
+                if (filingDomain != "")
+                {
+                    return;
+                }
+            }
+            LFPNIJLCHJDLLBDNNAMOAJOFIAGGKACLIHAJ = -1;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
