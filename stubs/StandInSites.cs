@@ -42,6 +42,7 @@ public class StandInSites
     {
         new[] { "1", "综合门户", "-1" }, new[] { "2", "电子商务", "-1" },
         new[] { "101", "新闻资讯", "1" }, new[] { "102", "博客论坛", "1" }, new[] { "201", "网上商城", "2" },
+        new[] { "10101", "时政新闻", "101" }, new[] { "10201", "技术论坛", "102" }, new[] { "20101", "服装鞋帽", "201" },
     };
 
     public static readonly string[] UnitTypes = { "企业", "个人", "政府机关", "事业单位" };
@@ -204,7 +205,7 @@ public class StandInSites
                 sessions.Add(session);
             }
             setCookie = "JSESSIONID=" + session;
-            return "<html><body><form><select name=\"type\">" + string.Concat(UnitTypes.Select((t, i) => "<option value=\"" + (i + 1) + "\">" + t + "</option>"))
+            return "<html><body><form><select name=\"type\"><option value=\"-1\">请选择</option>" + string.Concat(UnitTypes.Select((t, i) => "<option value=\"" + (i + 1) + "\">" + t + "</option>"))
                 + "</select></form></body></html>";
         }
         Match cookie = Regex.Match(request.Cookie, "JSESSIONID=(\\w+)");
@@ -236,7 +237,7 @@ public class StandInSites
             case "/category":
                 if (request.Field("parent") == "")
                 {
-                    return "<form><select>" + string.Concat(Categories.Where(c => c[2] == "-1").Select((c, i) => "<option value=\"" + c[0] + "\"" + (i == 0 ? " selected" : "") + ">" + c[1] + "</option>")) + "</select></form>";
+                    return "<form><select><option value=\"-1\" selected>请选择</option>" + string.Concat(Categories.Where(c => c[2] == "-1").Select(c => "<option value=\"" + c[0] + "\">" + c[1] + "</option>")) + "</select></form>";
                 }
                 return Items(Categories, request.Field("parent"));
         }

@@ -22,7 +22,7 @@ namespace FilingQuery.Tests
             LNAJHDBAHAPBILKLKNNAEHENGFGBNEPANKGF.QueryMode = 2;
         }
 
-        static GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC FormWithDomains(params string[] domains)
+        internal static GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC FormWithDomains(params string[] domains)
         {
             var main = new GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC();
             var grid = main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO;
@@ -36,13 +36,13 @@ namespace FilingQuery.Tests
         }
 
         // raises the Click event the way a user's click does, so the handler bound to the control is the one that runs
-        static void Click(object control)
+        internal static void Click(object control)
         {
             Type type = control is ToolStripItem ? typeof(ToolStripItem) : typeof(Control);
             type.GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
-        static void WaitUntilDone(System.ComponentModel.BackgroundWorker worker)
+        internal static void WaitUntilDone(System.ComponentModel.BackgroundWorker worker)
         {
             Stopwatch watch = Stopwatch.StartNew();
             do
@@ -55,7 +55,7 @@ namespace FilingQuery.Tests
             Assert.False(worker.IsBusy);
         }
 
-        static object Cell(GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC main, int row, int column) => main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Rows[row].Cells[column].Value;
+        internal static object Cell(GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC main, int row, int column) => main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Rows[row].Cells[column].Value;
 
         // the jobs report to the query log
         static string Log(GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC main) => main.LogText;

@@ -140,9 +140,9 @@ namespace FilingQuery.Tests
         {
             ArrayList names, codes;
             Q.HHCFPDNHCPHCCLFCLFMJNEBOHFICOFGIHJDF(out names, out codes);
-            Assert.Equal(new object[] { "企业", "个人", "政府机关", "事业单位" }, names.ToArray());
+            Assert.Equal(new object[] { "请选择", "企业", "个人", "政府机关", "事业单位" }, names.ToArray());
             Q.HEDFAEHEFCPEEFKNKFBCJPAHAPANGFGGAKDI(out names, out codes);
-            Assert.Equal(new object[] { "综合门户", "电子商务" }, names.ToArray());
+            Assert.Equal(new object[] { "请选择", "综合门户", "电子商务" }, names.ToArray());
             Q.EHDCFLHJMAHFFPJKJDIPODEEGLGLGNMOPLII("1", out names, out codes);
             Assert.Equal(new object[] { "全部子类", "新闻资讯", "博客论坛" }, names.ToArray());
         }

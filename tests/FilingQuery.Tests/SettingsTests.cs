@@ -156,7 +156,7 @@ namespace FilingQuery.Tests
             }
         }
 
-        static void Settle(AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ d)
+        internal static void Settle(AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ d)
         {
             for (int i = 0; i < 5; i++)
             {
@@ -185,23 +185,19 @@ namespace FilingQuery.Tests
             }
         }
 
-        static void Choose(AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ d, ComboBox box, int index)
+        internal static void Choose(AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ d, ComboBox box, int index)
         {
             box.SelectedIndex = index;
             Settle(d);
         }
 
-        // Opens the dialog and chooses an entry in each list but the district's (the stand-in has no third level of
-        // categories, so the test gives that list one entry).
+        // Opens the dialog and chooses an entry in each list but the district's.
         static AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ OpenAndChoose()
         {
             var d = Open();
             Choose(d, d.BKALIFMCENMOCKDFAMOHBHIPEALIHICFHJJN, 1);
-            Choose(d, d.FGBKOFBCCFBLNDAFEPOHBDPDBFOKLLLOINLG, 1);
+            Choose(d, d.FGBKOFBCCFBLNDAFEPOHBDPDBFOKLLLOINLG, 2);
             Choose(d, d.IDDJPFFLHNJHBMIONICGCEHGLPLKJGEHECAH, 1);
-            d.HOBBHKPMLGMPEMNGJBCNANMJEJAFGOJMHIIH.Add("第三级");
-            d.OGGBFJEJGLHPLOFGMAAGHMLAGKIOFFIMLKAD.Add("20101");
-            d.GLCHNINCELMPDPDMOBKEFBJOGPAGIOIKAHGI.Items.Add("第三级");
             Choose(d, d.GLCHNINCELMPDPDMOBKEFBJOGPAGIOIKAHGI, 1);
             Choose(d, d.EKFFCGINMDONLGHJKDPPGKAKPDFANEEJIIDJ, 1);
             Choose(d, d.PKKEIOANJFDFMLJOCGDOJABNLBINGOMLEHII, 1);
@@ -209,7 +205,7 @@ namespace FilingQuery.Tests
         }
 
         // Save, answering its message box.
-        static void Save(AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ d)
+        internal static void Save(AMKBADBNHMLIHJCMHOANNDLJENMFOKPHLDNJ d)
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
