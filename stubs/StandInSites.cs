@@ -25,16 +25,16 @@ public class StandInSites
 
     public readonly List<Filing> Filings = new List<Filing>
     {
-        new Filing { Id = "f1", Domain = "example.com", Licence = "京ICP备10000001号-1", Company = "北京示例科技有限公司", UnitType = "企业", SiteName = "示例网", Date = "2019-05-20", Category = "1", Province = "11", City = "1101", District = "110105", Rank = "5" },
-        new Filing { Id = "f2", Domain = "sample.cn", Licence = "粤B2-20000002-3", Company = "深圳样本网络有限公司", UnitType = "企业", SiteName = "样本在线", Date = "2021-11-02", Category = "2", Province = "44", City = "4403", District = "440305", Rank = "3" },
-        new Filing { Id = "f3", Domain = "zhangsan.net", Licence = "沪ICP备20000003号", Company = "张三", UnitType = "个人", SiteName = "张三的博客", Date = "2022-03-15", Category = "1", Province = "31", City = "3101", District = "310104", Rank = "1" },
+        new Filing { Id = "f1", Domain = "example.com", Licence = "京ICP备10000001号-1", Company = "北京示例科技有限公司", UnitType = "企业", SiteName = "示例网", Date = "2019-05-20", Category = "1", Province = "1", City = "1101", District = "110105", Rank = "5" },
+        new Filing { Id = "f2", Domain = "sample.cn", Licence = "粤B2-20000002-3", Company = "深圳样本网络有限公司", UnitType = "企业", SiteName = "样本在线", Date = "2021-11-02", Category = "2", Province = "4", City = "4403", District = "440305", Rank = "3" },
+        new Filing { Id = "f3", Domain = "zhangsan.net", Licence = "沪ICP备20000003号", Company = "张三", UnitType = "个人", SiteName = "张三的博客", Date = "2022-03-15", Category = "1", Province = "2", City = "3101", District = "310104", Rank = "1" },
     };
 
-    // code, name, parent code ("-1" for the top level)
+    // code, name, parent code ("-1" for the top level); the provinces by the numbers of the main form's province list
     public static readonly string[][] Regions =
     {
-        new[] { "11", "北京市", "-1" }, new[] { "31", "上海市", "-1" }, new[] { "44", "广东省", "-1" },
-        new[] { "1101", "北京市辖区", "11" }, new[] { "3101", "上海市辖区", "31" }, new[] { "4401", "广州市", "44" }, new[] { "4403", "深圳市", "44" },
+        new[] { "1", "北京市", "-1" }, new[] { "2", "上海市", "-1" }, new[] { "4", "广东省", "-1" },
+        new[] { "1101", "北京市辖区", "1" }, new[] { "3101", "上海市辖区", "2" }, new[] { "4401", "广州市", "4" }, new[] { "4403", "深圳市", "4" },
         new[] { "110105", "朝阳区", "1101" }, new[] { "310104", "徐汇区", "3101" }, new[] { "440305", "南山区", "4403" }, new[] { "440106", "天河区", "4401" },
     };
 

@@ -43,12 +43,22 @@ namespace ZENSAFEN
         public ToolStripMenuItem LHFPKEKCHDCEHOEPLINJKAGPPOOMIAOADPLH = new ToolStripMenuItem("保存日志") { CheckOnClick = true };
         public ToolStripMenuItem NDMCOMPDPIOHHOCGGKCABMDMCHDEMMMMBCBD = new ToolStripMenuItem("窗口");
 
-        // the filter combos and the codes that their entries stand for
-        public ComboBox comboBoxOption1 = new ComboBox(), comboBoxOption2 = new ComboBox(), comboBoxOption3 = new ComboBox();
-        public ComboBox comboBoxOption4 = new ComboBox(), comboBoxOption5 = new ComboBox(), comboBoxOption6 = new ComboBox();
-        public ComboBox comboBoxOption7 = new ComboBox(), comboBoxOption8 = new ComboBox(), comboBoxOption9 = new ComboBox();
-        public ArrayList option1Codes = new ArrayList(), option2Codes = new ArrayList(), option4Codes = new ArrayList();
-        public ArrayList option6Codes = new ArrayList(), option9Codes = new ArrayList();
+        // the filter combos and the codes that their entries stand for: InitializeOptions fills the filter cascade's
+        // boxes (type, nature, subcategory, category, province, city, district, status); the fifth is shown nowhere
+        public ComboBox comboBoxOption1 => typeComboBox;
+        public ComboBox comboBoxOption2 => natureComboBox;
+        public ComboBox comboBoxOption3 => subcategoryComboBox;
+        public ComboBox comboBoxOption4 => categoryComboBox;
+        public ComboBox comboBoxOption5 = new ComboBox();
+        public ComboBox comboBoxOption6 => provinceComboBox;
+        public ComboBox comboBoxOption7 => cityComboBox;
+        public ComboBox comboBoxOption8 => districtComboBox;
+        public ComboBox comboBoxOption9 => statusComboBox;
+        public ArrayList option1Codes => typeCodes;
+        public ArrayList option2Codes => natureCodes;
+        public ArrayList option4Codes => categoryCodes;
+        public ArrayList option6Codes => provinceCodes;
+        public ArrayList option9Codes => statusCodes;
 
         partial void InitializeMainPart()
         {

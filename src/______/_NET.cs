@@ -125,6 +125,7 @@ namespace ZENSAFEN
                     break;
             }
 
+            InitializeOptions();
             InitializeResultGrid();
             LoadColumnSettings();
             JJMOBFEILFELGLCIAPJOIIFCNMPHKBCMKKOP();

@@ -24,7 +24,7 @@ namespace FilingQuery.Tests
         private readonly string dir = Path.Combine(Path.GetTempPath(), "fq-ui-" + Guid.NewGuid().ToString("N"));
         private readonly string oldDir = MainForm.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD;
         private readonly MainForm running = MainForm.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG;
-        private readonly MainForm main;
+        internal readonly MainForm main;
 
         public MainFormUiTests(StandInFixture sites)
         {
@@ -59,7 +59,7 @@ namespace FilingQuery.Tests
 
         // Runs a user's action while a timer answers the modal windows it opens: each window is noted (its type and
         // texts) and closed with OK, unless `answer` handles it. Returns the notes.
-        private List<string> Answering(Action action, Func<Form, bool> answer = null)
+        internal List<string> Answering(Action action, Func<Form, bool> answer = null)
         {
             var seen = new List<string>();
             var timer = new Timer { Interval = 100 };
@@ -102,7 +102,7 @@ namespace FilingQuery.Tests
             }
         }
 
-        private static void WaitFor(Func<bool> done)
+        internal static void WaitFor(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(20);
             while (!done() && DateTime.Now < end)
@@ -322,7 +322,7 @@ namespace FilingQuery.Tests
 
             main.provinceComboBox.SelectedItem = "广东省";
             WaitFor(() => !main.regionWorker.IsBusy && main.cityComboBox.Enabled);
-            Assert.Equal("44", main.selectedProvinceCode);
+            Assert.Equal("4", main.selectedProvinceCode);
             Assert.Equal(new object[] { "请选择城市", "广州市", "深圳市" }, main.cityComboBox.Items.Cast<object>());
 
             main.provinceComboBox.SelectedIndex = 0;

@@ -72,7 +72,7 @@ namespace FilingQuery.Tests
         [Fact]
         public void QueryFiltersByTheSavedRegionCodes()
         {
-            Q.BEKLJCMHDGCNMEFMKKOPOGHOMKPJCKKIEGAM = "44";
+            Q.BEKLJCMHDGCNMEFMKKOPOGHOMKPJCKKIEGAM = "4";
             try
             {
                 Assert.Equal("没有符合条件的记录", Q.EFCKCPBFBMJKHKDFAFLCFIHLAGPAGDJPLFHH("example.com", "", "icp"));
@@ -128,8 +128,8 @@ namespace FilingQuery.Tests
             ArrayList names, codes;
             Q.JFIFMJLBLPHHHHLJBDFLHPPMJPLBHCDKPDEG(out names, out codes);
             Assert.Equal(new object[] { "请选择", "北京市", "上海市", "广东省" }, names.ToArray());
-            Assert.Equal(new object[] { "-1", "11", "31", "44" }, codes.ToArray());
-            Q.HEDEIECJDGCGHFKJIJJNAOAJIDDIFPFNLOKO("44", out names, out codes);
+            Assert.Equal(new object[] { "-1", "1", "2", "4" }, codes.ToArray());
+            Q.HEDEIECJDGCGHFKJIJJNAOAJIDDIFPFNLOKO("4", out names, out codes);
             Assert.Equal(new object[] { "请选择城市", "广州市", "深圳市" }, names.ToArray());
             Q.OGOHMEEFLEKHCOIHLJCBOHKPMCJDPOKFJKAG("4403", out names, out codes);
             Assert.Equal(new object[] { "-1", "440305" }, codes.ToArray());

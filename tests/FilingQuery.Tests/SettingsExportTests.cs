@@ -20,8 +20,11 @@ namespace FilingQuery.Tests
         readonly System.Collections.Generic.Dictionary<FieldInfo, object> engine = typeof(Q).GetFields(BindingFlags.Public | BindingFlags.Static)
             .Where(f => f.FieldType == typeof(string)).ToDictionary(f => f, f => f.GetValue(null));
 
+        readonly StandInFixture sites;
+
         public SettingsExportTests(StandInFixture sites)
         {
+            this.sites = sites;
             KernelStandIn.Load();
             Directory.CreateDirectory(dir);
             MainForm.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD = dir;
@@ -61,8 +64,8 @@ namespace FilingQuery.Tests
                 timer.Start();
                 MainFormQueryTests.Click(main.settingsButton);
                 timer.Dispose();
-                Assert.Equal(new[] { "1", "2", "44" }, new[] { Q.OIDIBGKJKLAFEACPDMAGGMPEICNFMIOHJPIJ, Q.HGLPLMDOEIBHLDOKBPGNFJDKMPBNHJDBKNLF, Q.BEKLJCMHDGCNMEFMKKOPOGHOMKPJCKKIEGAM });
-                Assert.Contains("Province=44", File.ReadAllText(Path.Combine(dir, "查询设置.ini")));
+                Assert.Equal(new[] { "1", "2", "4" }, new[] { Q.OIDIBGKJKLAFEACPDMAGGMPEICNFMIOHJPIJ, Q.HGLPLMDOEIBHLDOKBPGNFJDKMPBNHJDBKNLF, Q.BEKLJCMHDGCNMEFMKKOPOGHOMKPJCKKIEGAM });
+                Assert.Contains("Province=4", File.ReadAllText(Path.Combine(dir, "查询设置.ini")));
 
                 Q.HGLPLMDOEIBHLDOKBPGNFJDKMPBNHJDBKNLF = Q.BEKLJCMHDGCNMEFMKKOPOGHOMKPJCKKIEGAM = Q.FAPOHAIJJEFEEAGGOLFMKAODADANBBHFKGMC = Q.LOOEEAKELLENFIMPHGKJGAGBGFJLAGMAAGIH = "-1";
                 main.LoadSettings();
@@ -71,6 +74,36 @@ namespace FilingQuery.Tests
                 Assert.Equal("没有符合条件的记录", MainFormQueryTests.Cell(main, 0, 10));
                 Assert.StartsWith("粤B2-20000002-3|", (string)MainFormQueryTests.Cell(main, 1, 10));
             }
+        }
+
+        // The start fills the filter combos; choosing 广东 loads its cities from the query site, a city its districts.
+        [Fact]
+        public void TheStartFillsTheFiltersAndAProvinceLoadsItsCities()
+        {
+            using (var ui = new MainFormUiTests(sites))
+            {
+                MainForm main = ui.main;
+                ui.Answering(() => { main.Show(); MainFormUiTests.WaitFor(() => main.loadCompleted); },
+                    form => form is LoginForm && Login(form));
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f is GuideForm || f is StatusWindow).ToArray()) form.Close();
+                Assert.Equal(new object[] { "全部类型", "企业", "个人", "政府机关", "事业单位" }, main.typeComboBox.Items.Cast<object>());
+                Assert.Equal("全部省份", main.provinceComboBox.Text);
+                Assert.Equal("全部城市", main.cityComboBox.Text);
+
+                main.provinceComboBox.SelectedItem = "广东";
+                MainFormUiTests.WaitFor(() => !main.regionWorker.IsBusy && main.cityComboBox.Enabled);
+                Assert.Equal("4", main.selectedProvinceCode);
+                Assert.Equal(new object[] { "请选择城市", "广州市", "深圳市" }, main.cityComboBox.Items.Cast<object>());
+                main.cityComboBox.SelectedItem = "深圳市";
+                MainFormUiTests.WaitFor(() => !main.regionWorker.IsBusy && main.districtComboBox.Enabled);
+                Assert.Equal(new object[] { "请选择", "南山区" }, main.districtComboBox.Items.Cast<object>());
+            }
+        }
+
+        static bool Login(Form form)
+        {
+            form.Controls.OfType<Button>().First(b => b.Text == "登录").PerformClick();
+            return true;
         }
     }
 }
