@@ -214,7 +214,8 @@ public class StandInSites
         {
             known = cookie.Success && sessions.Contains(cookie.Groups[1].Value);
         }
-        if (!known)
+        // the region and category lists are public; the rest needs the session of the start page
+        if (!known && request.Path != "/region" && request.Path != "/category")
         {
             return "<h4>会话已过期，请重新打开首页</h4>";
         }
