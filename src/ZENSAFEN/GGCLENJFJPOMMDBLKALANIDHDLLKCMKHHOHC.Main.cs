@@ -63,7 +63,7 @@ namespace ZENSAFEN
         partial void InitializeMainPart()
         {
             // the fifth choice is the filing sheet through Excel (LNBJ…), as the save handler reads the filter index
-            PPNACIIELHMFLAMKLHIDHNACBKGPFLHDDKPH.Filter = "CSV (*.csv)|*.csv|Excel (*.xlsx)|*.xlsx|文本 (*.txt)|*.txt|所有文件 (*.*)|*.*|备案信息表 (*.csv)|*.csv";
+            PPNACIIELHMFLAMKLHIDHNACBKGPFLHDDKPH.Filter = "CSV (*.csv)|*.csv|Excel (*.xlsx)|*.xlsx|文本 (*.txt)|*.txt|所有文件 (*.*)|*.*|备案信息表 (*.xlsx)|*.xlsx";
             saveButton.Text = "导出";
             saveButton.AutoSize = true;
             saveButton.Click += JJJHKFJLKEGPLMHOBNNPHABBGLBIFNPPBHHN;

@@ -37,8 +37,8 @@ namespace ZENSAFEN
                     {
                         column3Text = bql(bwa(bqh(AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO), row)), 3)).ToString();
                         column1Text = bql(bwa(bqh(AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO), row)), 1)).ToString();
-                        rawText = bql(bwa(bqh(AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO), row)), 15)).ToString();
-                        joinedText = HFDFFHODOICGFIKFOLODCOCIBMGJHOGCNFDH.NMNCEBNJJBFPBAGJMCLBMOAJNGMLJNPBOOEI(rawText, "|", "");
+                        rawText = bql(bwa(bqh(AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(AENHFKOMDOELCJJKFJCDPBLMPIFDPLMEIOHL(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO), row)), 10)).ToString();
+                        joinedText = HFDFFHODOICGFIKFOLODCOCIBMGJHOGCNFDH.NMNCEBNJJBFPBAGJMCLBMOAJNGMLJNPBOOEI(rawText, "[^|]+", " ");
                         iniPathText = (string)cch(rawText, "IniPath", "");
                         queryDateText = (string)cch(rawText, "QueryDate", "");
                         cfh(excel.Cells, row + 2, 1, column3Text);
@@ -151,11 +151,6 @@ namespace ZENSAFEN
             cfd(100);
 
             if (!bxh(buj(PPNACIIELHMFLAMKLHIDHNACBKGPFLHDDKPH), ""))
-            {
-                return;
-            }
-
-            if (!bwy(bul(buk(PPNACIIELHMFLAMKLHIDHNACBKGPFLHDDKPH)), ".csv"))
             {
                 return;
             }

@@ -53,13 +53,13 @@ namespace FilingQuery.Tests
                 }
             }
 
-            // the filing sheet: its own header, then the domain (column 1), the unit (3) and the result's fields (15)
+            // the filing sheet: its own header, then the domain (column 1), the unit (3) and the batch answer's fields (10)
             string[] cells = new string[16];
             for (int i = 0; i < cells.Length; i++) cells[i] = "";
-            cells[1] = "a.com"; cells[3] = "某公司"; cells[15] = "京ICP备1号|某公司";
+            cells[1] = "a.com"; cells[3] = "某公司"; cells[10] = "京ICP备1号|某公司";
             using (var main = FormWithRow(cells))
             {
-                string sheetFile = Path.Combine(folder, "s.csv");
+                string sheetFile = Path.Combine(folder, "s.xlsx");
                 main.LNBJMHCCIBCPGFBEIPIOIILACIJAJHJEKKHL(sheetFile);
                 using (ZipArchive zip = ZipFile.OpenRead(sheetFile))
                 using (var reader = new StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()))

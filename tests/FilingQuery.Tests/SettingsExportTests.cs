@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -80,6 +81,7 @@ namespace FilingQuery.Tests
         [Fact]
         public void TheStartFillsTheFiltersAndAProvinceLoadsItsCities()
         {
+            Q.ELPGJDPPABMGOKLEHGNCGCFKNEHMBENLDOMI = "";
             using (var ui = new MainFormUiTests(sites))
             {
                 MainForm main = ui.main;
@@ -97,6 +99,40 @@ namespace FilingQuery.Tests
                 main.cityComboBox.SelectedItem = "深圳市";
                 MainFormUiTests.WaitFor(() => !main.regionWorker.IsBusy && main.districtComboBox.Enabled);
                 Assert.Equal(new object[] { "请选择", "南山区" }, main.districtComboBox.Items.Cast<object>());
+            }
+        }
+
+        // 导出 with the Excel choice writes the grid into a workbook, with the filing-sheet choice the sheet of the
+        // unit and the batch answer's fields; each under its own .xlsx name.
+        [Fact]
+        public void TheExportDialogsExcelAndFilingSheetChoicesWriteWorkbooks()
+        {
+            using (var ui = new MainFormUiTests(sites))
+            {
+                MainForm main = ui.main;
+                MainFormUiTests.Execute("INSERT INTO BeianInfo(域名,主办单位,查询结果,类型) VALUES('sample.cn','深圳样本网络有限公司','粤B2-20000002-3|样本在线',0)");
+                main.reloadMenuItem.PerformClick();
+                foreach (var (choice, file, expected) in new[] { (1, "r.xlsx", "主办单位"), (4, "s.xlsx", "粤B2-20000002-3 样本在线") })
+                {
+                    string path = Path.Combine(dir, file);
+                    ui.Answering(() => MainFormQueryTests.Click(main.saveButton), form =>
+                    {
+                        if (form.GetType().Name != "DialogForm") return false;
+                        var boxes = form.Controls.OfType<ComboBox>().Where(b => b.GetType() == typeof(ComboBox)).ToList();
+                        boxes.First(b => b.Text.Contains("(")).SelectedIndex = choice;
+                        boxes.First(b => !b.Text.Contains("(")).Text = path;
+                        form.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                        form.Tag = null;
+                        return true;
+                    });
+                    using (ZipArchive zip = ZipFile.OpenRead(path))
+                    using (var reader = new StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()))
+                    {
+                        string sheet = reader.ReadToEnd();
+                        Assert.Contains("深圳样本网络有限公司", sheet);
+                        Assert.Contains(expected, sheet);
+                    }
+                }
             }
         }
 
