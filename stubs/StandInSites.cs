@@ -11,6 +11,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Security;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -134,7 +135,7 @@ public class StandInSites
             {
                 read += stream.Read(data, read, data.Length - read);
             }
-            body = Encoding.ASCII.GetString(data);
+            body = Encoding.UTF8.GetString(data);
         }
         string target = requestLine.Split(' ')[1];
         Uri uri = target.StartsWith("http://") ? new Uri(target) : new Uri("http://" + headers["Host"] + target);
@@ -415,7 +416,7 @@ public class StandInSites
         }
         if (request.Path != "/api/query.php")
         {
-            return null;
+            return VendorCalls(request);
         }
         Dictionary<string, string> query;
         try
@@ -431,6 +432,76 @@ public class StandInSites
         int page = int.Parse(query["page"]);
         string data = string.Join(";", found.Skip((page - 1) * pageSize).Take(pageSize).Select(f => f.Domain + "|" + f.Licence));
         return Des("{\"status\":\"1\",\"message\":\"ok\",\"total\":" + found.Count + ",\"data\":\"" + data + "\"}", true);
+    }
+
+    // The vendor server's other calls, in plain text, flat JSON or XML: records that the program uploads are kept
+    // beside the filings (counted and found with them), reports of a filing are kept, and the configuration file
+    // is made from this data (its blacklist: the reported domains).
+    private readonly List<Filing> uploaded = new List<Filing>();
+    private readonly List<string> reported = new List<string>();
+
+    private IEnumerable<Filing> Known()
+    {
+        lock (uploaded)
+        {
+            return Filings.Concat(uploaded).ToList();
+        }
+    }
+
+    private static string Json(params string[] pairs)
+    {
+        return "{" + string.Join(",", Enumerable.Range(0, pairs.Length / 2).Select(i => "\"" + pairs[2 * i] + "\":\"" + pairs[2 * i + 1].Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"")) + "}";
+    }
+
+    private string VendorCalls(Request request)
+    {
+        string keyword = request.Field("k");
+        Filing filing = Known().FirstOrDefault(f => f.Licence == request.Field("code") || f.Licence == request.Field("icp")
+            || string.Equals(f.Domain, request.Field("domain"), StringComparison.OrdinalIgnoreCase));
+        switch (request.Path)
+        {
+            case "/api/count.php":
+                return Known().Count(f => keyword != "" && (f.Company.Contains(keyword) || f.Domain.Contains(keyword) || f.SiteName.Contains(keyword))).ToString();
+            case "/api/info.php":
+                return filing == null ? Json("error", "无此备案号", "notice", "", "value", "") : Json("error", "", "notice", filing.SiteName, "value", filing.Company);
+            case "/api/record.php":
+                return filing == null ? Json("error", "未找到") : Json("unitName", filing.Company, "licenseNumber", filing.Licence.Split('-')[0], "unitType", filing.UnitType,
+                    "siteName", filing.SiteName, "homePage", "http://www." + filing.Domain, "domain", filing.Domain, "auditDate", filing.Date, "siteLicense", filing.Licence);
+            case "/api/upload.php":
+                if (request.Field("domain") == "" || request.Field("siteLicense") == "")
+                {
+                    return Json("status", "0", "message", "缺少域名或备案号");
+                }
+                lock (uploaded)
+                {
+                    uploaded.RemoveAll(f => f.Domain == request.Field("domain"));
+                    uploaded.Add(new Filing { Id = "u" + (uploaded.Count + 1), Domain = request.Field("domain"), Licence = request.Field("siteLicense"), Company = request.Field("unitName"),
+                        UnitType = request.Field("unitType"), SiteName = request.Field("siteName"), Date = request.Field("auditDate"), Category = "", Province = "", City = "", District = "", Rank = "" });
+                    return Json("status", "1", "message", "已上传", "total", uploaded.Count.ToString());
+                }
+            case "/api/submit.php":
+                if (filing == null)
+                {
+                    return "未知备案号";
+                }
+                lock (reported)
+                {
+                    reported.Add(filing.Domain);
+                }
+                return "ok";
+            case "/config.xml":
+                string reports;
+                lock (reported)
+                {
+                    reports = string.Join("|", reported.Distinct());
+                }
+                return "<?xml version=\"1.0\" encoding=\"utf-8\"?><configs>" + string.Concat(new[]
+                {
+                    new[] { "version", "4.8.10" }, new[] { "link", "http://vip.cha.cn/" }, new[] { "keywords", string.Join("|", Known().Select(f => f.SiteName)) },
+                    new[] { "blacklist", reports }, new[] { "notice", "共" + Known().Count() + "条备案记录" },
+                }.Select(c => "<config><key>" + c[0] + "</key><value>" + SecurityElement.Escape(c[1]) + "</value></config>")) + "</configs>";
+        }
+        return null;
     }
 
     // DNS on the same port (UDP): an A question for a host this stand-in serves is answered with its own address,

@@ -136,6 +136,30 @@ namespace FilingQuery.Tests
             }
         }
 
+        // The vendor server's calls on the stand-in: an uploaded record is counted and found by its domain, a filing's
+        // information is looked up by its number, and a reported filing shows in the configuration's blacklist.
+        [Fact]
+        public void TheVendorServersCallsAnswerFromTheirInput()
+        {
+            var record = new Models.IcpRecord { UnitName = "杭州新站网络有限公司", LicenseNumber = "浙ICP备30000004号", UnitType = "企业", SiteName = "新站在线",
+                HomePage = "http://www.newsite.cn", Domain = "newsite.cn", AuditDate = "2024-01-02", SiteLicense = "浙ICP备30000004号-1" };
+            Assert.Equal("0", IcpBatchQuery.IcpApi.GetCount("新站", "user"));
+            IcpBatchQuery.IcpApi.UploadRecordInBackground(record);
+            Assert.Equal("1", IcpBatchQuery.IcpApi.GetCount("新站", "user"));
+            Assert.Equal(record, IcpBatchQuery.IcpApi.QueryRecord("newsite.cn"));
+            Assert.Equal("", IcpBatchQuery.IcpApi.QueryRecord("unknown.org").LicenseNumber);
+            Assert.Equal("深圳样本网络有限公司", IcpBatchQuery.IcpApi.GetInfo("粤B2-20000002-3"));
+            Assert.Equal("", IcpBatchQuery.IcpApi.GetInfo("京ICP备0号"));
+
+            IcpBatchQuery.IcpApi.SubmitRecord("粤B2-20000002-3", "hw", "过期");
+            RemoteConfig.ServerAddress = "http://vip.cha.cn/";
+            RemoteConfig.LocalDirectory = dir;
+            Assert.Equal("", RemoteConfig.Update());
+            Assert.Equal("4.8.10", RemoteConfig.FirstSetting);
+            Assert.Equal(new[] { "sample.cn" }, RemoteConfig.SecondList);
+            Assert.Contains("新站在线", RemoteConfig.FirstList);
+        }
+
         static bool Login(Form form)
         {
             form.Controls.OfType<Button>().First(b => b.Text == "登录").PerformClick();
