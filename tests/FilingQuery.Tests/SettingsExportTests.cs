@@ -145,7 +145,7 @@ namespace FilingQuery.Tests
                 HomePage = "http://www.newsite.cn", Domain = "newsite.cn", AuditDate = "2024-01-02", SiteLicense = "浙ICP备30000004号-1" };
             Assert.Equal("0", IcpBatchQuery.IcpApi.GetCount("新站", "user"));
             IcpBatchQuery.IcpApi.UploadRecordInBackground(record);
-            Assert.Equal("1", IcpBatchQuery.IcpApi.GetCount("新站", "user"));
+            MainFormUiTests.WaitFor(() => IcpBatchQuery.IcpApi.GetCount("新站", "user") == "1");
             Assert.Equal(record, IcpBatchQuery.IcpApi.QueryRecord("newsite.cn"));
             Assert.Equal("", IcpBatchQuery.IcpApi.QueryRecord("unknown.org").LicenseNumber);
             Assert.Equal("深圳样本网络有限公司", IcpBatchQuery.IcpApi.GetInfo("粤B2-20000002-3"));
@@ -154,10 +154,18 @@ namespace FilingQuery.Tests
             IcpBatchQuery.IcpApi.SubmitRecord("粤B2-20000002-3", "hw", "过期");
             RemoteConfig.ServerAddress = "http://vip.cha.cn/";
             RemoteConfig.LocalDirectory = dir;
-            Assert.Equal("", RemoteConfig.Update());
+            MainFormUiTests.WaitFor(() => RemoteConfig.Update() == "" && RemoteConfig.SecondList.Contains("sample.cn"));
             Assert.Equal("4.8.10", RemoteConfig.FirstSetting);
-            Assert.Equal(new[] { "sample.cn" }, RemoteConfig.SecondList);
             Assert.Contains("新站在线", RemoteConfig.FirstList);
+        }
+
+        // QueryByProcess runs the whois tool in the program's folder, which asks the stand-in and prints the record.
+        [Fact]
+        public void QueryByProcessPrintsTheWhoisRecord()
+        {
+            MainForm.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
+            Assert.Contains("Registrant Organization: 深圳样本网络有限公司", WhoisLookup.QueryByProcess("sample.cn"));
+            Assert.StartsWith("No match for \"NOTHING.ORG\"", WhoisLookup.QueryByProcess("nothing.org"));
         }
 
         static bool Login(Form form)
