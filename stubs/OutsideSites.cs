@@ -23,9 +23,11 @@ public static class OutsideSites
     }
 
     // Points every outside host at ADDRESS:PORT: the raw-socket client and the whois client ask Redirect,
-    // the WebClient/HttpWebRequest clients go through the stand-in as their HTTP proxy.
+    // the WebClient/HttpWebRequest clients go through the stand-in as their HTTP proxy, and the tools the program
+    // starts (whois.exe) inherit the setting.
     public static void Use(string setting)
     {
+        Environment.SetEnvironmentVariable("FILINGQUERY_SITES", setting);
         string[] parts = setting.Split(':');
         Address = parts[0];
         Port = int.Parse(parts[1]);

@@ -22,7 +22,7 @@ namespace ZENSAFEN
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string QueryByProcess(string domain) {
             var psi = new ProcessStartInfo();
-            psi.FileName = Application.StartupPath + HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(27830);
+            psi.FileName = GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD + HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(27830);
             psi.Arguments = "\"" + domain.Trim().Replace("\"", string.Empty) + "\"";
             psi.CreateNoWindow = true;
             psi.StandardOutputEncoding = Encoding.UTF8;
