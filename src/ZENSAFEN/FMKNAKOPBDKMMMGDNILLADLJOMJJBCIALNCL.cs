@@ -153,6 +153,7 @@ namespace ZENSAFEN
                 address = server.Substring(0, colon);
                 port = int.Parse(server.Substring(colon + 1));
             }
+            OutsideSites.Redirect(ref address, ref port);
             List<byte> packet = new List<byte>();
             ushort id = (ushort)new Random().Next(1, 65535);
             packet.AddRange(new byte[] { (byte)(id >> 8), (byte)id, 1, 0, 0, 1, 0, 0, 0, 0, 0, 0 });

@@ -168,6 +168,29 @@ namespace FilingQuery.Tests
             Assert.StartsWith("No match for \"NOTHING.ORG\"", WhoisLookup.QueryByProcess("nothing.org"));
         }
 
+        // The network check's DNS test asks the fixed servers it names: with the setting, the stand-in's DNS answers
+        // in their place, and each is reported usable.
+        [Fact]
+        public void TheNetworkChecksDnsTestReportsTheStandInsDnsUsable()
+        {
+            string[] named = FMKNAKOPBDKMMMGDNILLADLJOMJJBCIALNCL.IMBIEBJHDOFDPNIAMFPLBPNKEBEPNJEMPGJK;
+            string[] log = null;
+            using (var tools = new ToolWindowsTests(sites))
+            {
+                FMKNAKOPBDKMMMGDNILLADLJOMJJBCIALNCL.IMBIEBJHDOFDPNIAMFPLBPNKEBEPNJEMPGJK = named;
+                tools.InWindow<MBIKDHAAHEIFHBEKCKNHJKHPCGLMEDDGFLEF>("网络检查…", check =>
+                {
+                    var worker = ToolWindowsTests.Field<System.ComponentModel.BackgroundWorker>(check, "checkWorker");
+                    ToolWindowsTests.Field<Button>(check, "startButton").PerformClick();
+                    ToolWindowsTests.WaitFor(() => !worker.IsBusy);
+                    log = ToolWindowsTests.Field<ListBox>(check, "logListBox").Items.Cast<string>().ToArray();
+                });
+            }
+            Assert.Contains("DNS服务器测试完成，可用：" + named.Length + "个，不可用：0个", log);
+            Assert.Contains(log, l => l.StartsWith("服务器[114.114.114.114]响应时间："));
+            Assert.DoesNotContain(log, l => l.EndsWith("]无响应"));
+        }
+
         static bool Login(Form form)
         {
             form.Controls.OfType<Button>().First(b => b.Text == "登录").PerformClick();

@@ -65,7 +65,7 @@ namespace FilingQuery.Tests
             try { Directory.Delete(dir, true); } catch (IOException) { }
         }
 
-        private static T Field<T>(object target, string name)
+        internal static T Field<T>(object target, string name)
         {
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
@@ -82,7 +82,7 @@ namespace FilingQuery.Tests
             raise.Invoke(control, new object[] { e });
         }
 
-        private static void WaitFor(Func<bool> done)
+        internal static void WaitFor(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(30);
             while (!done() && DateTime.Now < end)
@@ -105,7 +105,7 @@ namespace FilingQuery.Tests
 
         // Clicks the main form's menu item that opens window T as a modal window, runs the user's script in it once
         // it is shown, then closes it; message boxes are noted (their texts) and closed meanwhile.
-        private void InWindow<T>(string menuItem, Action<T> script, List<string> messages = null) where T : Form
+        internal void InWindow<T>(string menuItem, Action<T> script, List<string> messages = null) where T : Form
         {
             Exception failure = null;
             var boxes = new Timer { Interval = 100 };
