@@ -1,5 +1,6 @@
 // Stand-in for the outside sites the program talks to: the filing query site (start page, query, check, detail,
-// region and category lists, submit), the third-party lookup pages and whois on TCP 43, all on one local port.
+// region and category lists, submit), the third-party lookup pages, the vendor's server (queries, counts, records,
+// uploads, reports, config.xml), whois on TCP 43 and DNS on UDP, all on one local port.
 // It keeps a small data set of filings and regions of its own and computes each answer from that data and the
 // request, in the page shapes that the program's regexes (data/strings.txt) read. HTTP requests come either
 // straight (raw-socket client: origin-form target plus Host header) or through it as a proxy (WebClient:
