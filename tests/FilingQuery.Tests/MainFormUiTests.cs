@@ -59,7 +59,9 @@ namespace FilingQuery.Tests
 
         // Runs a user's action while a timer answers the modal windows it opens: each window is noted (its type and
         // texts) and closed with OK, unless `answer` handles it. Returns the notes.
-        internal List<string> Answering(Action action, Func<Form, bool> answer = null)
+        private List<string> Answering(Action action, Func<Form, bool> answer = null) => Answering(main, action, answer);
+
+        internal static List<string> Answering(Form main, Action action, Func<Form, bool> answer = null)
         {
             var seen = new List<string>();
             var timer = new Timer { Interval = 100 };

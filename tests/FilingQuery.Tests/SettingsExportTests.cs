@@ -86,7 +86,7 @@ namespace FilingQuery.Tests
             using (var ui = new MainFormUiTests(sites))
             {
                 MainForm main = ui.main;
-                ui.Answering(() => { main.Show(); MainFormUiTests.WaitFor(() => main.loadCompleted); },
+                MainFormUiTests.Answering(main, () => { main.Show(); MainFormUiTests.WaitFor(() => main.loadCompleted); },
                     form => form is LoginForm && Login(form));
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f is GuideForm || f is StatusWindow).ToArray()) form.Close();
                 Assert.Equal(new object[] { "全部类型", "企业", "个人", "政府机关", "事业单位" }, main.typeComboBox.Items.Cast<object>());
@@ -116,7 +116,7 @@ namespace FilingQuery.Tests
                 foreach (var (choice, file, expected) in new[] { (1, "r.xlsx", "主办单位"), (4, "s.xlsx", "粤B2-20000002-3 样本在线") })
                 {
                     string path = Path.Combine(dir, file);
-                    ui.Answering(() => MainFormQueryTests.Click(main.saveButton), form =>
+                    MainFormUiTests.Answering(main, () => MainFormQueryTests.Click(main.saveButton), form =>
                     {
                         if (form.GetType().Name != "DialogForm") return false;
                         var boxes = form.Controls.OfType<ComboBox>().Where(b => b.GetType() == typeof(ComboBox)).ToList();
