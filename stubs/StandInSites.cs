@@ -1,5 +1,6 @@
 // Stand-in for the outside sites the program talks to: the filing query site (start page, query, check, detail,
-// region and category lists, submit), the third-party lookup pages and whois on TCP 43, all on one local port.
+// region and category lists, submit), the third-party lookup pages, the vendor's server (queries, counts, records,
+// uploads, reports, config.xml), whois on TCP 43 and DNS on UDP, all on one local port.
 // It keeps a small data set of filings and regions of its own and computes each answer from that data and the
 // request, in the page shapes that the program's regexes (data/strings.txt) read. HTTP requests come either
 // straight (raw-socket client: origin-form target plus Host header) or through it as a proxy (WebClient:
@@ -11,6 +12,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Security;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -25,16 +27,16 @@ public class StandInSites
 
     public readonly List<Filing> Filings = new List<Filing>
     {
-        new Filing { Id = "f1", Domain = "example.com", Licence = "京ICP备10000001号-1", Company = "北京示例科技有限公司", UnitType = "企业", SiteName = "示例网", Date = "2019-05-20", Category = "1", Province = "11", City = "1101", District = "110105", Rank = "5" },
-        new Filing { Id = "f2", Domain = "sample.cn", Licence = "粤B2-20000002-3", Company = "深圳样本网络有限公司", UnitType = "企业", SiteName = "样本在线", Date = "2021-11-02", Category = "2", Province = "44", City = "4403", District = "440305", Rank = "3" },
-        new Filing { Id = "f3", Domain = "zhangsan.net", Licence = "沪ICP备20000003号", Company = "张三", UnitType = "个人", SiteName = "张三的博客", Date = "2022-03-15", Category = "1", Province = "31", City = "3101", District = "310104", Rank = "1" },
+        new Filing { Id = "f1", Domain = "example.com", Licence = "京ICP备10000001号-1", Company = "北京示例科技有限公司", UnitType = "企业", SiteName = "示例网", Date = "2019-05-20", Category = "1", Province = "1", City = "1101", District = "110105", Rank = "5" },
+        new Filing { Id = "f2", Domain = "sample.cn", Licence = "粤B2-20000002-3", Company = "深圳样本网络有限公司", UnitType = "企业", SiteName = "样本在线", Date = "2021-11-02", Category = "2", Province = "4", City = "4403", District = "440305", Rank = "3" },
+        new Filing { Id = "f3", Domain = "zhangsan.net", Licence = "沪ICP备20000003号", Company = "张三", UnitType = "个人", SiteName = "张三的博客", Date = "2022-03-15", Category = "1", Province = "2", City = "3101", District = "310104", Rank = "1" },
     };
 
-    // code, name, parent code ("-1" for the top level)
+    // code, name, parent code ("-1" for the top level); the provinces by the numbers of the main form's province list
     public static readonly string[][] Regions =
     {
-        new[] { "11", "北京市", "-1" }, new[] { "31", "上海市", "-1" }, new[] { "44", "广东省", "-1" },
-        new[] { "1101", "北京市辖区", "11" }, new[] { "3101", "上海市辖区", "31" }, new[] { "4401", "广州市", "44" }, new[] { "4403", "深圳市", "44" },
+        new[] { "1", "北京市", "-1" }, new[] { "2", "上海市", "-1" }, new[] { "4", "广东省", "-1" },
+        new[] { "1101", "北京市辖区", "1" }, new[] { "3101", "上海市辖区", "2" }, new[] { "4401", "广州市", "4" }, new[] { "4403", "深圳市", "4" },
         new[] { "110105", "朝阳区", "1101" }, new[] { "310104", "徐汇区", "3101" }, new[] { "440305", "南山区", "4403" }, new[] { "440106", "天河区", "4401" },
     };
 
@@ -42,6 +44,7 @@ public class StandInSites
     {
         new[] { "1", "综合门户", "-1" }, new[] { "2", "电子商务", "-1" },
         new[] { "101", "新闻资讯", "1" }, new[] { "102", "博客论坛", "1" }, new[] { "201", "网上商城", "2" },
+        new[] { "10101", "时政新闻", "101" }, new[] { "10201", "技术论坛", "102" }, new[] { "20101", "服装鞋帽", "201" },
     };
 
     public static readonly string[] UnitTypes = { "企业", "个人", "政府机关", "事业单位" };
@@ -133,7 +136,7 @@ public class StandInSites
             {
                 read += stream.Read(data, read, data.Length - read);
             }
-            body = Encoding.ASCII.GetString(data);
+            body = Encoding.UTF8.GetString(data);
         }
         string target = requestLine.Split(' ')[1];
         Uri uri = target.StartsWith("http://") ? new Uri(target) : new Uri("http://" + headers["Host"] + target);
@@ -204,7 +207,7 @@ public class StandInSites
                 sessions.Add(session);
             }
             setCookie = "JSESSIONID=" + session;
-            return "<html><body><form><select name=\"type\">" + string.Concat(UnitTypes.Select((t, i) => "<option value=\"" + (i + 1) + "\">" + t + "</option>"))
+            return "<html><body><form><select name=\"type\"><option value=\"-1\">请选择</option>" + string.Concat(UnitTypes.Select((t, i) => "<option value=\"" + (i + 1) + "\">" + t + "</option>"))
                 + "</select></form></body></html>";
         }
         Match cookie = Regex.Match(request.Cookie, "JSESSIONID=(\\w+)");
@@ -213,7 +216,8 @@ public class StandInSites
         {
             known = cookie.Success && sessions.Contains(cookie.Groups[1].Value);
         }
-        if (!known)
+        // the region and category lists are public; the rest needs the session of the start page
+        if (!known && request.Path != "/region" && request.Path != "/category")
         {
             return "<h4>会话已过期，请重新打开首页</h4>";
         }
@@ -236,7 +240,7 @@ public class StandInSites
             case "/category":
                 if (request.Field("parent") == "")
                 {
-                    return "<form><select>" + string.Concat(Categories.Where(c => c[2] == "-1").Select((c, i) => "<option value=\"" + c[0] + "\"" + (i == 0 ? " selected" : "") + ">" + c[1] + "</option>")) + "</select></form>";
+                    return "<form><select><option value=\"-1\" selected>请选择</option>" + string.Concat(Categories.Where(c => c[2] == "-1").Select(c => "<option value=\"" + c[0] + "\">" + c[1] + "</option>")) + "</select></form>";
                 }
                 return Items(Categories, request.Field("parent"));
         }
@@ -413,7 +417,7 @@ public class StandInSites
         }
         if (request.Path != "/api/query.php")
         {
-            return null;
+            return VendorCalls(request);
         }
         Dictionary<string, string> query;
         try
@@ -429,6 +433,76 @@ public class StandInSites
         int page = int.Parse(query["page"]);
         string data = string.Join(";", found.Skip((page - 1) * pageSize).Take(pageSize).Select(f => f.Domain + "|" + f.Licence));
         return Des("{\"status\":\"1\",\"message\":\"ok\",\"total\":" + found.Count + ",\"data\":\"" + data + "\"}", true);
+    }
+
+    // The vendor server's other calls, in plain text, flat JSON or XML: records that the program uploads are kept
+    // beside the filings (counted and found with them), reports of a filing are kept, and the configuration file
+    // is made from this data (its blacklist: the reported domains).
+    private readonly List<Filing> uploaded = new List<Filing>();
+    private readonly List<string> reported = new List<string>();
+
+    private IEnumerable<Filing> Known()
+    {
+        lock (uploaded)
+        {
+            return Filings.Concat(uploaded).ToList();
+        }
+    }
+
+    private static string Json(params string[] pairs)
+    {
+        return "{" + string.Join(",", Enumerable.Range(0, pairs.Length / 2).Select(i => "\"" + pairs[2 * i] + "\":\"" + pairs[2 * i + 1].Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"")) + "}";
+    }
+
+    private string VendorCalls(Request request)
+    {
+        string keyword = request.Field("k");
+        Filing filing = Known().FirstOrDefault(f => f.Licence == request.Field("code") || f.Licence == request.Field("icp")
+            || string.Equals(f.Domain, request.Field("domain"), StringComparison.OrdinalIgnoreCase));
+        switch (request.Path)
+        {
+            case "/api/count.php":
+                return Known().Count(f => keyword != "" && (f.Company.Contains(keyword) || f.Domain.Contains(keyword) || f.SiteName.Contains(keyword))).ToString();
+            case "/api/info.php":
+                return filing == null ? Json("error", "无此备案号", "notice", "", "value", "") : Json("error", "", "notice", filing.SiteName, "value", filing.Company);
+            case "/api/record.php":
+                return filing == null ? Json("error", "未找到") : Json("unitName", filing.Company, "licenseNumber", filing.Licence.Split('-')[0], "unitType", filing.UnitType,
+                    "siteName", filing.SiteName, "homePage", "http://www." + filing.Domain, "domain", filing.Domain, "auditDate", filing.Date, "siteLicense", filing.Licence);
+            case "/api/upload.php":
+                if (request.Field("domain") == "" || request.Field("siteLicense") == "")
+                {
+                    return Json("status", "0", "message", "缺少域名或备案号");
+                }
+                lock (uploaded)
+                {
+                    uploaded.RemoveAll(f => f.Domain == request.Field("domain"));
+                    uploaded.Add(new Filing { Id = "u" + (uploaded.Count + 1), Domain = request.Field("domain"), Licence = request.Field("siteLicense"), Company = request.Field("unitName"),
+                        UnitType = request.Field("unitType"), SiteName = request.Field("siteName"), Date = request.Field("auditDate"), Category = "", Province = "", City = "", District = "", Rank = "" });
+                    return Json("status", "1", "message", "已上传", "total", uploaded.Count.ToString());
+                }
+            case "/api/submit.php":
+                if (filing == null)
+                {
+                    return "未知备案号";
+                }
+                lock (reported)
+                {
+                    reported.Add(filing.Domain);
+                }
+                return "ok";
+            case "/config.xml":
+                string reports;
+                lock (reported)
+                {
+                    reports = string.Join("|", reported.Distinct());
+                }
+                return "<?xml version=\"1.0\" encoding=\"utf-8\"?><configs>" + string.Concat(new[]
+                {
+                    new[] { "version", "4.8.10" }, new[] { "link", "http://vip.cha.cn/" }, new[] { "keywords", string.Join("|", Known().Select(f => f.SiteName)) },
+                    new[] { "blacklist", reports }, new[] { "notice", "共" + Known().Count() + "条备案记录" },
+                }.Select(c => "<config><key>" + c[0] + "</key><value>" + SecurityElement.Escape(c[1]) + "</value></config>")) + "</configs>";
+        }
+        return null;
     }
 
     // DNS on the same port (UDP): an A question for a host this stand-in serves is answered with its own address,

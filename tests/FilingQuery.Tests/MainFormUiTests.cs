@@ -325,7 +325,7 @@ namespace FilingQuery.Tests
 
             main.provinceComboBox.SelectedItem = "广东省";
             WaitFor(() => !main.regionWorker.IsBusy && main.cityComboBox.Enabled);
-            Assert.Equal("44", main.selectedProvinceCode);
+            Assert.Equal("4", main.selectedProvinceCode);
             Assert.Equal(new object[] { "请选择城市", "广州市", "深圳市" }, main.cityComboBox.Items.Cast<object>());
 
             main.provinceComboBox.SelectedIndex = 0;
