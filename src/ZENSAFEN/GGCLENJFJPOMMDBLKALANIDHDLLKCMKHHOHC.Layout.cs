@@ -156,6 +156,13 @@ namespace ZENSAFEN
             toolMenuItem.Click += OnShowToolClick;
             CLCNDHFPFFGHHLOKCDBEKDFEMNCCPCINNBFK.Click += ILDIGJCJEOKAMIAPMJDOBDCCDGJJGIBANCDM;
             layoutMenu.DropDownItems.Add(backupMenuItem);
+            // beside the backup: the backup manager (数据库备份管理) lists, restores and deletes the backups
+            layoutMenu.DropDownItems.Add(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(13868), null, (sender, e) =>
+            {
+                DKDLPEMFOLBOAFAEOEFOAMDJAEGNHLPJIDJE form = new DKDLPEMFOLBOAFAEOEFOAMDJAEGNHLPJIDJE();
+                ShowForm(form);
+                form.Dispose();
+            });
             layoutMenu.DropDownItems.Add(compactMenuItem);
             layoutMenu.DropDownItems.Add(reloadMenuItem);
             layoutMenu.DropDownItems.Add(clearResultsMenuItem);
