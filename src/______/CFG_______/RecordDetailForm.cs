@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
@@ -21,6 +22,13 @@ namespace 备案批量查询
         private readonly Button buttonClose = new Button();
         private string recordId = "";
 
+        // 所在省份 and 所在城市 are chosen from the query site's region lists; their (hidden) text boxes hold the codes
+        // that the main form's record loader reads
+        private readonly ComboBox comboProvince = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+        private readonly ComboBox comboCity = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+        private ArrayList provinceCodes = new ArrayList();
+        private ArrayList cityCodes = new ArrayList();
+
         public RecordDetailForm()
         {
             comboBoxCategory = new ComboBox();
@@ -34,8 +42,13 @@ namespace 备案批量查询
             {
                 Controls.Add(new Label { Text = StringTable.Default.Get(FieldTitles[i]), Location = new Point(12, 45 + i * 27), Size = new Size(84, 16) });
                 fields[i] = new TextBox { Location = new Point(100, 42 + i * 27), Size = new Size(260, 21) };
-                Controls.Add(fields[i]);
+                Controls.Add(i == 8 ? comboProvince : i == 9 ? comboCity : (Control)fields[i]);
             }
+            comboProvince.Bounds = fields[8].Bounds;
+            comboCity.Bounds = fields[9].Bounds;
+            comboProvince.SelectedIndexChanged += comboProvince_SelectedIndexChanged;
+            comboCity.SelectedIndexChanged += (sender, e) => fields[9].Text = (string)cityCodes[comboCity.SelectedIndex];
+            Load += RecordDetailForm_Load;
             buttonSave.Text = "保存";
             buttonSave.Location = new Point(204, 372);
             buttonSave.Click += buttonSave_Click;
@@ -49,6 +62,30 @@ namespace 备案批量查询
             MaximizeBox = false;
             MinimizeBox = false;
             StartPosition = FormStartPosition.CenterParent;
+        }
+
+        private void RecordDetailForm_Load(object sender, EventArgs e)
+        {
+            ArrayList names;
+            ZENSAFEN.MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI.JFIFMJLBLPHHHHLJBDFLHPPMJPLBHCDKPDEG(out names, out provinceCodes);
+            comboProvince.Items.AddRange(names.ToArray());
+            if (comboProvince.Items.Count > 0)
+            {
+                comboProvince.SelectedIndex = Math.Max(0, provinceCodes.IndexOf(fields[8].Text));
+            }
+        }
+
+        private void comboProvince_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ArrayList names;
+            fields[8].Text = (string)provinceCodes[comboProvince.SelectedIndex];
+            ZENSAFEN.MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI.HEDEIECJDGCGHFKJIJJNAOAJIDDIFPFNLOKO(fields[8].Text, out names, out cityCodes);
+            comboCity.Items.Clear();
+            comboCity.Items.AddRange(names.ToArray());
+            if (comboCity.Items.Count > 0)
+            {
+                comboCity.SelectedIndex = Math.Max(0, cityCodes.IndexOf(fields[9].Text));
+            }
         }
 
         public void LoadRecord(string id)
