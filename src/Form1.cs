@@ -168,6 +168,9 @@ namespace 备案批量查询
 		{
 			OleDbCommand command = new OleDbCommand("", MainForm.Connection);
 			object result = null;
+			// the list shown in the main form takes the lines, in the column it is keyed by
+			int list = MainForm.Instance.SelectedCategory;
+			string column = MainForm.ListColumns[list];
 			for (int i = 0; i < this.queryLines.Length; i++)
 			{
 				if (this.stopRequested)
@@ -193,14 +196,14 @@ namespace 备案批量查询
 				string value = this.queryLines[i].Replace("'", "''");
 				if (this.checkBoxAlternate.Checked)
 				{
-					command.CommandText = StringTable.Get(18660) + value + StringTable.Get(18760);
+					command.CommandText = string.Format(StringTable.Get(18660), list, column) + value + StringTable.Get(18760);
 					result = command.ExecuteScalar();
 					if (result != null && Convert.ToString(result) != "")
 					{
 						continue;
 					}
 				}
-				command.CommandText = StringTable.Get(18798) + value + StringTable.Get(18914);
+				command.CommandText = string.Format(StringTable.Get(18798), list, column) + value + StringTable.Get(18914);
 				command.ExecuteScalar();
 			}
 			command.Dispose();
@@ -208,7 +211,7 @@ namespace 备案批量查询
 
 		private void queryWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			MainForm.Instance.comboBoxSource.SelectedIndex = 0;
+			MainForm.Instance.comboBoxSource.SelectedIndex = MainForm.Instance.SelectedCategory;
 			MainForm.Instance.RefreshList();
 			this.buttonStart.Enabled = true;
 			this.buttonStart.Text = StringTable.Get(17346);

@@ -28,6 +28,9 @@ namespace ZENSAFEN
         public int HHLJOPJNHIMIANKJCAKFJNNONHJCGMDCDCIF;
         public ComboBox BOBJPNEHNDBKMFCHFKMPPKDLHKLFABHDPCAD = new ComboBox();
 
+        // the column each list is keyed by (the column its layout shows first): what an import writes into
+        public static readonly string[] ListColumns = { "域名", "备案号", "主办单位" };
+
         // the domain grid
         public DataGridView HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO = new DataGridView();
 
@@ -66,6 +69,7 @@ namespace ZENSAFEN
                 if (shown.TryGetValue(column.Name, out bool visible)) column.Visible = visible;
             }
             adapter.Dispose();
+            SetIndex(BOBJPNEHNDBKMFCHFKMPPKDLHKLFABHDPCAD, HHLJOPJNHIMIANKJCAKFJNNONHJCGMDCDCIF);
         }
 
         public void RefreshList()

@@ -162,8 +162,39 @@ namespace ZENSAFEN
             recordsMenu.DropDownItems.Add(openQueryMenuItem);
             mainMenu.Items.Add(recordsMenu);
 
+            // the list combo box beside the list's name: chooses the list shown, as the list menu items do
+            ToolStripMenuItem[] listItems = { JCFGFODMNIHFDDANBNEEIPPPNPJPHFICBCCH, JADBAKLOEJOMNPHBKPCPKJFACFLGDIDOKEEA, MGMLNJLOLAHEHADHFKEGKCBBCAAICDPLNHNI };
+            EventHandler[] listHandlers = { ADKCBGMKOMGHACFMICOHLLCFIOCJFJBFGIDH, KOAPHANDBBEKKFPFCPLDLMJADABIPLLMNKAL, OnSecondLayoutClick };
+            BOBJPNEHNDBKMFCHFKMPPKDLHKLFABHDPCAD.DropDownStyle = ComboBoxStyle.DropDownList;
+            BOBJPNEHNDBKMFCHFKMPPKDLHKLFABHDPCAD.Width = 100;
+            foreach (ToolStripMenuItem item in listItems)
+            {
+                BOBJPNEHNDBKMFCHFKMPPKDLHKLFABHDPCAD.Items.Add(item.Text);
+            }
+            BOBJPNEHNDBKMFCHFKMPPKDLHKLFABHDPCAD.SelectedIndex = 0;
+            BOBJPNEHNDBKMFCHFKMPPKDLHKLFABHDPCAD.SelectedIndexChanged += (sender, e) =>
+            {
+                int list = BOBJPNEHNDBKMFCHFKMPPKDLHKLFABHDPCAD.SelectedIndex;
+                if (list != HHLJOPJNHIMIANKJCAKFJNNONHJCGMDCDCIF)
+                {
+                    listHandlers[list](listItems[list], EventArgs.Empty);
+                    // a list switch refused (a query runs) leaves the list shown
+                    BOBJPNEHNDBKMFCHFKMPPKDLHKLFABHDPCAD.SelectedIndex = HHLJOPJNHIMIANKJCAKFJNNONHJCGMDCDCIF;
+                }
+            };
+
+            // the import button: the import window puts its lines into the list shown
+            importButton.Click += (sender, e) =>
+            {
+                BJJCMMDDMMLFGIEGNBKCHGEEDELKDBCBJCPO form = new BJJCMMDDMMLFGIEGNBKCHGEEDELKDBCBJCPO();
+                ShowForm(form);
+                form.Dispose();
+            };
+            mainMenu.Items.Add(importButton);
+
             // the button row
             toolPanel.Controls.Add(IOOBHOPHFNPMOFGEPBPNOIKDDDHDILAPEGAN);
+            toolPanel.Controls.Add(BOBJPNEHNDBKMFCHFKMPPKDLHKLFABHDPCAD);
             toolPanel.Controls.Add(HLMHHKLJLOPOODOCNAIFENEKGALKCBEDFEHL);
             toolPanel.Controls.Add(KFLLINEPNEMDNHLABNHAJKKDKIIKCJMDOMBP);
             toolPanel.Controls.Add(NLNEBBDGLALNADFOGMGCDLDDEGIMHLKFPNOB);
