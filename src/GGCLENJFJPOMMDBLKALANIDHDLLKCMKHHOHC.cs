@@ -77,6 +77,14 @@ namespace ZENSAFEN
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void StartButton_Click(object a, EventArgs b)
 		{
+			// 开始 → 导入查询: the query starts with the import window (批量导入域名)
+			if (queryMode == 2)
+			{
+				备案批量查询.Form1 form = new 备案批量查询.Form1();
+				ShowForm(form);
+				form.Dispose();
+				return;
+			}
 			if (HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Rows.Count <= 0)
 			{
 				MessageBox.Show(EncodedStrings.StringTable.Get(76628), EncodedStrings.StringTable.Get(76126), MessageBoxButtons.OK, MessageBoxIcon.Hand);

@@ -67,6 +67,8 @@ namespace 备案批量查询
         private void RecordDetailForm_Load(object sender, EventArgs e)
         {
             ArrayList names;
+            // a new session of the query site, as the query-settings dialog opens one before its lists
+            ZENSAFEN.MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI.FCACAEDHABIDHAONFNGCGADPCNBKHOMBMPNB();
             ZENSAFEN.MNLIOILACFHCAOGGNLFPJOHKPANMBAMDJEAI.JFIFMJLBLPHHHHLJBDFLHPPMJPLBHCDKPDEG(out names, out provinceCodes);
             comboProvince.Items.AddRange(names.ToArray());
             if (comboProvince.Items.Count > 0)

@@ -53,14 +53,6 @@ namespace ZENSAFEN
                 BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(79484));
                 return;
             }
-            // 开始 → 导入查询: the query starts with the import window (批量导入域名)
-            if (queryMode == 2)
-            {
-                备案批量查询.Form1 form = new 备案批量查询.Form1();
-                ShowForm(form);
-                form.Dispose();
-                return;
-            }
             if (HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Rows.Count <= 0)
             {
                 return;
