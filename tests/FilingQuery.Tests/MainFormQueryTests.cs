@@ -36,7 +36,7 @@ namespace FilingQuery.Tests
         }
 
         // raises the Click event the way a user's click does, so the handler bound to the control is the one that runs
-        static void Click(object control)
+        internal static void Click(object control)
         {
             Type type = control is ToolStripItem ? typeof(ToolStripItem) : typeof(Control);
             type.GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });

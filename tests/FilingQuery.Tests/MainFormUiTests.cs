@@ -24,7 +24,7 @@ namespace FilingQuery.Tests
         private readonly string dir = Path.Combine(Path.GetTempPath(), "fq-ui-" + Guid.NewGuid().ToString("N"));
         private readonly string oldDir = MainForm.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD;
         private readonly MainForm running = MainForm.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG;
-        private readonly MainForm main;
+        internal readonly MainForm main;
 
         public MainFormUiTests(StandInFixture sites)
         {
@@ -59,7 +59,7 @@ namespace FilingQuery.Tests
 
         // Runs a user's action while a timer answers the modal windows it opens: each window is noted (its type and
         // texts) and closed with OK, unless `answer` handles it. Returns the notes.
-        private List<string> Answering(Action action, Func<Form, bool> answer = null)
+        internal static List<string> Answering(Action action, Func<Form, bool> answer = null)
         {
             var seen = new List<string>();
             var timer = new Timer { Interval = 100 };
@@ -67,7 +67,7 @@ namespace FilingQuery.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 {
-                    if (form == main || !form.Modal || !form.Visible || form.Tag as string == "answered") continue;
+                    if (form is MainForm || !form.Modal || !form.Visible || form.Tag as string == "answered") continue;
                     form.Tag = "answered";
                     seen.Add(form.GetType().Name + "|" + form.Text + "|" + string.Join("|", Texts(form)) + "|" + Message(form));
                     if (answer == null || !answer(form)) form.DialogResult = DialogResult.OK;
@@ -102,7 +102,7 @@ namespace FilingQuery.Tests
             }
         }
 
-        private static void WaitFor(Func<bool> done)
+        internal static void WaitFor(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(20);
             while (!done() && DateTime.Now < end)
@@ -149,7 +149,7 @@ namespace FilingQuery.Tests
             typeof(MainForm).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, new object[] { button, EventArgs.Empty });
         }
 
-        private static ToolStripMenuItem Item(ToolStrip menu, string text)
+        internal static ToolStripMenuItem Item(ToolStrip menu, string text)
         {
             return Find(menu.Items, text) ?? throw new InvalidOperationException("no menu item " + text);
         }
