@@ -19,6 +19,13 @@ namespace FilingQuery.Tests
         static MainFormUiTests()
         {
             KernelStandIn.Load();
+            ForgetLastFolder();
+        }
+
+        // Mono's file dialogs open in the last folder they saw and hang when it is gone (each test's folder is deleted)
+        private static void ForgetLastFolder()
+        {
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig")?.GetMethod("RemoveClassValue", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)?.Invoke(null, new object[] { "FileDialog", "LastFolder" });
         }
 
         private readonly string dir = Path.Combine(Path.GetTempPath(), "fq-ui-" + Guid.NewGuid().ToString("N"));
@@ -43,6 +50,7 @@ namespace FilingQuery.Tests
             MainForm.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD = oldDir;
             MainForm.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG = running;
             try { Directory.Delete(dir, true); } catch (IOException) { }
+            ForgetLastFolder();
         }
 
         // a statement on the program's connection, through the program's own OleDbCommand
@@ -69,7 +77,7 @@ namespace FilingQuery.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 {
-                    if (form == main || !form.Modal || !form.Visible || form.Tag as string == "answered") continue;
+                    if (form is MainForm || !form.Modal || !form.Visible || form.Tag as string == "answered") continue;
                     form.Tag = "answered";
                     seen.Add(form.GetType().Name + "|" + form.Text + "|" + string.Join("|", Texts(form)) + "|" + Message(form));
                     if (answer == null || !answer(form)) form.DialogResult = DialogResult.OK;
