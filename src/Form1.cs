@@ -106,10 +106,10 @@ namespace 备案批量查询
 			this.buttonOpen.Enabled = false;
 			this.buttonTools.Enabled = false;
 			this.stopRequested = false;
-			this.queryLines = this.textBoxDomains.Text.Split(new char[]
+			this.queryLines = this.textBoxDomains.Text.Split(new string[]
 			{
-				'\r'
-			});
+				"\r\n", "\r", "\n"
+			}, StringSplitOptions.None);
 			this.queryWorker.RunWorkerAsync();
 		}
 

@@ -109,6 +109,8 @@ namespace ZENSAFEN
         public void EOHJBKLCJCBEGGCFIOCKLJINDFMHAPGHKKIH()
         {
             string error = LoadProgressRecords();
+            // the loader showed its progress on the second 开始查询 button and disabled it
+            OCCIMOCNEAAJCAJFCEBNJADPFKDFOEJOKAOE(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(76378), true, 1);
             if (error != "")
             {
                 BMGIHJPHABLIMEIIAMFONMPKNFMLCLNJDDDJ(error);

@@ -54,7 +54,7 @@ namespace ZENSAFEN
             FMENOPAEHJCMGBNNOFJGIKLGPPAPCDMBBEHN.Enabled = false;
             browseButton.Enabled = false;
             cancelRequested = false;
-            queryLines = FMENOPAEHJCMGBNNOFJGIKLGPPAPCDMBBEHN.Text.Split('\r');
+            queryLines = FMENOPAEHJCMGBNNOFJGIKLGPPAPCDMBBEHN.Text.Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);
             PCONBPJEJFDMMDDFDLEMMIOGBLMBFAMPGJCA.RunWorkerAsync();
         }
 

@@ -79,6 +79,18 @@ namespace FilingQuery.Tests
             Assert.Equal(new object[] { "a.com", "new.com" }, Column(1));
         }
 
+        // Lines typed with Mono's line ends (\n alone) import one entry each, in 导入's window and in 批量导入域名.
+        [Fact]
+        public void TypedLinesEndingInLfImportOneEntryEach()
+        {
+            ui.Answering(() => Item(main.mainMenu, "导入").PerformClick(), form => Import(form, null, "example.com\nsample.cn\nzhangsan.net"));
+            Assert.Equal(new object[] { "example.com", "sample.cn", "zhangsan.net" }, Column(1));
+            main.BOBJPNEHNDBKMFCHFKMPPKDLHKLFABHDPCAD.SelectedIndex = 1;
+            Item(main.mainMenu, "导入查询").PerformClick();
+            ui.Answering(() => MainFormQueryTests.Click(main.startButton), form => Import(form, null, "京ICP备10000001号-1\n沪ICP备20000003号"));
+            Assert.Equal(new object[] { "京ICP备10000001号-1", "沪ICP备20000003号" }, Column(2));
+        }
+
         // 备案号列表 chosen in the list box, 开始 → 导入查询 and 开始查询 open 批量导入域名, whose lines fill the
         // licence-number list; the list stays shown and the domain list is untouched.
         [Fact]
@@ -154,6 +166,16 @@ namespace FilingQuery.Tests
             Assert.DoesNotContain("载入备案记录出错", main.LogText);
             var record = (ZENSAFEN.DBPHDBCCDOBEJCJPOHFNAKFLNIJGBAOBPKEK)Assert.Single(main.DGJIMJMJODKOINLHKBEBNNAOCOGKFHCLBOFJ);
             Assert.Equal(("测试网站", 4, 4403), (record.GAGMEMDCLBHOOPPOKGAGGPOIDFCGEFLBOOON, record.EEJCGGAOIAEIDPJMBPIGKONFHPJHPPEMMEBC, record.EMFGMCLMJLCOAPJOMMHHENHGGHDIPIAJNDDB));
+        }
+
+        // 重新载入备案记录 shows its progress on the second 开始查询 and gives the button back once the records are loaded.
+        [Fact]
+        public void ReloadingTheRecordsGivesTheColumn8StartButtonBack()
+        {
+            Execute("INSERT INTO 备案记录(网站名称,网站域名,所在省份,所在城市) VALUES('甲','a.com','11','1101')");
+            Assert.NotEqual(IntPtr.Zero, main.Handle);
+            main.reloadRecordsMenuItem.PerformClick();
+            Assert.Equal(("开始查询", true), (main.queryButton.Text, main.queryButton.Enabled));
         }
 
         // 数据维护 → 备份数据库 makes a backup; 数据库备份管理 lists it, restores it (the list comes back) and
