@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -262,6 +263,20 @@ namespace FilingQuery.Tests
                 Assert.Equal(new[] { "电子商务", "网上商城", "北京市", "北京市辖区", "朝阳区" }, new[] { again.FGBKOFBCCFBLNDAFEPOHBDPDBFOKLLLOINLG.Text,
                     again.IDDJPFFLHNJHBMIONICGCEHGLPLKJGEHECAH.Text, again.EKFFCGINMDONLGHJKDPPGKAKPDFANEEJIIDJ.Text,
                     again.PKKEIOANJFDFMLJOCGDOJABNLBINGOMLEHII.Text, again.ILKCKLBCNAKHIDDGKGMJIPEGNFONHJHNACOH.Text });
+            }
+        }
+
+        // A list left on its first entry loads nothing below it: a category with the second level on its first entry
+        // leaves the third level, a province with 请选择城市 the districts.
+        [Fact]
+        public void AListLeftOnItsFirstEntryLoadsNothingBelowIt()
+        {
+            using (var d = Open())
+            {
+                Choose(d, d.FGBKOFBCCFBLNDAFEPOHBDPDBFOKLLLOINLG, 2);
+                Choose(d, d.EKFFCGINMDONLGHJKDPPGKAKPDFANEEJIIDJ, 1);
+                Assert.DoesNotContain("电子商务", d.GLCHNINCELMPDPDMOBKEFBJOGPAGIOIKAHGI.Items.Cast<object>());
+                Assert.DoesNotContain("北京市", d.ILKCKLBCNAKHIDDGKGMJIPEGNFONHJHNACOH.Items.Cast<object>());
             }
         }
 
