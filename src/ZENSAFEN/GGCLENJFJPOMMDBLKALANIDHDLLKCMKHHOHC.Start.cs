@@ -321,7 +321,8 @@ namespace ZENSAFEN
 
         public void LoadColumnSettings()
         {
-            resultGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            // no widths are saved: the columns keep their width, which only the user changes
+            resultGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
         }
 
         public void PrepareQueue()

@@ -142,14 +142,18 @@ namespace FilingQuery.Tests
             Assert.Equal(3, main.OFFAFCKFCPOKOEMFLEEECCOBAEFDPOABEOKB);
         }
 
-        // With 列宽过窄时提示隐藏 ticked, narrowing a column asks once whether to hide it, and hides it.
+        // With 列宽过窄时提示隐藏 ticked, a reload, a new value and a widened column ask nothing; narrowing a column
+        // asks once whether to hide it, and hides it.
         [Fact]
-        public void NarrowingAColumnAsksOnceAndHidesIt()
+        public void OnlyNarrowingAColumnAsksOnceAndHidesIt()
         {
             main.LoadColumnSettings();
             main.columnPromptMenuItem.PerformClick();
             List<string> seen = ui.Answering(() =>
             {
+                main.refreshButton.PerformClick();
+                main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Rows[0].Cells[5].Value = "一个名字很长很长的网站";
+                main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Columns[4].Width += 80;
                 main.HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Columns[3].Width = 5;
                 for (int i = 0; i < 20; i++) Application.DoEvents();
             });

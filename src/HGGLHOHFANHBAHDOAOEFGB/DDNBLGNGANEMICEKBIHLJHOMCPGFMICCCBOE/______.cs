@@ -169,7 +169,8 @@ namespace ZENSAFEN
             {
                 return;
             }
-            if (GetColumnIndex(GetColumn(e)) < 8)
+            // only a column narrowed below the width that hiding gives back asks
+            if (GetColumnIndex(GetColumn(e)) < 8 && GetColumn(e).Width < 100)
             {
                 // one question at a time: the widths that change while it is asked, and the reload after it, ask nothing
                 HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.ColumnWidthChanged -= OnResultColumnChanged;
