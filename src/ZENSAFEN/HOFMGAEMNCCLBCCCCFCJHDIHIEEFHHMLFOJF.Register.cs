@@ -7,7 +7,7 @@ namespace ZENSAFEN
     // The batch-registration form's run, which no piece held: its start, stop, load and clear buttons and the
     // worker that submits the main form's filing records (备案记录, loaded by LoadProgressRecords) one by one through
     // the query engine's submit (MNLIO….HNAGOH…), from the first row given. A record that has a submit result
-    // already is left out, as the loader leaves its 单位性质 out; the result goes to the record and the log.
+    // already is left out, as the loader leaves its 单位性质 out; the result goes to the record, its 提交结果 and the log.
     public partial class HOFMGAEMNCCLBCCCCFCJHDIHIEEFHHMLFOJF
     {
         private void RegisterButton_Click(object sender, EventArgs e)
@@ -91,6 +91,7 @@ namespace ZENSAFEN
                     message += " " + LMENPMINAJJJOMLEIELJBBMDDBAMLPJPBPCJ.JPCPBBGBLDKFDOJBGFKJIIJFOADFMEFPPJMN + " " + LMENPMINAJJJOMLEIELJBBMDDBAMLPJPBPCJ.DKMIHAHPDBBKJIJKMNNNNDBNBAFHMFHBHAHA + " " + LMENPMINAJJJOMLEIELJBBMDDBAMLPJPBPCJ.JIDJJOCNPFOJLNAOCBGHCKMDOBLCAKFMFKLD;
                 }
                 record.MNJOCEEMHMGIKGFEKDNKPPIMLMNPMNDJOCIK = message;
+                new System.Data.OleDb.OleDbCommand("UPDATE 备案记录 SET 提交结果='" + message.Replace("'", "''") + "' WHERE id=" + record.NFLCELBLIFCAEFCMKLMFELGEACOGBMBPIPNJ, GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.EAGEGNPENDJJJMMFAOLPEHNIBCHGGJMPCNEG).ExecuteNonQuery();
                 IAMDOPHMDAIFKENALICHPBCBNFDMFHFGEJEA("第" + (i + 1) + "行 " + record.PGJEEAICPHCIGGDDDJFOFFELLGCENDHHDLLF + "：" + message);
             }
         }

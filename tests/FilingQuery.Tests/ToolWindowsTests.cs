@@ -143,7 +143,7 @@ namespace FilingQuery.Tests
 
         // Batch registration (mode 2, chosen at start): the window its menu item shows loads the filing records of the current list
         // and submits each one that has no result yet through the vendor server's submit, from the first row given;
-        // the server refuses a filed domain; each answer is logged and kept on its record. Its result viewer (the
+        // the server refuses a filed domain; each answer is logged and stored with its record. Its result viewer (the
         // small browser) opens at the filing site.
         [Fact]
         public void BatchRegistrationSubmitsTheLoadedRecordsWithoutAResult()
@@ -173,6 +173,12 @@ namespace FilingQuery.Tests
                 Assert.DoesNotContain(log, l => l.Contains("old-site.cn"));
                 Assert.EndsWith("注册完成", log.Last());
                 Assert.StartsWith("提交成功 SL", ((DBPHDBCCDOBEJCJPOHFNAKFLNIJGBAOBPKEK)main.DGJIMJMJODKOINLHKBEBNNAOCOGKFHCLBOFJ[0]).MNJOCEEMHMGIKGFEKDNKPPIMLMNPMNDJOCIK);
+
+                // the answer is stored with its record: loaded again, the record is not submitted again
+                Field<Button>(form, "FKFHAGMLIFDIMENIGFCAEBCCEHIAJIDHIGII").PerformClick();
+                start.PerformClick();
+                WaitFor(() => !worker.IsBusy && start.Enabled);
+                Assert.Single(Field<ListBox>(form, "PHBOJIOBCLKOABLHEENAPAAGCKBNOEHBIBIP").Items.Cast<string>(), l => l.Contains("new-site.cn"));
 
                 // the result viewer opens at the filing site
                 Field<Button>(form, "CGDHIGBOBMHNHLGIHLKBHAGICEGPFKLEEJJP").PerformClick();
