@@ -346,6 +346,8 @@ namespace ZENSAFEN
 		internal static void ExitThread()
 		{
 			Application.ExitThread();
+			// under Mono the dialog's modal loop takes that quit for itself; Application.Run needs one of its own
+			Application.ExitThread();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using ZENSAFEN;
@@ -15,9 +16,10 @@ namespace FilingQuery.Tests
         }
 
         // The licence agreement records the user's answer in the program's INI file and on the main form:
-        // agree writes 1 and sets the agreed flag, exit writes 0 and sets the exit flag.
+        // agree writes 1 and sets the agreed flag; exit, from 选项 → 使用协议 while the program runs, writes 0, sets the
+        // exit flag and ends the program (Application.Run returns).
         [Fact]
-        public void TheAgreementRecordsAgreeAndExit()
+        public void TheAgreementRecordsAgreeAndExitEndsTheProgram()
         {
             string folder = GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.CFJDKCPPDADBNOLDDKPEDMMOGLANLCHPAKMD;
             string temp = Path.Combine(Path.GetTempPath(), "agreement-" + Guid.NewGuid().ToString("N"));
@@ -31,7 +33,28 @@ namespace FilingQuery.Tests
                     Click(new LNHGLFAINFCGHEEBDMAGFGDHIKHHDBKOKHPE(), "agreeButton");
                     Assert.True(main.LAFKNCPGBFBGKABDELIKJDIAACMCKKKAGCKK);
                     Assert.Equal("1", ini.HLHKJGPGGEECBJONKGIDCOHFPKPNJEAFCLCM("Setting", "AgreeLicense"));
-                    Click(new LNHGLFAINFCGHEEBDMAGFGDHIKHHDBKOKHPE(), "exitButton");
+                    bool ended = true;
+                    var watchdog = new Timer { Interval = 15000 };
+                    watchdog.Tick += (s, e) => { ended = false; watchdog.Stop(); Application.ExitThread(); };
+                    var user = new Timer { Interval = 200 };
+                    user.Tick += (s, e) =>
+                    {
+                        LNHGLFAINFCGHEEBDMAGFGDHIKHHDBKOKHPE form = Application.OpenForms.OfType<LNHGLFAINFCGHEEBDMAGFGDHIKHHDBKOKHPE>().FirstOrDefault(f => f.Visible);
+                        if (form != null)
+                        {
+                            user.Stop();
+                            Field(form, "exitButton").PerformClick();
+                        }
+                    };
+                    var opener = new Timer { Interval = 200 };
+                    opener.Tick += (s, e) => { opener.Stop(); user.Start(); MainFormUiTests.Item(main.mainMenu, "使用协议").PerformClick(); };
+                    watchdog.Start();
+                    opener.Start();
+                    Application.Run(new ApplicationContext());
+                    watchdog.Dispose();
+                    user.Dispose();
+                    opener.Dispose();
+                    Assert.True(ended);
                     Assert.False(main.LAFKNCPGBFBGKABDELIKJDIAACMCKKKAGCKK);
                     Assert.True(main.KCLCMJNKDHLNPBMHOCNIMIKBPLBIKGHACMOM);
                     Assert.Equal("0", ini.HLHKJGPGGEECBJONKGIDCOHFPKPNJEAFCLCM("Setting", "AgreeLicense"));
@@ -46,8 +69,10 @@ namespace FilingQuery.Tests
         static void Click(Form form, string button)
         {
             form.Show();
-            ((Button)typeof(LNHGLFAINFCGHEEBDMAGFGDHIKHHDBKOKHPE).GetField(button, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).PerformClick();
+            Field(form, button).PerformClick();
             form.Dispose();
         }
+
+        static Button Field(Form form, string button) => (Button)typeof(LNHGLFAINFCGHEEBDMAGFGDHIKHHDBKOKHPE).GetField(button, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
     }
 }
