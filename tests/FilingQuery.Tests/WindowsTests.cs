@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using ZENSAFEN;
@@ -36,23 +35,16 @@ namespace FilingQuery.Tests
                     bool ended = true;
                     var watchdog = new Timer { Interval = 15000 };
                     watchdog.Tick += (s, e) => { ended = false; watchdog.Stop(); Application.ExitThread(); };
-                    var user = new Timer { Interval = 200 };
-                    user.Tick += (s, e) =>
-                    {
-                        LNHGLFAINFCGHEEBDMAGFGDHIKHHDBKOKHPE form = Application.OpenForms.OfType<LNHGLFAINFCGHEEBDMAGFGDHIKHHDBKOKHPE>().FirstOrDefault(f => f.Visible);
-                        if (form != null)
-                        {
-                            user.Stop();
-                            Field(form, "exitButton").PerformClick();
-                        }
-                    };
                     var opener = new Timer { Interval = 200 };
-                    opener.Tick += (s, e) => { opener.Stop(); user.Start(); MainFormUiTests.Item(main.mainMenu, "使用协议").PerformClick(); };
+                    opener.Tick += (s, e) =>
+                    {
+                        opener.Stop();
+                        MainFormUiTests.Answering(main, () => MainFormUiTests.Item(main.mainMenu, "使用协议").PerformClick(), form => { Field(form, "exitButton").PerformClick(); return true; });
+                    };
                     watchdog.Start();
                     opener.Start();
                     Application.Run(new ApplicationContext());
                     watchdog.Dispose();
-                    user.Dispose();
                     opener.Dispose();
                     Assert.True(ended);
                     Assert.False(main.LAFKNCPGBFBGKABDELIKJDIAACMCKKKAGCKK);
