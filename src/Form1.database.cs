@@ -103,9 +103,12 @@ namespace Utilities
     {
         private static readonly string[] SecondLevels = { "com", "net", "org", "gov", "edu", "ac" };
 
-        // the registered domain of a host name: its last two labels, or three under a second level such as com.cn
+        // the registered domain of a host name (an address's, without its scheme and page): its last two labels, or
+        // three under a second level such as com.cn
         public static string GetMainDomain(string host)
         {
+            int scheme = host.IndexOf("://");
+            host = host.Substring(scheme < 0 ? 0 : scheme + 3).Split('/')[0];
             string[] labels = host.ToLowerInvariant().Split('.');
             int count = labels.Length >= 3 && labels[labels.Length - 1].Length == 2 && Array.IndexOf(SecondLevels, labels[labels.Length - 2]) >= 0 ? 3 : 2;
             if (labels.Length <= count)

@@ -42,7 +42,7 @@ namespace FilingQuery.Tests
         }
 
         // the import window, as a user fills it: the text (typed, or the file chosen in 打开文件's dialog), 跳过已存在
-        // ticked, 开始导入; the question at the end is answered with Cancel (no further import), which closes it
+        // (and 只导入主域名, where the window has it) ticked, 开始导入; the question at the end is answered with Cancel (no further import), which closes it
         private static bool Import(Form form, string file, string typed)
         {
             if (form.GetType().FullName.Contains("CommonDialog"))
@@ -62,6 +62,7 @@ namespace FilingQuery.Tests
                 if (typed == null) Child<Button>(form, "打开文件").PerformClick();
                 else All(form).OfType<TextBox>().First().Text = typed;
                 Child<CheckBox>(form, "跳过已存在").Checked = true;
+                foreach (CheckBox box in All(form).OfType<CheckBox>().Where(c => c.Text == "只导入主域名")) box.Checked = true;
                 Child<Button>(form, "开始导入").PerformClick();
             });
             return true;
@@ -92,7 +93,8 @@ namespace FilingQuery.Tests
         }
 
         // 备案号列表 chosen in the list box, 开始 → 导入查询 and 开始查询 open 批量导入域名, whose lines fill the
-        // licence-number list; the list stays shown and the domain list is untouched.
+        // licence-number list; the list stays shown and the domain list is untouched. Back on 域名列表, an address
+        // with a page imports as its main domain.
         [Fact]
         public void TheImportModeFillsTheLicenceNumberListChosenInTheListBox()
         {
@@ -106,6 +108,8 @@ namespace FilingQuery.Tests
             main.JCFGFODMNIHFDDANBNEEIPPPNPJPHFICBCCH.PerformClick();
             Assert.Empty(Column(1));
             Assert.Equal("域名列表", main.BOBJPNEHNDBKMFCHFKMPPKDLHKLFABHDPCAD.Text);
+            ui.Answering(() => MainFormQueryTests.Click(main.startButton), form => Import(form, null, "http://www.sample.cn/about.html"));
+            Assert.Equal(new object[] { "sample.cn" }, Column(1));
         }
 
         // While a query runs the list box can't switch the list: it shows the list still shown.
