@@ -17,8 +17,8 @@ namespace ZENSAFEN
 			{
 				'/',
 				' '
-			}).ToLower();
-			if (!address.StartsWith(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(10576)) && !address.StartsWith(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(55382)))
+			});
+			if (!address.StartsWith(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(10576), StringComparison.OrdinalIgnoreCase) && !address.StartsWith(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(55382), StringComparison.OrdinalIgnoreCase))
 			{
 				address = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(10576) + address;
 			}
@@ -53,11 +53,13 @@ namespace ZENSAFEN
 			string result = null;
 			try
 			{
-				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-				StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream(), encoding);
-				result = streamReader.ReadToEnd();
-				streamReader.Close();
-				httpWebResponse.Close();
+				using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
+				using (StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream(), encoding))
+				{
+					result = streamReader.ReadToEnd();
+					streamReader.Close();
+					httpWebResponse.Close();
+				}
 			}
 			catch
 			{
