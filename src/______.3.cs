@@ -32,7 +32,7 @@ namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING
                 {
                     return;
                 }
-                int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+                int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     DWebBrowserEvents2_SinkHelper helper = (DWebBrowserEvents2_SinkHelper)HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN[index];
@@ -78,7 +78,7 @@ namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING
                 {
                     return;
                 }
-                int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+                int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     DWebBrowserEvents2_SinkHelper helper = (DWebBrowserEvents2_SinkHelper)HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN[index];
@@ -124,7 +124,7 @@ namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING
                 {
                     return;
                 }
-                int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+                int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     DWebBrowserEvents2_SinkHelper helper = (DWebBrowserEvents2_SinkHelper)HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN[index];
@@ -170,7 +170,7 @@ namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING
                 {
                     return;
                 }
-                int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+                int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     DWebBrowserEvents2_SinkHelper helper = (DWebBrowserEvents2_SinkHelper)HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN[index];

@@ -12,7 +12,7 @@ internal sealed partial class HGDKGGACDHNDFGACEAKNKMOKBIPHPNCKPPIJ : GNGKOBPJBFC
                 Monitor.Enter(this);
                 try
                 {
-                    int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+                    int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
                     for (int i = 0; i < count; i++)
                     {
                         MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC sink = (MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC)HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN[i];
@@ -63,7 +63,7 @@ internal sealed partial class HGDKGGACDHNDFGACEAKNKMOKBIPHPNCKPPIJ : GNGKOBPJBFC
                 Monitor.Enter(this);
                 try
                 {
-                    int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+                    int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
                     for (int i = 0; i < count; i++)
                     {
                         MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC sink = (MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC)HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN[i];
@@ -114,7 +114,7 @@ internal sealed partial class HGDKGGACDHNDFGACEAKNKMOKBIPHPNCKPPIJ : GNGKOBPJBFC
                 Monitor.Enter(this);
                 try
                 {
-                    int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+                    int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
                     for (int i = 0; i < count; i++)
                     {
                         MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC sink = (MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC)HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN[i];
@@ -165,7 +165,7 @@ internal sealed partial class HGDKGGACDHNDFGACEAKNKMOKBIPHPNCKPPIJ : GNGKOBPJBFC
                 Monitor.Enter(this);
                 try
                 {
-                    int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+                    int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
                     for (int i = 0; i < count; i++)
                     {
                         MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC sink = (MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC)HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN[i];
@@ -216,7 +216,7 @@ internal sealed partial class HGDKGGACDHNDFGACEAKNKMOKBIPHPNCKPPIJ : GNGKOBPJBFC
                 Monitor.Enter(this);
                 try
                 {
-                    int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+                    int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
                     for (int i = 0; i < count; i++)
                     {
                         MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC sink = (MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC)HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN[i];

@@ -12,7 +12,7 @@ namespace AOBLGEADMPMDPICJCBDBFFOECGFKNMCGCNOC
             Monitor.Enter(this);
             try
             {
-                int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+                int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC sink = (MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC)HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN[index];
@@ -65,7 +65,7 @@ namespace AOBLGEADMPMDPICJCBDBFFOECGFKNMCGCNOC
             Monitor.Enter(this);
             try
             {
-                int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+                int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC sink = (MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC)HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN[index];
@@ -118,7 +118,7 @@ namespace AOBLGEADMPMDPICJCBDBFFOECGFKNMCGCNOC
             Monitor.Enter(this);
             try
             {
-                int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+                int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
                 for (int index = 0; index < count; index++)
                 {
                     MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC sink = (MKDNHKEMGAJHEJCHLHMMINPMJCACKILMHKIC)HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN[index];

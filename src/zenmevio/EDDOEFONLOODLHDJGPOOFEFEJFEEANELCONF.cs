@@ -14,7 +14,7 @@ namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING
 			{
 				if (HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN == null)
 					return;
-				int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+				int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
 				int index = 0;
 				if (0 >= count)
 					return;
@@ -72,7 +72,7 @@ namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING
 			{
 				if (HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN == null)
 					return;
-				int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+				int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
 				int index = 0;
 				if (0 >= count)
 					return;
@@ -130,7 +130,7 @@ namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING
 			{
 				if (HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN == null)
 					return;
-				int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+				int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
 				int index = 0;
 				if (0 >= count)
 					return;
@@ -188,7 +188,7 @@ namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING
 			{
 				if (HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN == null)
 					return;
-				int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+				int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
 				int index = 0;
 				if (0 >= count)
 					return;
@@ -246,7 +246,7 @@ namespace IJOLLPOCKNNEEMFLPLECMICIDEMFHANKKING
 			{
 				if (HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN == null)
 					return;
-				int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN.Count;
+				int count = HFJIEKMFICKLKLFPBFJJDLFOMGMBPNCFLCMN?.Count ?? 0;
 				int index = 0;
 				if (0 >= count)
 					return;
