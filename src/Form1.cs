@@ -215,10 +215,14 @@ namespace 备案批量查询
 			MainForm.Instance.RefreshList();
 			this.buttonStart.Enabled = true;
 			this.buttonStart.Text = StringTable.Get(17346);
-			this.labelStatus.Text = StringTable.Get(18042);
+			this.labelStatus.Text = e.Error != null ? e.Error.Message : StringTable.Get(18042);
 			this.textBoxDomains.Enabled = true;
 			this.buttonOpen.Enabled = true;
 			this.buttonTools.Enabled = true;
+			if (e.Error != null)
+			{
+				return;
+			}
 			if (MessageBox.Show(StringTable.Get(18076), StringTable.Get(18108), MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
 			{
 				this.Close();
@@ -324,13 +328,16 @@ namespace 备案批量查询
 			string filePath = MainForm.DataDirectory + StringTable.Get(19092) + this.selectedDate + StringTable.Get(19108);
 			string url = StringTable.Get(19120) + this.selectedDate + StringTable.Get(19108);
 			float progress = 0f;
+			HttpWebResponse response = null;
+			Stream responseStream = null;
+			Stream fileStream = null;
 			try
 			{
 				HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
-				HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+				response = (HttpWebResponse)request.GetResponse();
 				long totalLength = response.ContentLength;
-				Stream responseStream = response.GetResponseStream();
-				Stream fileStream = new FileStream(filePath, FileMode.Create);
+				responseStream = response.GetResponseStream();
+				fileStream = new FileStream(filePath, FileMode.Create);
 				long received = 0L;
 				byte[] buffer = new byte[1024];
 				int read = responseStream.Read(buffer, 0, buffer.Length);
@@ -360,6 +367,22 @@ namespace 备案批量查询
 			catch (Exception ex)
 			{
 				this.ShowStatus(StringTable.Get(19230) + ex.Message);
+				throw;
+			}
+			finally
+			{
+				if (fileStream != null)
+				{
+					fileStream.Close();
+				}
+				if (responseStream != null)
+				{
+					responseStream.Close();
+				}
+				if (response != null)
+				{
+					response.Close();
+				}
 			}
 		}
 
@@ -368,6 +391,10 @@ namespace 备案批量查询
 			if (this.downloadCancelled)
 			{
 				this.labelStatus.Text = StringTable.Get(19244);
+			}
+			else if (e.Error != null)
+			{
+				this.labelStatus.Text = StringTable.Get(19230) + e.Error.Message;
 			}
 			else
 			{
