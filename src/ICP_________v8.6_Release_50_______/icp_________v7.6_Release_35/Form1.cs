@@ -115,6 +115,7 @@ namespace ZENSAFEN
 				regionWorker.RunWorkerAsync();
 				return;
 			}
+			selectedCityCode = StringTable.Default.Get(2984);
 			districtCodes.Clear();
 			districtNames.Clear();
 			districtComboBox.Items.Clear();
