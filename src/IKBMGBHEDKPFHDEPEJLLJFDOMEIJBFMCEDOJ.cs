@@ -125,7 +125,7 @@ namespace IcpBatchQuery
       {
         name = matches[i].Groups[HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(10294)].Value.Trim();
         value = matches[i].Groups[HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(10308)].Value.Trim();
-        regex = new Regex(name + HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(10324), RegexOptions.IgnoreCase | RegexOptions.Compiled | RegexOptions.Singleline);
+        regex = new Regex(Regex.Escape(name) + HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(10324), RegexOptions.IgnoreCase | RegexOptions.Compiled | RegexOptions.Singleline);
         match = regex.Match(this.cookie);
         if (match.Success)
         {
@@ -306,7 +306,7 @@ namespace IcpBatchQuery
         error = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(10636);
         return false;
       }
-      string directory = path.Remove(path.LastIndexOfAny(new char[] { '\\', '/' }));
+      string directory = Path.GetDirectoryName(Path.GetFullPath(path));
       if (!Directory.Exists(directory))
       {
         Directory.CreateDirectory(directory);
@@ -363,28 +363,32 @@ namespace IcpBatchQuery
                 break;
               }
             }
-            Stream fileStream = new FileStream(path, FileMode.Create);
-            buffer = new byte[1];
-            while ((received = socket.Receive(buffer, buffer.Length, SocketFlags.None)) > 0)
+            using (Stream fileStream = new FileStream(path, FileMode.Create))
             {
-              if (buffer[0] == 255)
+              buffer = new byte[1];
+              while ((received = socket.Receive(buffer, buffer.Length, SocketFlags.None)) > 0)
+              {
+                if (buffer[0] == 255)
+                {
+                  fileStream.Write(buffer, 0, received);
+                  break;
+                }
+              }
+              buffer = new byte[1024];
+              while ((received = socket.Receive(buffer, buffer.Length, SocketFlags.None)) > 0)
               {
                 fileStream.Write(buffer, 0, received);
-                break;
               }
+              fileStream.Close();
+              fileStream.Dispose();
             }
-            buffer = new byte[1024];
-            while ((received = socket.Receive(buffer, buffer.Length, SocketFlags.None)) > 0)
-            {
-              fileStream.Write(buffer, 0, received);
-            }
-            fileStream.Close();
-            fileStream.Dispose();
           }
           socket.Close();
         }
-        catch
+        catch (Exception ex)
         {
+          error = ex.Message;
+          return false;
         }
       }
       finally
@@ -476,7 +480,11 @@ namespace IcpBatchQuery
             {
               stream.Write(buffer, 0, received);
             }
-            image = new Bitmap(stream);
+            stream.Position = 0L;
+            using (Bitmap decoded = new Bitmap(stream))
+            {
+              image = new Bitmap(decoded);
+            }
             stream.Close();
             stream.Dispose();
           }
@@ -580,8 +588,10 @@ namespace IcpBatchQuery
           }
           socket.Close();
         }
-        catch
+        catch (Exception ex)
         {
+          error = ex.Message;
+          data = null;
         }
       }
       finally
@@ -611,7 +621,7 @@ namespace IcpBatchQuery
         error = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(10636);
         return false;
       }
-      string directory = path.Remove(path.LastIndexOfAny(new char[] { '\\', '/' }));
+      string directory = Path.GetDirectoryName(Path.GetFullPath(path));
       if (!Directory.Exists(directory))
       {
         Directory.CreateDirectory(directory);
@@ -628,8 +638,10 @@ namespace IcpBatchQuery
       {
         webClient.DownloadFile(url, path);
       }
-      catch
+      catch (Exception ex)
       {
+        error = ex.Message;
+        webClient.Dispose();
         return false;
       }
       webClient.Dispose();
@@ -642,13 +654,12 @@ namespace IcpBatchQuery
       {
         if (GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG.JDLIMOIBFMHHLNONKMPLGAPPNIMAFKLODJBL)
         {
-          this.DownloadFileRaw(url, path, out error);
+          return this.DownloadFileRaw(url, path, out error);
         }
         else
         {
-          this.DownloadFileWeb(url, path, out error);
+          return this.DownloadFileWeb(url, path, out error);
         }
-        return true;
       }
       catch (Exception ex)
       {
