@@ -73,9 +73,10 @@ namespace ZENSAFEN
             progressForm.GHCHFBLKMOCJCIJMDDJAMAMPAFFDJONMFFJK.Value = 0;
             progressForm.LLFPDDPGPMMOAGHKPPNOOFPMOMNCBJCFIHFC.Text = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(77734);
             Application.DoEvents();
+            StreamWriter streamWriter = null;
             try
             {
-                StreamWriter streamWriter = new StreamWriter(fileName, false, (Encoding)cdo());
+                streamWriter = new StreamWriter(fileName, false, (Encoding)cdo());
                 streamWriter.Write(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(77794));
                 streamWriter.Write(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(77810));
                 streamWriter.Write(string.Concat(new string[]
@@ -116,7 +117,7 @@ namespace ZENSAFEN
                         if (HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Columns[columnIndex].Visible)
                         {
                             streamWriter.Write(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(78926));
-                            streamWriter.Write(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Rows[rowIndex].Cells[columnIndex].Value.ToString());
+                            streamWriter.Write(Convert.ToString(HINHNNFBIAOKPHMEOLGFMGBPDKEKBDHKLGOO.Rows[rowIndex].Cells[columnIndex].Value));
                             streamWriter.Write(HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(78938));
                         }
                     }
@@ -141,7 +142,12 @@ namespace ZENSAFEN
             {
                 throw;
             }
-            progressForm.Close();
+            finally
+            {
+                if (streamWriter != null)
+                    streamWriter.Dispose();
+                progressForm.Close();
+            }
         }
     }
 }
