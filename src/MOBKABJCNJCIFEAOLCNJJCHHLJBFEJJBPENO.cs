@@ -34,6 +34,8 @@ namespace IcpBatchQuery
 
             public string sRemark;
 
+            public bool bResult;
+
             [MethodImpl(MethodImplOptions.NoInlining)]
             public SubmitWorker()
             {
@@ -43,7 +45,7 @@ namespace IcpBatchQuery
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void Run()
             {
-                IcpApi.SendRecord(this.sICPNum, this.sHardwareID, this.sRemark);
+                this.bResult = IcpApi.SendRecord(this.sICPNum, this.sHardwareID, this.sRemark);
             }
         }
 
@@ -133,11 +135,11 @@ namespace IcpBatchQuery
             worker.sRemark = remark;
             Thread thread = new Thread(new ThreadStart(worker.Run));
             thread.Start();
-            while (thread.ThreadState == ThreadState.Running)
+            while (thread.IsAlive)
             {
                 Application.DoEvents();
             }
-            return true;
+            return worker.bResult;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -203,7 +205,9 @@ namespace IcpBatchQuery
             body = body.Replace(StringTable.Get(63630), record.AuditDate);
             body = body.Replace(StringTable.Get(63652), record.UnitName);
             body = body.Replace(StringTable.Get(63674), record.LicenseNumber);
-            return http.PostHtml(ServerUrl + StringTable.Get(63692), body, StringTable.Get(5678), StringTable.Get(5678), out error);
+            string result = http.PostHtml(ServerUrl + StringTable.Get(63692), body, StringTable.Get(5678), StringTable.Get(5678), out error);
+            http.Dispose();
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
