@@ -17,15 +17,19 @@ namespace SELVITIX
 				byte[] keyBytes = (byte[])DesCryptoHelper.GetBytes(DesCryptoHelper.GetEncoding(), DesCryptoHelper.Substring(key, 0, 8));
 				byte[] rgbIV = DesCryptoHelper.initializationVector;
 				byte[] inputBytes = (byte[])DesCryptoHelper.GetBytes(DesCryptoHelper.GetEncoding(), text);
-				DESCryptoServiceProvider desCryptoServiceProvider = new DESCryptoServiceProvider();
-				MemoryStream memoryStream = new MemoryStream();
-				CryptoStream cryptoStream = new CryptoStream(memoryStream, (ICryptoTransform)DesCryptoHelper.CreateEncryptor(desCryptoServiceProvider, keyBytes, rgbIV), CryptoStreamMode.Write);
-				DesCryptoHelper.Write(cryptoStream, inputBytes, 0, inputBytes.Length);
-				DesCryptoHelper.FlushFinalBlock(cryptoStream);
-				return (string)DesCryptoHelper.ToBase64(DesCryptoHelper.ToArray(memoryStream));
+				using (DESCryptoServiceProvider desCryptoServiceProvider = new DESCryptoServiceProvider())
+				using (MemoryStream memoryStream = new MemoryStream())
+				using (ICryptoTransform transform = (ICryptoTransform)DesCryptoHelper.CreateEncryptor(desCryptoServiceProvider, keyBytes, rgbIV))
+				using (CryptoStream cryptoStream = new CryptoStream(memoryStream, transform, CryptoStreamMode.Write))
+				{
+					DesCryptoHelper.Write(cryptoStream, inputBytes, 0, inputBytes.Length);
+					DesCryptoHelper.FlushFinalBlock(cryptoStream);
+					return (string)DesCryptoHelper.ToBase64(DesCryptoHelper.ToArray(memoryStream));
+				}
 			}
 			catch
 			{
+				throw;
 			}
 			return text;
 		}
@@ -34,15 +38,18 @@ namespace SELVITIX
 		{
 			try
 			{
-				byte[] keyBytes = (byte[])DesCryptoHelper.GetBytes(DesCryptoHelper.GetEncoding(), key);
+				byte[] keyBytes = (byte[])DesCryptoHelper.GetBytes(DesCryptoHelper.GetEncoding(), DesCryptoHelper.Substring(key, 0, 8));
 				byte[] rgbIV = DesCryptoHelper.initializationVector;
 				byte[] inputBytes = (byte[])DesCryptoHelper.FromBase64(text);
-				DESCryptoServiceProvider desCryptoServiceProvider = new DESCryptoServiceProvider();
-				MemoryStream memoryStream = new MemoryStream();
-				CryptoStream cryptoStream = new CryptoStream(memoryStream, (ICryptoTransform)DesCryptoHelper.CreateDecryptor(desCryptoServiceProvider, keyBytes, rgbIV), CryptoStreamMode.Write);
-				DesCryptoHelper.Write(cryptoStream, inputBytes, 0, inputBytes.Length);
-				DesCryptoHelper.FlushFinalBlock(cryptoStream);
-				return (string)DesCryptoHelper.GetString(DesCryptoHelper.GetEncoding(), DesCryptoHelper.ToArray(memoryStream));
+				using (DESCryptoServiceProvider desCryptoServiceProvider = new DESCryptoServiceProvider())
+				using (MemoryStream memoryStream = new MemoryStream())
+				using (ICryptoTransform transform = (ICryptoTransform)DesCryptoHelper.CreateDecryptor(desCryptoServiceProvider, keyBytes, rgbIV))
+				using (CryptoStream cryptoStream = new CryptoStream(memoryStream, transform, CryptoStreamMode.Write))
+				{
+					DesCryptoHelper.Write(cryptoStream, inputBytes, 0, inputBytes.Length);
+					DesCryptoHelper.FlushFinalBlock(cryptoStream);
+					return (string)DesCryptoHelper.GetString(DesCryptoHelper.GetEncoding(), DesCryptoHelper.ToArray(memoryStream));
+				}
 			}
 			catch
 			{
