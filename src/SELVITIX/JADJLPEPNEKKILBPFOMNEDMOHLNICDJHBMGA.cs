@@ -91,10 +91,13 @@ namespace SELVITIX
         {
             try
             {
-                var stream = this.OpenRead(URL);
-                var result = new System.Drawing.Bitmap(stream);
-                errorStr = string.Empty;
-                return result;
+                using (var stream = this.OpenRead(URL))
+                using (var loaded = new System.Drawing.Bitmap(stream))
+                {
+                    var result = new System.Drawing.Bitmap(loaded);
+                    errorStr = string.Empty;
+                    return result;
+                }
             }
             catch (System.Net.WebException ex)
             {
