@@ -186,6 +186,16 @@ namespace FilingQuery.Tests
             string record = WhoisLookup.Query("example.com");
             Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(record, "Registrant Organization: 北京示例科技有限公司").Count);
             Assert.StartsWith("No match for \"UNKNOWN.ORG\".", WhoisLookup.Query("unknown.org"));
+            int port = OutsideSites.Port;
+            OutsideSites.Port = 1;
+            try
+            {
+                Assert.Equal("无法连接whois服务器", WhoisLookup.Query("example.com"));
+            }
+            finally
+            {
+                OutsideSites.Port = port;
+            }
         }
         [Fact]
         public void ServerQueryPageTravelsEncryptedAndPages()

@@ -33,6 +33,7 @@ namespace ZENSAFEN
             var Proc = new System.Diagnostics.Process();
             Proc.StartInfo = psi;
             Proc.Start();
+            var readTask = Proc.StandardOutput.ReadToEndAsync();
             if (GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG.GBFHALCPCICNKKAKBNNEAOFGENCGHHLODAOB != 0)
             {
                 Proc.WaitForExit(GGCLENJFJPOMMDBLKALANIDHDLLKCMKHHOHC.MHFCKHKHALLGKFDGIKMDAAHKJMFLHHGNFFLG.GBFHALCPCICNKKAKBNNEAOFGENCGHHLODAOB);
@@ -46,7 +47,7 @@ namespace ZENSAFEN
                 Proc.Kill();
             }
             var SR = Proc.StandardOutput;
-            string output = SR.ReadToEnd();
+            string output = readTask.Result;
             SR.Close();
             SR.Dispose();
             Proc.Dispose();
@@ -91,6 +92,8 @@ namespace ZENSAFEN
             catch (SocketException)
             {
                 ret = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(27956);
+                Client.Close();
+                return ret;
             }
             try
             {
