@@ -64,6 +64,7 @@ namespace 备案批量查询
 			查询所属单位录入.SetTabIndex(this.cancelButton, 8);
 			查询所属单位录入.SetText(this.cancelButton, StringTable.Default.Get(2896));
 			查询所属单位录入.SetUseVisualStyleBackColor(this.cancelButton, true);
+			this.cancelButton.DialogResult = DialogResult.Cancel;
 			this.okButton.Location = new Point(117, 154);
 			查询所属单位录入.SetName(this.okButton, StringTable.Default.Get(552));
 			查询所属单位录入.SetSize(this.okButton, new Size(56, 32));

@@ -125,13 +125,14 @@ namespace FilingQuery.Tests
         }
 
         // 查询所属单位 (records menu): the unit dialog lists the units of the unit list; the unit chosen is queried
-        // and its filing logged. With no unit to choose, 确定 is refused.
+        // and its filing logged. With no unit to choose, 确定 is refused; 关闭 cancels the dialog.
         [Fact]
         public void TheOwnerUnitDialogQueriesTheUnitChosenAndRefusesNoChoice()
         {
             MainForm main = Open();
             try
             {
+                bool cancelled = false;
                 List<string> seen = MainFormUiTests.Answering(main, () => main.ownerUnitMenuItem.PerformClick(), form =>
                 {
                     if (!(form is 查询所属单位录入)) return false;
@@ -139,11 +140,14 @@ namespace FilingQuery.Tests
                     form.BeginInvoke(new Action(() =>
                     {
                         Click(form, "确定");
+                        Click(form, "关闭");
+                        cancelled = form.DialogResult == DialogResult.Cancel;
                         form.Close();
                     }));
                     return true;
                 });
                 Assert.Contains(seen, s => s.Contains("请选择查询所属单位！"));
+                Assert.True(cancelled);
 
                 MainFormUiTests.Execute("INSERT INTO BeianInfo(主办单位,类型) VALUES('示例公司',2)");
                 MainFormUiTests.Execute("INSERT INTO BeianInfo(主办单位,类型) VALUES('北京示例科技有限公司',2)");
