@@ -141,7 +141,11 @@ namespace ZENSAFEN
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnLoadSetToolTips(object a, EventArgs b)
         {
-            ToolTip toolTip = new ToolTip();
+            if (components == null)
+            {
+                components = new Container();
+            }
+            ToolTip toolTip = new ToolTip(components);
             toolTip.ToolTipTitle = HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(53900);
             toolTip.SetToolTip(pictureBox, HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(57654));
             toolTip.SetToolTip(closeButton, HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(6176));
