@@ -31,7 +31,7 @@ namespace 备案批量查询
         }
         try
         {
-          while (GetThreadState(GetItem((object) this.Threads, index)) == ThreadState.Running)
+          while ((GetThreadState(GetItem((object) this.Threads, index)) & (ThreadState.Stopped | ThreadState.Unstarted | ThreadState.AbortRequested | ThreadState.Aborted)) == 0)
             ((Thread) GetItem((object) this.Threads, index)).Abort();
         }
         catch
@@ -48,7 +48,7 @@ namespace 备案批量查询
       {
         try
         {
-          while (GetThreadState(GetItem((object) this.Threads, index)) == ThreadState.Running)
+          while ((GetThreadState(GetItem((object) this.Threads, index)) & (ThreadState.Stopped | ThreadState.Unstarted | ThreadState.AbortRequested | ThreadState.Aborted)) == 0)
             AbortThread(this.Threads[index]);
         }
         catch
