@@ -115,10 +115,10 @@ namespace ZENSAFEN
                     for (int row = 0; row < resultData.Tables[tableName].Rows.Count; row++)
                     {
                         object[] values = resultData.Tables[tableName].Rows[row].ItemArray;
-                        listResults.Items.Add(values[0].ToString());
+                        ListViewItem addedItem = listResults.Items.Add(values[0].ToString());
                         for (int column = 1; column < resultData.Tables[tableName].Columns.Count; column++)
                         {
-                            ListViewItem.ListViewSubItemCollection subItems = listResults.Items[listResults.Items.Count - 1].SubItems;
+                            ListViewItem.ListViewSubItemCollection subItems = addedItem.SubItems;
                             if (column == 4)
                             {
                                 try
@@ -291,7 +291,11 @@ namespace ZENSAFEN
         {
             string error = "";
             IKBMGBHEDKPFHDEPEJLLJFDOMEIJBFMCEDOJ downloader = new IKBMGBHEDKPFHDEPEJLLJFDOMEIJBFMCEDOJ();
-            downloader.IKNJGAKNIBALNHPNOAPNEGGGOBAAPHEOCNHF(baseUrl + HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(23338) + HttpUtility.UrlEncode(keyword, System.Text.Encoding.GetEncoding(@"GB2312")), resultFile, out error);
+            bool downloaded = downloader.IKNJGAKNIBALNHPNOAPNEGGGOBAAPHEOCNHF(baseUrl + HKNOKIFBAAOEMKNAIDOGGEPMCKMLGBMFPCKG.MHFJBDPHHLHPFNMMIDGEOJBOJJKHALBJKOKP.BINNAHLPPFNKPLKFJJNPCFBGGGOIKJPBMGBM(23338) + HttpUtility.UrlEncode(keyword, System.Text.Encoding.GetEncoding(@"GB2312")), resultFile, out error);
+            if (!downloaded)
+            {
+                e.Result = error;
+            }
             try
             {
                 resultData = new DataSet();
@@ -303,8 +307,12 @@ namespace ZENSAFEN
                     resultData.ReadXml(reader, XmlReadMode.Auto);
                 }
             }
-            catch
+            catch (System.Exception ex)
             {
+                if (downloaded)
+                {
+                    e.Result = ex.Message;
+                }
             }
         }
 
@@ -312,6 +320,10 @@ namespace ZENSAFEN
         {
             labelStatus.Text = @"命令结果：正在查询域名主办单位：";
             ShowResults();
+            if (e.Error == null && e.Result != null)
+            {
+                labelStatus.Text = labelStatus.Text + " " + e.Result;
+            }
         }
 
         protected override void Dispose(bool disposing)
