@@ -71,6 +71,7 @@ namespace 备案批量查询
             {
                 try
                 {
+                    command.Dispose();
                     command = new OleDbCommand(StringTable.Default.Get(101124) + listViewRecords.SelectedItems[i].Text, MainForm.Connection);
                     command.ExecuteScalar();
                 }
@@ -128,6 +129,7 @@ namespace 备案批量查询
                 detailForm.Text = StringTable.Default.Get(101406) + listViewRecords.SelectedItems[0].SubItems[1].Text + StringTable.Default.Get(13338);
                 detailForm.LoadRecord(listViewRecords.SelectedItems[0].Text);
                 detailForm.ShowDialog();
+                detailForm.Dispose();
             }
             catch
             {
@@ -144,6 +146,7 @@ namespace 备案批量查询
             RecordDetailForm detailForm = new RecordDetailForm();
             detailForm.comboBoxCategory.SelectedIndex = comboBoxCategory.SelectedIndex;
             detailForm.ShowDialog();
+            detailForm.Dispose();
         }
 
         private void RecordListForm_FormClosed(object sender, FormClosedEventArgs e)
@@ -159,6 +162,7 @@ namespace 备案批量查询
         private void listViewRecords_ItemChecked(object sender, ItemCheckedEventArgs e)
         {
             OleDbCommand command = new OleDbCommand("", MainForm.Connection);
+            command.Dispose();
             if (!e.Item.Checked)
             {
                 command = new OleDbCommand(StringTable.Default.Get(101222) + e.Item.Text, MainForm.Connection);
@@ -171,8 +175,12 @@ namespace 备案批量查询
             {
                 command.ExecuteScalar();
             }
-            catch
+            catch (Exception ex)
             {
+                listViewRecords.ItemChecked -= listViewRecords_ItemChecked;
+                e.Item.Checked = !e.Item.Checked;
+                listViewRecords.ItemChecked += listViewRecords_ItemChecked;
+                MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             command.Dispose();
         }
