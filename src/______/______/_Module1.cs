@@ -88,7 +88,7 @@ namespace BeianBatchQuery
 		{
 			WebHelper web = new WebHelper();
 			string text = web.GetString(StringTable.Default.Get(105314) + Uri.EscapeDataString(name) + StringTable.Default.Get(35342) + DateTime.Now.ToFileTime().ToString(), "UTF-8");
-			Match match = new Regex("(?i)<amp-img(?:\\s+class=\"img-full\")?\\s+src=\"(.*?)\"", RegexOptions.Compiled).Match(text.ToLower());
+			Match match = new Regex("(?i)<amp-img(?:\\s+class=\"img-full\")?\\s+src=\"(.*?)\"", RegexOptions.Compiled).Match(text);
 			if (!match.Success)
 			{
 				return "请求失败";
