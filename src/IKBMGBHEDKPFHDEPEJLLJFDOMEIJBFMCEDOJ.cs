@@ -379,8 +379,6 @@ namespace IcpBatchQuery
               {
                 fileStream.Write(buffer, 0, received);
               }
-              fileStream.Close();
-              fileStream.Dispose();
             }
           }
           socket.Close();
@@ -641,10 +639,12 @@ namespace IcpBatchQuery
       catch (Exception ex)
       {
         error = ex.Message;
-        webClient.Dispose();
         return false;
       }
-      webClient.Dispose();
+      finally
+      {
+        webClient.Dispose();
+      }
       return true;
     }
 

@@ -57,8 +57,6 @@ namespace ZENSAFEN
 				using (StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream(), encoding))
 				{
 					result = streamReader.ReadToEnd();
-					streamReader.Close();
-					httpWebResponse.Close();
 				}
 			}
 			catch

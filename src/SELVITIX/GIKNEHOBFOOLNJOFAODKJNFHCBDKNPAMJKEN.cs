@@ -12,26 +12,18 @@ namespace SELVITIX
 
 		public static string Encrypt(string text, string key)
 		{
-			try
+			byte[] keyBytes = (byte[])DesCryptoHelper.GetBytes(DesCryptoHelper.GetEncoding(), DesCryptoHelper.Substring(key, 0, 8));
+			byte[] rgbIV = DesCryptoHelper.initializationVector;
+			byte[] inputBytes = (byte[])DesCryptoHelper.GetBytes(DesCryptoHelper.GetEncoding(), text);
+			using (DESCryptoServiceProvider desCryptoServiceProvider = new DESCryptoServiceProvider())
+			using (MemoryStream memoryStream = new MemoryStream())
+			using (ICryptoTransform transform = (ICryptoTransform)DesCryptoHelper.CreateEncryptor(desCryptoServiceProvider, keyBytes, rgbIV))
+			using (CryptoStream cryptoStream = new CryptoStream(memoryStream, transform, CryptoStreamMode.Write))
 			{
-				byte[] keyBytes = (byte[])DesCryptoHelper.GetBytes(DesCryptoHelper.GetEncoding(), DesCryptoHelper.Substring(key, 0, 8));
-				byte[] rgbIV = DesCryptoHelper.initializationVector;
-				byte[] inputBytes = (byte[])DesCryptoHelper.GetBytes(DesCryptoHelper.GetEncoding(), text);
-				using (DESCryptoServiceProvider desCryptoServiceProvider = new DESCryptoServiceProvider())
-				using (MemoryStream memoryStream = new MemoryStream())
-				using (ICryptoTransform transform = (ICryptoTransform)DesCryptoHelper.CreateEncryptor(desCryptoServiceProvider, keyBytes, rgbIV))
-				using (CryptoStream cryptoStream = new CryptoStream(memoryStream, transform, CryptoStreamMode.Write))
-				{
-					DesCryptoHelper.Write(cryptoStream, inputBytes, 0, inputBytes.Length);
-					DesCryptoHelper.FlushFinalBlock(cryptoStream);
-					return (string)DesCryptoHelper.ToBase64(DesCryptoHelper.ToArray(memoryStream));
-				}
+				DesCryptoHelper.Write(cryptoStream, inputBytes, 0, inputBytes.Length);
+				DesCryptoHelper.FlushFinalBlock(cryptoStream);
+				return (string)DesCryptoHelper.ToBase64(DesCryptoHelper.ToArray(memoryStream));
 			}
-			catch
-			{
-				throw;
-			}
-			return text;
 		}
 
 		public static string Decrypt(string text, string key)
